@@ -1,0 +1,11 @@
+using ProtoBuf;
+
+namespace Com.Cyvenex.H1.Communication
+{
+    public delegate void MessageSendDelegate(MessageName name, MessageRawData msg);
+
+    public static class MessageDispatcher
+    {
+        public static MessageSendDelegate OnMessageSend; 
+    }
+}

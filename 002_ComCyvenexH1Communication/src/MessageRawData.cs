@@ -1,0 +1,11 @@
+using ProtoBuf;
+
+namespace Com.Cyvenex.H1.Communication
+{
+    [ProtoContract]
+    public class MessageRawData
+    {
+        [ProtoMember(1)]
+        public byte[] data;
+    }
+}

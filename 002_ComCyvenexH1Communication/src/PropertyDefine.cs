@@ -1,0 +1,5 @@
+using ProtoBuf;
+
+namespace Com.Cyvenex.H1.Communication
+{
+}

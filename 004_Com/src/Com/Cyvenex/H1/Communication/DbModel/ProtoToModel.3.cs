@@ -1,0 +1,677 @@
+using System;
+using System.Collections.Generic;
+using Com.Cyvenex.H1;
+
+namespace Com.Cyvenex.H1.Communication.DbModel
+{
+    using Com.Cyvenex.H1.DbModel;
+
+    public partial class ProtoToModel
+    {
+        public static DictBoxDrop toDictBoxDrop(global::DictBoxDrop dictBoxDropProto)
+        {
+            return new DictBoxDrop()
+            {
+                BDId = dictBoxDropProto.BDId,
+                BTId = dictBoxDropProto.BTId,
+                BGTId = dictBoxDropProto.BGTId,
+                ClassId = dictBoxDropProto.ClassId,
+                ObjId = dictBoxDropProto.ObjId,
+                PropId = dictBoxDropProto.PropId,
+                ValNum = dictBoxDropProto.ValNum,
+                ValMaxNum = dictBoxDropProto.ValMaxNum,
+                ValType = dictBoxDropProto.ValType,
+                MinChargeOdds = dictBoxDropProto.MinChargeOdds,
+                MaxChargeOdds = dictBoxDropProto.MaxChargeOdds,
+                MinTenOdds = dictBoxDropProto.MinTenOdds,
+                MaxTenOdds = dictBoxDropProto.MaxTenOdds
+            };
+        }
+
+        public static List<DictBoxDrop> toDictBoxDrops(List<global::DictBoxDrop> dictBoxDropProtos)
+        {
+            List<DictBoxDrop> result = new List<DictBoxDrop>();
+
+            foreach (global::DictBoxDrop dictBoxDropProto in dictBoxDropProtos)
+            {
+                DictBoxDrop proto = toDictBoxDrop(dictBoxDropProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictBoxDrop45 toDictBoxDrop45(global::DictBoxDrop45 dictBoxDrop45Proto)
+        {
+            return new DictBoxDrop45()
+            {
+                BDId = dictBoxDrop45Proto.BDId,
+                BDRId = dictBoxDrop45Proto.BDRId,
+                ClassId = dictBoxDrop45Proto.ClassId,
+                PropId = dictBoxDrop45Proto.PropId,
+                ObjId = dictBoxDrop45Proto.ObjId,
+                Num = dictBoxDrop45Proto.Num,
+                MinChargeOdd = dictBoxDrop45Proto.MinChargeOdd,
+                MaxChargeOdd = dictBoxDrop45Proto.MaxChargeOdd
+            };
+        }
+
+        public static List<DictBoxDrop45> toDictBoxDrop45s(List<global::DictBoxDrop45> dictBoxDrop45Protos)
+        {
+            List<DictBoxDrop45> result = new List<DictBoxDrop45>();
+
+            foreach (global::DictBoxDrop45 dictBoxDrop45Proto in dictBoxDrop45Protos)
+            {
+                DictBoxDrop45 proto = toDictBoxDrop45(dictBoxDrop45Proto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictBoxDropGoodsType toDictBoxDropGoodsType(global::DictBoxDropGoodsType dictBoxDropGoodsTypeProto)
+        {
+            return new DictBoxDropGoodsType()
+            {
+                BGTId = dictBoxDropGoodsTypeProto.BGTId,
+                BTId = dictBoxDropGoodsTypeProto.BTId,
+                ClassId = dictBoxDropGoodsTypeProto.ClassId,
+                ObjId = dictBoxDropGoodsTypeProto.ObjId,
+                MinMolecule = dictBoxDropGoodsTypeProto.MinMolecule,
+                MaxMolecule = dictBoxDropGoodsTypeProto.MaxMolecule,
+                Denominator = dictBoxDropGoodsTypeProto.Denominator
+            };
+        }
+
+        public static List<DictBoxDropGoodsType> toDictBoxDropGoodsTypes(List<global::DictBoxDropGoodsType> dictBoxDropGoodsTypeProtos)
+        {
+            List<DictBoxDropGoodsType> result = new List<DictBoxDropGoodsType>();
+
+            foreach (global::DictBoxDropGoodsType dictBoxDropGoodsTypeProto in dictBoxDropGoodsTypeProtos)
+            {
+                DictBoxDropGoodsType proto = toDictBoxDropGoodsType(dictBoxDropGoodsTypeProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictBoxDropType45 toDictBoxDropType45(global::DictBoxDropType45 dictBoxDropType45Proto)
+        {
+            return new DictBoxDropType45()
+            {
+                BDTId = dictBoxDropType45Proto.BDTId,
+                Times = dictBoxDropType45Proto.Times,
+                BTId = dictBoxDropType45Proto.BTId,
+                BDRId = dictBoxDropType45Proto.BDRId,
+                Denominator = dictBoxDropType45Proto.Denominator
+            };
+        }
+
+        public static List<DictBoxDropType45> toDictBoxDropType45s(List<global::DictBoxDropType45> dictBoxDropType45Protos)
+        {
+            List<DictBoxDropType45> result = new List<DictBoxDropType45>();
+
+            foreach (global::DictBoxDropType45 dictBoxDropType45Proto in dictBoxDropType45Protos)
+            {
+                DictBoxDropType45 proto = toDictBoxDropType45(dictBoxDropType45Proto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictBoxOdds toDictBoxOdds(global::DictBoxOdds dictBoxOddsProto)
+        {
+            return new DictBoxOdds()
+            {
+                BOId = dictBoxOddsProto.BOId,
+                BTId = dictBoxOddsProto.BTId,
+                ClassId = dictBoxOddsProto.ClassId,
+                ObjId = dictBoxOddsProto.ObjId,
+                PropId = dictBoxOddsProto.PropId,
+                ValNum = dictBoxOddsProto.ValNum,
+                MaxValNum = dictBoxOddsProto.MaxValNum,
+                ValType = dictBoxOddsProto.ValType,
+                Year = dictBoxOddsProto.Year,
+                Month = dictBoxOddsProto.Month,
+                Day = dictBoxOddsProto.Day,
+                Week = dictBoxOddsProto.Week,
+                MinMolecule = dictBoxOddsProto.MinMolecule,
+                MaxMolecule = dictBoxOddsProto.MaxMolecule
+            };
+        }
+
+        public static List<DictBoxOdds> toDictBoxOddss(List<global::DictBoxOdds> dictBoxOddsProtos)
+        {
+            List<DictBoxOdds> result = new List<DictBoxOdds>();
+
+            foreach (global::DictBoxOdds dictBoxOddsProto in dictBoxOddsProtos)
+            {
+                DictBoxOdds proto = toDictBoxOdds(dictBoxOddsProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictBoxType toDictBoxType(global::DictBoxType dictBoxTypeProto)
+        {
+            return new DictBoxType()
+            {
+                BTId = dictBoxTypeProto.BTId,
+                BoxClassId = dictBoxTypeProto.BoxClassId,
+                BoxName = dictBoxTypeProto.BoxName,
+                CoolingTime = dictBoxTypeProto.CoolingTime,
+                FreeTimes = dictBoxTypeProto.FreeTimes,
+                BuyDiscount = dictBoxTypeProto.BuyDiscount,
+                TenDesc = dictBoxTypeProto.TenDesc,
+                ShowVLId = dictBoxTypeProto.ShowVLId,
+                OpenVLId = dictBoxTypeProto.OpenVLId,
+                Denominator = dictBoxTypeProto.Denominator,
+                TenDenominator = dictBoxTypeProto.TenDenominator,
+                DayOddsDenominator = dictBoxTypeProto.DayOddsDenominator,
+                WeekOddsDenominator = dictBoxTypeProto.WeekOddsDenominator
+            };
+        }
+
+        public static List<DictBoxType> toDictBoxTypes(List<global::DictBoxType> dictBoxTypeProtos)
+        {
+            List<DictBoxType> result = new List<DictBoxType>();
+
+            foreach (global::DictBoxType dictBoxTypeProto in dictBoxTypeProtos)
+            {
+                DictBoxType proto = toDictBoxType(dictBoxTypeProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictBuffAnimationLocation toDictBuffAnimationLocation(global::DictBuffAnimationLocation dictBuffAnimationLocationProto)
+        {
+            return new DictBuffAnimationLocation()
+            {
+                BALId = dictBuffAnimationLocationProto.BALId,
+                BALName = dictBuffAnimationLocationProto.BALName,
+                StaticName = dictBuffAnimationLocationProto.StaticName
+            };
+        }
+
+        public static List<DictBuffAnimationLocation> toDictBuffAnimationLocations(List<global::DictBuffAnimationLocation> dictBuffAnimationLocationProtos)
+        {
+            List<DictBuffAnimationLocation> result = new List<DictBuffAnimationLocation>();
+
+            foreach (global::DictBuffAnimationLocation dictBuffAnimationLocationProto in dictBuffAnimationLocationProtos)
+            {
+                DictBuffAnimationLocation proto = toDictBuffAnimationLocation(dictBuffAnimationLocationProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictBuffClass toDictBuffClass(global::DictBuffClass dictBuffClassProto)
+        {
+            return new DictBuffClass()
+            {
+                BCId = dictBuffClassProto.BCId,
+                BCName = dictBuffClassProto.BCName,
+                StaticName = dictBuffClassProto.StaticName
+            };
+        }
+
+        public static List<DictBuffClass> toDictBuffClasss(List<global::DictBuffClass> dictBuffClassProtos)
+        {
+            List<DictBuffClass> result = new List<DictBuffClass>();
+
+            foreach (global::DictBuffClass dictBuffClassProto in dictBuffClassProtos)
+            {
+                DictBuffClass proto = toDictBuffClass(dictBuffClassProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictBuffFactor toDictBuffFactor(global::DictBuffFactor dictBuffFactorProto)
+        {
+            return new DictBuffFactor()
+            {
+                BFId = dictBuffFactorProto.BFId,
+                BFName = dictBuffFactorProto.BFName,
+                StaticName = dictBuffFactorProto.StaticName
+            };
+        }
+
+        public static List<DictBuffFactor> toDictBuffFactors(List<global::DictBuffFactor> dictBuffFactorProtos)
+        {
+            List<DictBuffFactor> result = new List<DictBuffFactor>();
+
+            foreach (global::DictBuffFactor dictBuffFactorProto in dictBuffFactorProtos)
+            {
+                DictBuffFactor proto = toDictBuffFactor(dictBuffFactorProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictCareer toDictCareer(global::DictCareer dictCareerProto)
+        {
+            return new DictCareer()
+            {
+                CareerId = dictCareerProto.CareerId,
+                CareerName = dictCareerProto.CareerName,
+                StaticName = dictCareerProto.StaticName
+            };
+        }
+
+        public static List<DictCareer> toDictCareers(List<global::DictCareer> dictCareerProtos)
+        {
+            List<DictCareer> result = new List<DictCareer>();
+
+            foreach (global::DictCareer dictCareerProto in dictCareerProtos)
+            {
+                DictCareer proto = toDictCareer(dictCareerProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictClass toDictClass(global::DictClass dictClassProto)
+        {
+            return new DictClass()
+            {
+                ClassId = dictClassProto.ClassId,
+                ClassName = dictClassProto.ClassName,
+                StaticName = dictClassProto.StaticName
+            };
+        }
+
+        public static List<DictClass> toDictClasss(List<global::DictClass> dictClassProtos)
+        {
+            List<DictClass> result = new List<DictClass>();
+
+            foreach (global::DictClass dictClassProto in dictClassProtos)
+            {
+                DictClass proto = toDictClass(dictClassProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictCopy toDictCopy(global::DictCopy dictCopyProto)
+        {
+            return new DictCopy()
+            {
+                CId = dictCopyProto.CId,
+                CopyName = dictCopyProto.CopyName,
+                BCId = dictCopyProto.BCId,
+                CostPower = dictCopyProto.CostPower,
+                AddPExp = dictCopyProto.AddPExp,
+                AddHexp = dictCopyProto.AddHexp,
+                CopyDesc = dictCopyProto.CopyDesc,
+                BattleLimit = dictCopyProto.BattleLimit,
+                OrderId = dictCopyProto.OrderId,
+                DropMoney = dictCopyProto.DropMoney,
+                PosX = dictCopyProto.PosX,
+                PosY = dictCopyProto.PosY,
+                IconName = dictCopyProto.IconName,
+                AttackerChangeNum = dictCopyProto.AttackerChangeNum,
+                DefenderChangeNum = dictCopyProto.DefenderChangeNum
+            };
+        }
+
+        public static List<DictCopy> toDictCopys(List<global::DictCopy> dictCopyProtos)
+        {
+            List<DictCopy> result = new List<DictCopy>();
+
+            foreach (global::DictCopy dictCopyProto in dictCopyProtos)
+            {
+                DictCopy proto = toDictCopy(dictCopyProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictCopyDrop toDictCopyDrop(global::DictCopyDrop dictCopyDropProto)
+        {
+            return new DictCopyDrop()
+            {
+                CDId = dictCopyDropProto.CDId,
+                Cid = dictCopyDropProto.Cid,
+                CEId = dictCopyDropProto.CEId,
+                GoodsId = dictCopyDropProto.GoodsId,
+                Rate = dictCopyDropProto.Rate,
+                IsShow = dictCopyDropProto.IsShow
+            };
+        }
+
+        public static List<DictCopyDrop> toDictCopyDrops(List<global::DictCopyDrop> dictCopyDropProtos)
+        {
+            List<DictCopyDrop> result = new List<DictCopyDrop>();
+
+            foreach (global::DictCopyDrop dictCopyDropProto in dictCopyDropProtos)
+            {
+                DictCopyDrop proto = toDictCopyDrop(dictCopyDropProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictCopyEnemy toDictCopyEnemy(global::DictCopyEnemy dictCopyEnemyProto)
+        {
+            return new DictCopyEnemy()
+            {
+                CEId = dictCopyEnemyProto.CEId,
+                CLId = dictCopyEnemyProto.CLId,
+                HeroId = dictCopyEnemyProto.HeroId,
+                HeroStarId = dictCopyEnemyProto.HeroStarId,
+                HQId = dictCopyEnemyProto.HQId,
+                HeroLev = dictCopyEnemyProto.HeroLev,
+                IsBoss = dictCopyEnemyProto.IsBoss,
+                BattleOrder = dictCopyEnemyProto.BattleOrder,
+                DropMoney = dictCopyEnemyProto.DropMoney,
+                HQInfluence = dictCopyEnemyProto.HQInfluence
+            };
+        }
+
+        public static List<DictCopyEnemy> toDictCopyEnemys(List<global::DictCopyEnemy> dictCopyEnemyProtos)
+        {
+            List<DictCopyEnemy> result = new List<DictCopyEnemy>();
+
+            foreach (global::DictCopyEnemy dictCopyEnemyProto in dictCopyEnemyProtos)
+            {
+                DictCopyEnemy proto = toDictCopyEnemy(dictCopyEnemyProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictCopyEnemySkillLevel toDictCopyEnemySkillLevel(global::DictCopyEnemySkillLevel dictCopyEnemySkillLevelProto)
+        {
+            return new DictCopyEnemySkillLevel()
+            {
+                CESId = dictCopyEnemySkillLevelProto.CESId,
+                CEId = dictCopyEnemySkillLevelProto.CEId,
+                HSId = dictCopyEnemySkillLevelProto.HSId,
+                SkillLev = dictCopyEnemySkillLevelProto.SkillLev
+            };
+        }
+
+        public static List<DictCopyEnemySkillLevel> toDictCopyEnemySkillLevels(List<global::DictCopyEnemySkillLevel> dictCopyEnemySkillLevelProtos)
+        {
+            List<DictCopyEnemySkillLevel> result = new List<DictCopyEnemySkillLevel>();
+
+            foreach (global::DictCopyEnemySkillLevel dictCopyEnemySkillLevelProto in dictCopyEnemySkillLevelProtos)
+            {
+                DictCopyEnemySkillLevel proto = toDictCopyEnemySkillLevel(dictCopyEnemySkillLevelProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictCopyFirstDrop toDictCopyFirstDrop(global::DictCopyFirstDrop dictCopyFirstDropProto)
+        {
+            return new DictCopyFirstDrop()
+            {
+                CFDId = dictCopyFirstDropProto.CFDId,
+                CId = dictCopyFirstDropProto.CId,
+                CEId = dictCopyFirstDropProto.CEId,
+                GoodsId = dictCopyFirstDropProto.GoodsId
+            };
+        }
+
+        public static List<DictCopyFirstDrop> toDictCopyFirstDrops(List<global::DictCopyFirstDrop> dictCopyFirstDropProtos)
+        {
+            List<DictCopyFirstDrop> result = new List<DictCopyFirstDrop>();
+
+            foreach (global::DictCopyFirstDrop dictCopyFirstDropProto in dictCopyFirstDropProtos)
+            {
+                DictCopyFirstDrop proto = toDictCopyFirstDrop(dictCopyFirstDropProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictCopyJump toDictCopyJump(global::DictCopyJump dictCopyJumpProto)
+        {
+            return new DictCopyJump()
+            {
+                DCJId = dictCopyJumpProto.DCJId,
+                CId = dictCopyJumpProto.CId,
+                GoodsId = dictCopyJumpProto.GoodsId,
+                GoodsNum = dictCopyJumpProto.GoodsNum
+            };
+        }
+
+        public static List<DictCopyJump> toDictCopyJumps(List<global::DictCopyJump> dictCopyJumpProtos)
+        {
+            List<DictCopyJump> result = new List<DictCopyJump>();
+
+            foreach (global::DictCopyJump dictCopyJumpProto in dictCopyJumpProtos)
+            {
+                DictCopyJump proto = toDictCopyJump(dictCopyJumpProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictCopyLev toDictCopyLev(global::DictCopyLev dictCopyLevProto)
+        {
+            return new DictCopyLev()
+            {
+                CLId = dictCopyLevProto.CLId,
+                CId = dictCopyLevProto.CId,
+                BattleTime = dictCopyLevProto.BattleTime,
+                OrderId = dictCopyLevProto.OrderId,
+                Background = dictCopyLevProto.Background
+            };
+        }
+
+        public static List<DictCopyLev> toDictCopyLevs(List<global::DictCopyLev> dictCopyLevProtos)
+        {
+            List<DictCopyLev> result = new List<DictCopyLev>();
+
+            foreach (global::DictCopyLev dictCopyLevProto in dictCopyLevProtos)
+            {
+                DictCopyLev proto = toDictCopyLev(dictCopyLevProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictCopyLevelStory toDictCopyLevelStory(global::DictCopyLevelStory dictCopyLevelStoryProto)
+        {
+            return new DictCopyLevelStory()
+            {
+                CLSId = dictCopyLevelStoryProto.CLSId,
+                CLId = dictCopyLevelStoryProto.CLId,
+                HeroId = dictCopyLevelStoryProto.HeroId,
+                Content = dictCopyLevelStoryProto.Content,
+                OrderNum = dictCopyLevelStoryProto.OrderNum
+            };
+        }
+
+        public static List<DictCopyLevelStory> toDictCopyLevelStorys(List<global::DictCopyLevelStory> dictCopyLevelStoryProtos)
+        {
+            List<DictCopyLevelStory> result = new List<DictCopyLevelStory>();
+
+            foreach (global::DictCopyLevelStory dictCopyLevelStoryProto in dictCopyLevelStoryProtos)
+            {
+                DictCopyLevelStory proto = toDictCopyLevelStory(dictCopyLevelStoryProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictCopyLimit toDictCopyLimit(global::DictCopyLimit dictCopyLimitProto)
+        {
+            return new DictCopyLimit()
+            {
+                CLId = dictCopyLimitProto.CLId,
+                CId = dictCopyLimitProto.CId,
+                ClassId = dictCopyLimitProto.ClassId,
+                ObjId = dictCopyLimitProto.ObjId,
+                PropId = dictCopyLimitProto.PropId,
+                ValNum = dictCopyLimitProto.ValNum
+            };
+        }
+
+        public static List<DictCopyLimit> toDictCopyLimits(List<global::DictCopyLimit> dictCopyLimitProtos)
+        {
+            List<DictCopyLimit> result = new List<DictCopyLimit>();
+
+            foreach (global::DictCopyLimit dictCopyLimitProto in dictCopyLimitProtos)
+            {
+                DictCopyLimit proto = toDictCopyLimit(dictCopyLimitProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictCopyReCostRule toDictCopyReCostRule(global::DictCopyReCostRule dictCopyReCostRuleProto)
+        {
+            return new DictCopyReCostRule()
+            {
+                CRRId = dictCopyReCostRuleProto.CRRId,
+                ReCount = dictCopyReCostRuleProto.ReCount,
+                ReCostType = dictCopyReCostRuleProto.ReCostType,
+                ReCostNum = dictCopyReCostRuleProto.ReCostNum
+            };
+        }
+
+        public static List<DictCopyReCostRule> toDictCopyReCostRules(List<global::DictCopyReCostRule> dictCopyReCostRuleProtos)
+        {
+            List<DictCopyReCostRule> result = new List<DictCopyReCostRule>();
+
+            foreach (global::DictCopyReCostRule dictCopyReCostRuleProto in dictCopyReCostRuleProtos)
+            {
+                DictCopyReCostRule proto = toDictCopyReCostRule(dictCopyReCostRuleProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictCopyResource toDictCopyResource(global::DictCopyResource dictCopyResourceProto)
+        {
+            return new DictCopyResource()
+            {
+                CId = dictCopyResourceProto.CId,
+                Icon = dictCopyResourceProto.Icon,
+                BigIcon = dictCopyResourceProto.BigIcon
+            };
+        }
+
+        public static List<DictCopyResource> toDictCopyResources(List<global::DictCopyResource> dictCopyResourceProtos)
+        {
+            List<DictCopyResource> result = new List<DictCopyResource>();
+
+            foreach (global::DictCopyResource dictCopyResourceProto in dictCopyResourceProtos)
+            {
+                DictCopyResource proto = toDictCopyResource(dictCopyResourceProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictDenominator toDictDenominator(global::DictDenominator dictDenominatorProto)
+        {
+            return new DictDenominator()
+            {
+                DDId = dictDenominatorProto.DDId,
+                DenominatorNum = dictDenominatorProto.DenominatorNum,
+                Descs = dictDenominatorProto.Descs,
+                StaticName = dictDenominatorProto.StaticName
+            };
+        }
+
+        public static List<DictDenominator> toDictDenominators(List<global::DictDenominator> dictDenominatorProtos)
+        {
+            List<DictDenominator> result = new List<DictDenominator>();
+
+            foreach (global::DictDenominator dictDenominatorProto in dictDenominatorProtos)
+            {
+                DictDenominator proto = toDictDenominator(dictDenominatorProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictDoWay toDictDoWay(global::DictDoWay dictDoWayProto)
+        {
+            return new DictDoWay()
+            {
+                DoWayId = dictDoWayProto.DoWayId,
+                Name = dictDoWayProto.Name,
+                Type = dictDoWayProto.Type,
+                StaticName = dictDoWayProto.StaticName
+            };
+        }
+
+        public static List<DictDoWay> toDictDoWays(List<global::DictDoWay> dictDoWayProtos)
+        {
+            List<DictDoWay> result = new List<DictDoWay>();
+
+            foreach (global::DictDoWay dictDoWayProto in dictDoWayProtos)
+            {
+                DictDoWay proto = toDictDoWay(dictDoWayProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictEnemyDrop toDictEnemyDrop(global::DictEnemyDrop dictEnemyDropProto)
+        {
+            return new DictEnemyDrop()
+            {
+                EDId = dictEnemyDropProto.EDId,
+                GoodsId = dictEnemyDropProto.GoodsId,
+                HeroId = dictEnemyDropProto.HeroId,
+                HSId = dictEnemyDropProto.HSId,
+                HQId = dictEnemyDropProto.HQId,
+                Rate = dictEnemyDropProto.Rate
+            };
+        }
+
+        public static List<DictEnemyDrop> toDictEnemyDrops(List<global::DictEnemyDrop> dictEnemyDropProtos)
+        {
+            List<DictEnemyDrop> result = new List<DictEnemyDrop>();
+
+            foreach (global::DictEnemyDrop dictEnemyDropProto in dictEnemyDropProtos)
+            {
+                DictEnemyDrop proto = toDictEnemyDrop(dictEnemyDropProto);
+
+                result.Add(proto);
+            }
+
+            return result;
+        }
+        public static DictEquipLevelFightPower toDictEquipLevelFightPower(global::DictEquipLevelFightPower dictEquipLevelFightPowerProto)
+        {
+            return new DictEquipLevelFightPower()
+            {
+                ELFId = dictEquipLevelFightPowerProto.ELFId,
+                GoodsId = dictEquipLevelFightPowerProto.GoodsId,
+                LevelId = dictEquipLevelFightPowerProto.LevelId,
+                FightPower = dictEquipLevelFightPowerProto.FightPower
+            };
+        }
+    }
+}

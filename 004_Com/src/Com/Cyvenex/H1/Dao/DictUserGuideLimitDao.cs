@@ -1,0 +1,119 @@
+namespace Com.Cyvenex.H1.Dao
+{
+	using System.Collections.Generic;
+
+	/// <summary>
+	/// 新手引导限制字典数据层。
+	/// </summary>
+	public class DictUserGuideLimitDao
+	{
+		/// <summary>
+		/// 默认构造函数。
+		/// </summary>
+		public DictUserGuideLimitDao()
+		{
+		}
+
+		#region 变量
+
+		/// <summary>
+		/// 缓存Key前缀。
+		/// </summary>
+		private static readonly string _cacheKeyPrefix = "DictUserGuideLimit";
+
+		#endregion
+
+		#region 私有方法
+
+		/// <summary>
+		/// 创建实体。
+		/// </summary>
+		/// <param name="qr">SQLiteQuery对象。</param>
+		/// <returns>返回实体。</returns>
+		private static Com.Cyvenex.H1.DbModel.DictUserGuideLimit GenerateModel(SQLiteQuery qr)
+		{
+			return new Com.Cyvenex.H1.DbModel.DictUserGuideLimit() {
+				UGLId = qr.GetInteger("UGLId"),
+				UGId = qr.GetInteger("UGId"),
+				ClassId = qr.GetInteger("ClassId"),
+				ObjId = qr.GetInteger("ObjId"),
+				PropId = qr.GetInteger("PropId"),
+				ValNum = qr.GetDouble("ValNum"),
+			};
+		}
+
+		#endregion
+
+		#region 接口方法
+
+		/// <summary>
+		/// 获取数据。
+		/// </summary>
+		/// <param name="id">数据ID。</param>
+		/// <returns>返回实体。</returns>
+		public static Com.Cyvenex.H1.DbModel.DictUserGuideLimit GetModel(int id)
+		{
+			string cacheKey = _cacheKeyPrefix + "_" + id;
+			if (CacheManager.IsExist(cacheKey)) {
+				object temp = CacheManager.Get(cacheKey);
+				return (null == temp) ? null : (Com.Cyvenex.H1.DbModel.DictUserGuideLimit)temp;
+			}
+
+			Com.Cyvenex.H1.DbModel.DictUserGuideLimit model = null;
+
+			SQLiteQuery qr = SqliteGate.GetDao().Query("SELECT UGLId,UGId,ClassId,ObjId,PropId,ValNum FROM Dict_UserGuide_Limit WHERE UGLId=" + id);
+			if (qr.Step()) {
+				// 创建实体。
+				model = GenerateModel(qr);
+			}
+			qr.Release();
+			qr = null;
+
+			CacheManager.Set(cacheKey, model);
+			return model;
+		}
+
+		/// <summary>
+		/// 获取数据列表。
+		/// </summary>
+		/// <param name="strWhere">范围。</param>
+		/// <param name="strOrder">排序。</param>
+		/// <returns>返回实体列表。</returns>
+		public static IList<Com.Cyvenex.H1.DbModel.DictUserGuideLimit> GetList(string strWhere, string strOrder)
+		{
+			string cacheKey = _cacheKeyPrefix;
+			if (!string.IsNullOrEmpty(strWhere)) {
+				cacheKey += "_" + strWhere;
+			}
+			if (!string.IsNullOrEmpty(strOrder)) {
+				cacheKey += "_" + strOrder;
+			}
+			if (CacheManager.IsExist(cacheKey)) {
+				return (IList<Com.Cyvenex.H1.DbModel.DictUserGuideLimit>)CacheManager.Get(cacheKey);
+			}
+
+			string strSql = "SELECT UGLId,UGId,ClassId,ObjId,PropId,ValNum FROM Dict_UserGuide_Limit";
+			if (!string.IsNullOrEmpty(strWhere)) {
+				strSql += " WHERE " + strWhere;
+			}
+			if (!string.IsNullOrEmpty(strOrder)) {
+				strSql += " ORDER BY " + strOrder;
+			}
+
+			SQLiteQuery qr = SqliteGate.GetDao().Query(strSql);
+			IList<Com.Cyvenex.H1.DbModel.DictUserGuideLimit> list = new List<Com.Cyvenex.H1.DbModel.DictUserGuideLimit>();
+			while (qr.Step()) {
+				// 创建实体。
+				Com.Cyvenex.H1.DbModel.DictUserGuideLimit model = GenerateModel(qr);
+				list.Add(model);
+			}
+			qr.Release();
+			qr = null;
+
+			CacheManager.Set(cacheKey, list);
+			return list;
+		}
+
+		#endregion
+	}
+}

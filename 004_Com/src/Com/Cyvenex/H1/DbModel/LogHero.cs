@@ -1,0 +1,42 @@
+using System;
+
+namespace Com.Cyvenex.H1.DbModel
+{
+    public class LogHero
+    {
+        /// <summary>
+        /// 英雄日志ID
+        /// </summary>
+        public long Id { get; set; }
+
+        /// <summary>
+        /// 角色ID
+        /// </summary>
+        public long? PId { get; set; }
+
+        /// <summary>
+        /// 变化方式
+        /// </summary>
+        public int? DoWayId { get; set; }
+
+        /// <summary>
+        /// 英雄ID
+        /// </summary>
+        public int HeroId { get; set; }
+
+        /// <summary>
+        /// 数值
+        /// </summary>
+        public double ValNum { get; set; }
+
+        /// <summary>
+        /// 时间
+        /// </summary>
+        public long? DoTime { get; set; }
+
+        /// <summary>
+        /// 版本控制
+        /// </summary>
+        public string Version { get; set; }
+    }
+}

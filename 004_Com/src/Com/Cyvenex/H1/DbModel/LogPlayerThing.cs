@@ -1,0 +1,47 @@
+using System;
+
+namespace Com.Cyvenex.H1.DbModel
+{
+    public class LogPlayerThing
+    {
+        /// <summary>
+        /// 玩家日志ID
+        /// </summary>
+        public long Id { get; set; }
+
+        /// <summary>
+        /// 角色ID
+        /// </summary>
+        public long? PId { get; set; }
+
+        /// <summary>
+        /// 变化方式
+        /// </summary>
+        public int? DoWayId { get; set; }
+
+        /// <summary>
+        /// 道具ID
+        /// </summary>
+        public int GTId { get; set; }
+
+        /// <summary>
+        /// 变化道具ID
+        /// </summary>
+        public int GoodsId { get; set; }
+
+        /// <summary>
+        /// 当前值
+        /// </summary>
+        public double ValNum { get; set; }
+
+        /// <summary>
+        /// 时间
+        /// </summary>
+        public long? DoTime { get; set; }
+
+        /// <summary>
+        /// 版本控制
+        /// </summary>
+        public string Version { get; set; }
+    }
+}

@@ -1,0 +1,5 @@
+public delegate void DoTaskMethod();
+
+public delegate void EventCallback();
+
+public delegate void EventCallbackEnd();

@@ -1,0 +1,233 @@
+public enum ActDataState
+{
+    NONE = 0,
+    LOADING = 1,
+    LOAD_SUCCESS = 2,
+    LOAD_FAIL = 3,
+}
+
+public enum Arrangement
+{
+    Horizontal = 0,
+    Vertical = 1,
+}
+
+public enum AttributeType
+{
+    STRENGTH = 0,
+    INTELLIGENCE = 1,
+    AGILITY = 2,
+    OTHER = 3,
+}
+
+public enum CopyType
+{
+    PVP = 0,
+    LEVEL = 1,
+    ELITE = 2,
+    CAVERN = 3,
+    TRIAL = 4,
+    TREASURE = 5,
+    CRUSADE = 6,
+    GUARD = 7,
+    WORLD_BOSS = 8,
+    WULIN = 9,
+}
+
+public enum DataMessage
+{
+    HERO_ATTRIBUTE_CHANGE = 0,
+    ASK_MISSION_STATUS = 1,
+    BATTLE_OVER = 2,
+    ASK_MAIL = 3,
+    ADD_EQUIPMENT = 4,
+    PRELOAD = 5,
+    PVP_END = 6,
+    TAG_CHANGE = 7,
+    VIP_LEVLE_CHANGE = 8,
+}
+
+public enum MineralDefendType
+{
+    Top_Select_Cur = 0,
+    Top_Select_No_Cur = 1,
+    Top_Unselect = 2,
+    Top_Employ = 3,
+    Bottom = 4,
+}
+
+public enum MovieClipBlendMode
+{
+    Normal = 0,
+    Additive = 1,
+}
+
+public enum PositionType
+{
+    NONE = 0,
+    FRONT = 1,
+    MIDDLE = 2,
+    REAR = 3,
+}
+
+public enum RatioType
+{
+    R9_16 = 0,
+    R3_5 = 1,
+    R10_16 = 2,
+    R2_3 = 3,
+    R3_4 = 4,
+}
+
+public enum SceneType
+{
+    NONE = 0,
+    UI = 1,
+    BATTLE = 2,
+}
+
+public enum SelectHeroItemBaseType
+{
+    Top_Select_Employ = 0,
+    Top_Select_No_Employ = 1,
+    Top_Unselect = 2,
+    Bottom_Select_Employ = 3,
+    Bottom_Select_No_Employ = 4,
+}
+
+public enum SelectHeroType
+{
+    SHT_All = 0,
+    SHT_Qian = 1,
+    SHT_Zhong = 2,
+    SHT_Hou = 3,
+    SHT_Employ = 4,
+}
+
+public enum SpecialCopyType
+{
+    NONE = 0,
+    PHYSICS_IMMUNE = 1,
+    MAGIC_IMMUNE = 2,
+}
+
+public enum StateID
+{
+    LOGIN_ENTER = 0,
+    LOGIN_UNZIP = 1,
+    LOGIN_QUICK = 2,
+    LOGIN_SELECT_TYPE = 3,
+    LOGIN_ACCOUNT_REGISTER_LOGIN = 4,
+    LOGIN_CHECK = 5,
+    LOGIN_SDK_LOGIN = 6,
+    LOGIN_GET_ZONE = 7,
+    LOGIN_ZONE_UI = 8,
+    LOGIN_TO_BEGIN = 9,
+    LOGIN_ASYCINIT = 10,
+    LOGIN_UNZIP_ENTER = 11,
+    LOGIN_UNZIP_ASK_VERSION = 12,
+    LOGIN_UNZIP_CHECK_APP = 13,
+    LOGIN_UNZIP_ASK_PWD = 14,
+    LOGIN_UNZIP_DOWN_SQLITE = 15,
+    LOGIN_UNZIP_GET_SQLITE = 16,
+    LOGIN_UNZIP_DOWN_RES = 17,
+    LOGIN_UNZIP_GET_RES = 18,
+    LOGIN_UNZIP_END = 19,
+    UI_SHOP_ASKDATA = 20,
+    UI_SHOP_FADE_IN = 21,
+    UI_SHOP_FADE_OUT = 22,
+    UI_SHOP_TRADING = 23,
+    UI_SHOP_REFRESH = 24,
+    UI_SHOP_WAIT_USER = 25,
+    UI_SHOP_EXIT = 26,
+    UI_GOLDHAND_ENTER = 27,
+    UI_GOLDHAND_DONE = 28,
+    UI_GOLDHAND_WAIT_USER = 29,
+    UI_GOLDHAND_EXIT = 30,
+    UI_SPE_BATTLE_MAIN = 31,
+    UI_SPE_BATTLE_SUBUI = 32,
+    UI_SPE_BATTLE_EXIT = 33,
+    UI_MAP_SELECT_ENTER = 34,
+    UI_MAP_SELECT_FADE = 35,
+    UI_MAP_SELECT_WAIT = 36,
+    UI_MAP_SELECT_MOVE = 37,
+    UI_MAP_SELECT_EXIT = 38,
+    UI_SELECT_HERO_IDLE = 39,
+    UI_SELECT_HERO_CHANGETYPE = 40,
+    UI_SELECT_HERO_SELECT = 41,
+    UI_SELECT_HERO_UNSELECT = 42,
+    UI_SELECT_HERO_CREATE = 43,
+    UI_LOTTERY_ENTER = 44,
+    UI_LOTTERY_WAIT = 45,
+    UI_LOTTERY_DONE = 46,
+    UI_LOTTERY_ANIM = 47,
+    UI_LOTTERY_MOVE = 48,
+    UI_LOTTERY_EXIT = 49,
+    UI_LOTTERY_ANIM_ENTER = 50,
+    UI_LOTTERY_ANIM_PLAY = 51,
+    UI_LOTTERY_ANIM_ITEM_CREATE = 52,
+    UI_LOTTERY_ANIM_ITEM_MOVE = 53,
+    UI_LOTTERY_ANIM_WAIT = 54,
+    UI_LOTTERY_ANIM_AGAIN = 55,
+    UI_LOTTERY_ANIM_EXIT = 56,
+    UI_LOTTERY_GETHERO_ENTER = 57,
+    UI_LOTTERY_GETHERO_NOT = 58,
+    UI_LOTTERY_GETHERO_HAD = 59,
+    UI_LOTTERY_GETHERO_ANIM = 60,
+    UI_LOTTERY_GETHERO_EXIT = 61,
+    UI_MINERAL_ENTER = 62,
+    UI_MINERAL_WAIT = 63,
+    UI_MINERAL_HISTORY = 64,
+    UI_MINERAL_FIND = 65,
+    UI_MINERAL_BATTLE = 66,
+    UI_MINERAL_DEFEND = 67,
+    UI_MINERAL_MOVE = 68,
+    UI_SWEEP_ENTER = 69,
+    UI_SWEEP_GRID_MOVE = 70,
+    UI_SWEEP_ITEM_SHOW = 71,
+    UI_SWEEP_LABEL = 72,
+    UI_SWEEP_LAST = 73,
+    UI_CHAT_FADE_IN = 74,
+    UI_CHAT_FADE_OUT = 75,
+    UI_CHAT_CHANGE_MODE = 76,
+    UI_CHAT_IDLE = 77,
+    LOGIC_ARENA_ENTER = 78,
+    LOGIC_ARENA_IDLE = 79,
+    LOGIC_ARENA_APPLY = 80,
+    LOGIC_ARENA_APPLY_END = 81,
+    LOGIC_ARENA_WAIT_BATTLE = 82,
+    LOGIC_ARENA_AUDITION_BEFORE = 83,
+    LOGIC_ARENA_AUDITION = 84,
+    LOGIC_ARENA_GUESS = 85,
+    LOGIC_ARENA_BATTLE_32 = 86,
+    LOGIC_ARENA_BATTLE_16 = 87,
+    LOGIC_ARENA_BATTLE_8 = 88,
+    LOGIC_ARENA_BATTLE_4 = 89,
+    LOGIC_ARENA_BATTLE_3 = 90,
+    LOGIC_ARENA_BATTLE_2 = 91,
+    LOGIC_ARENA_BATTLE_KILL_HERO = 92,
+    LOGIC_ARENA_BATTLE_REGROUP = 93,
+    LOGIC_ARENA_BATTLE_ING = 94,
+    LOGIC_ARENA_BATTLE_END = 95,
+    UI_ARENA_BATTLE_VIEW_IDLE = 96,
+    UI_ARENA_BATTLE_VIEW_CREATE = 97,
+    UI_ARENA_BATTLE_VIEW_CHANGE = 98,
+    UI_ARENA_BATTLE_VIEW_TOLEFT = 99,
+    UI_ARENA_BATTLE_VIEW_TORIGHT = 100,
+    UI_ARENA_SELECTHERO_IDLE = 101,
+    UI_ARENA_SELECTHERO_CHANGETYPE = 102,
+    UI_ARENA_SELECTHERO_SELECT = 103,
+    UI_ARENA_SELECTHERO_UNSELECT = 104,
+    UI_ARENA_SELECTHERO_CREATE = 105,
+}
+
+public enum SubCopyType
+{
+    NONE = 0,
+    NORMAL_COPY_PASS = 1,
+    NORMAL_COPY_NEW = 2,
+    NORMAL_COPY_UNOPEN = 3,
+    ELITE_COPY_PASS = 4,
+    ELITE_COPY_NEW = 5,
+    ELITE_COPY_UNOPEN = 6,
+}

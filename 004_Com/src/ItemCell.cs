@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class ItemCell : CellBase
+{
+    public void Init(int weight)
+    {
+        m_lWeight = weight;
+    }
+}
