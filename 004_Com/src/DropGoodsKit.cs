@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DbModel;
+using DictCopyDrop = Com.Cyvenex.H1.DbModel.DictCopyDrop;
 
 public class DropGoodsKit
 {

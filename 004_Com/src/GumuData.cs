@@ -294,7 +294,7 @@ public class MineralInfo
         lId = kInfo.PMId;
         nTypeId = kInfo.MId;
         lsDefenders = new List<MineralDefender>();
-        Com.Cyvenex.H1.DbModel.DictMineral kData = Com.Cyvenex.H1.Blo.DictMineralBlo.GetMineralByMId(nTypeId);
+        Com.Cyvenex.H1.DbModel.DictMineral kData = Com.Cyvenex.H1.Dao.DictMineralDao.GetModel(nTypeId);
 
         bHadBeAttack = false;
         bAfterAttackNeedDefend = false;

@@ -28,13 +28,13 @@ namespace Com.Cyvenex.H1.Blo
         public static List<DictHeroStarLevelFightPower> GetAllHeroStarLevelFightPower()
         {
             string sqlWhere = string.Empty;
-            return DictHeroStarLevelFightPowerDao.GetList(sqlWhere, string.Empty);
+            return (List<DictHeroStarLevelFightPower>)DictHeroStarLevelFightPowerDao.GetList(sqlWhere, string.Empty);
         }
 
         public static int GetFightPowerByStarIdAndLevelId(int star, int level)
         {
             string sqlWhere = "StarId=" + star + " and LevelId=" + level;
-            List<DictHeroStarLevelFightPower> ret = DictHeroStarLevelFightPowerDao.GetList(sqlWhere, string.Empty);
+            List<DictHeroStarLevelFightPower> ret = (List<DictHeroStarLevelFightPower>)DictHeroStarLevelFightPowerDao.GetList(sqlWhere, string.Empty);
             if (ret.Count > 0)
                 return ret[0].FightPower.Value;
             return 0;

@@ -8,7 +8,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
     public partial class ProtoToModel
     {
-        public static DictBoxDrop toDictBoxDrop(global::DictBoxDrop dictBoxDropProto)
+        public static DictBoxDrop toDictBoxDrop(Com.Cyvenex.H1.Communication.DictBoxDrop dictBoxDropProto)
         {
             return new DictBoxDrop()
             {
@@ -28,11 +28,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictBoxDrop> toDictBoxDrops(List<global::DictBoxDrop> dictBoxDropProtos)
+        public static List<DictBoxDrop> toDictBoxDrops(List<Com.Cyvenex.H1.Communication.DictBoxDrop> dictBoxDropProtos)
         {
             List<DictBoxDrop> result = new List<DictBoxDrop>();
 
-            foreach (global::DictBoxDrop dictBoxDropProto in dictBoxDropProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictBoxDrop dictBoxDropProto in dictBoxDropProtos)
             {
                 DictBoxDrop proto = toDictBoxDrop(dictBoxDropProto);
 
@@ -41,7 +41,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictBoxDrop45 toDictBoxDrop45(global::DictBoxDrop45 dictBoxDrop45Proto)
+        public static DictBoxDrop45 toDictBoxDrop45(Com.Cyvenex.H1.Communication.DictBoxDrop45 dictBoxDrop45Proto)
         {
             return new DictBoxDrop45()
             {
@@ -56,11 +56,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictBoxDrop45> toDictBoxDrop45s(List<global::DictBoxDrop45> dictBoxDrop45Protos)
+        public static List<DictBoxDrop45> toDictBoxDrop45s(List<Com.Cyvenex.H1.Communication.DictBoxDrop45> dictBoxDrop45Protos)
         {
             List<DictBoxDrop45> result = new List<DictBoxDrop45>();
 
-            foreach (global::DictBoxDrop45 dictBoxDrop45Proto in dictBoxDrop45Protos)
+            foreach (Com.Cyvenex.H1.Communication.DictBoxDrop45 dictBoxDrop45Proto in dictBoxDrop45Protos)
             {
                 DictBoxDrop45 proto = toDictBoxDrop45(dictBoxDrop45Proto);
 
@@ -69,7 +69,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictBoxDropGoodsType toDictBoxDropGoodsType(global::DictBoxDropGoodsType dictBoxDropGoodsTypeProto)
+        public static DictBoxDropGoodsType toDictBoxDropGoodsType(Com.Cyvenex.H1.Communication.DictBoxDropGoodsType dictBoxDropGoodsTypeProto)
         {
             return new DictBoxDropGoodsType()
             {
@@ -83,11 +83,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictBoxDropGoodsType> toDictBoxDropGoodsTypes(List<global::DictBoxDropGoodsType> dictBoxDropGoodsTypeProtos)
+        public static List<DictBoxDropGoodsType> toDictBoxDropGoodsTypes(List<Com.Cyvenex.H1.Communication.DictBoxDropGoodsType> dictBoxDropGoodsTypeProtos)
         {
             List<DictBoxDropGoodsType> result = new List<DictBoxDropGoodsType>();
 
-            foreach (global::DictBoxDropGoodsType dictBoxDropGoodsTypeProto in dictBoxDropGoodsTypeProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictBoxDropGoodsType dictBoxDropGoodsTypeProto in dictBoxDropGoodsTypeProtos)
             {
                 DictBoxDropGoodsType proto = toDictBoxDropGoodsType(dictBoxDropGoodsTypeProto);
 
@@ -96,7 +96,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictBoxDropType45 toDictBoxDropType45(global::DictBoxDropType45 dictBoxDropType45Proto)
+        public static DictBoxDropType45 toDictBoxDropType45(Com.Cyvenex.H1.Communication.DictBoxDropType45 dictBoxDropType45Proto)
         {
             return new DictBoxDropType45()
             {
@@ -108,11 +108,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictBoxDropType45> toDictBoxDropType45s(List<global::DictBoxDropType45> dictBoxDropType45Protos)
+        public static List<DictBoxDropType45> toDictBoxDropType45s(List<Com.Cyvenex.H1.Communication.DictBoxDropType45> dictBoxDropType45Protos)
         {
             List<DictBoxDropType45> result = new List<DictBoxDropType45>();
 
-            foreach (global::DictBoxDropType45 dictBoxDropType45Proto in dictBoxDropType45Protos)
+            foreach (Com.Cyvenex.H1.Communication.DictBoxDropType45 dictBoxDropType45Proto in dictBoxDropType45Protos)
             {
                 DictBoxDropType45 proto = toDictBoxDropType45(dictBoxDropType45Proto);
 
@@ -121,7 +121,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictBoxOdds toDictBoxOdds(global::DictBoxOdds dictBoxOddsProto)
+        public static DictBoxOdds toDictBoxOdds(Com.Cyvenex.H1.Communication.DictBoxOdds dictBoxOddsProto)
         {
             return new DictBoxOdds()
             {
@@ -142,11 +142,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictBoxOdds> toDictBoxOddss(List<global::DictBoxOdds> dictBoxOddsProtos)
+        public static List<DictBoxOdds> toDictBoxOddss(List<Com.Cyvenex.H1.Communication.DictBoxOdds> dictBoxOddsProtos)
         {
             List<DictBoxOdds> result = new List<DictBoxOdds>();
 
-            foreach (global::DictBoxOdds dictBoxOddsProto in dictBoxOddsProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictBoxOdds dictBoxOddsProto in dictBoxOddsProtos)
             {
                 DictBoxOdds proto = toDictBoxOdds(dictBoxOddsProto);
 
@@ -155,7 +155,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictBoxType toDictBoxType(global::DictBoxType dictBoxTypeProto)
+        public static DictBoxType toDictBoxType(Com.Cyvenex.H1.Communication.DictBoxType dictBoxTypeProto)
         {
             return new DictBoxType()
             {
@@ -175,11 +175,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictBoxType> toDictBoxTypes(List<global::DictBoxType> dictBoxTypeProtos)
+        public static List<DictBoxType> toDictBoxTypes(List<Com.Cyvenex.H1.Communication.DictBoxType> dictBoxTypeProtos)
         {
             List<DictBoxType> result = new List<DictBoxType>();
 
-            foreach (global::DictBoxType dictBoxTypeProto in dictBoxTypeProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictBoxType dictBoxTypeProto in dictBoxTypeProtos)
             {
                 DictBoxType proto = toDictBoxType(dictBoxTypeProto);
 
@@ -188,7 +188,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictBuffAnimationLocation toDictBuffAnimationLocation(global::DictBuffAnimationLocation dictBuffAnimationLocationProto)
+        public static DictBuffAnimationLocation toDictBuffAnimationLocation(Com.Cyvenex.H1.Communication.DictBuffAnimationLocation dictBuffAnimationLocationProto)
         {
             return new DictBuffAnimationLocation()
             {
@@ -198,11 +198,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictBuffAnimationLocation> toDictBuffAnimationLocations(List<global::DictBuffAnimationLocation> dictBuffAnimationLocationProtos)
+        public static List<DictBuffAnimationLocation> toDictBuffAnimationLocations(List<Com.Cyvenex.H1.Communication.DictBuffAnimationLocation> dictBuffAnimationLocationProtos)
         {
             List<DictBuffAnimationLocation> result = new List<DictBuffAnimationLocation>();
 
-            foreach (global::DictBuffAnimationLocation dictBuffAnimationLocationProto in dictBuffAnimationLocationProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictBuffAnimationLocation dictBuffAnimationLocationProto in dictBuffAnimationLocationProtos)
             {
                 DictBuffAnimationLocation proto = toDictBuffAnimationLocation(dictBuffAnimationLocationProto);
 
@@ -211,7 +211,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictBuffClass toDictBuffClass(global::DictBuffClass dictBuffClassProto)
+        public static DictBuffClass toDictBuffClass(Com.Cyvenex.H1.Communication.DictBuffClass dictBuffClassProto)
         {
             return new DictBuffClass()
             {
@@ -221,11 +221,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictBuffClass> toDictBuffClasss(List<global::DictBuffClass> dictBuffClassProtos)
+        public static List<DictBuffClass> toDictBuffClasss(List<Com.Cyvenex.H1.Communication.DictBuffClass> dictBuffClassProtos)
         {
             List<DictBuffClass> result = new List<DictBuffClass>();
 
-            foreach (global::DictBuffClass dictBuffClassProto in dictBuffClassProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictBuffClass dictBuffClassProto in dictBuffClassProtos)
             {
                 DictBuffClass proto = toDictBuffClass(dictBuffClassProto);
 
@@ -234,7 +234,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictBuffFactor toDictBuffFactor(global::DictBuffFactor dictBuffFactorProto)
+        public static DictBuffFactor toDictBuffFactor(Com.Cyvenex.H1.Communication.DictBuffFactor dictBuffFactorProto)
         {
             return new DictBuffFactor()
             {
@@ -244,11 +244,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictBuffFactor> toDictBuffFactors(List<global::DictBuffFactor> dictBuffFactorProtos)
+        public static List<DictBuffFactor> toDictBuffFactors(List<Com.Cyvenex.H1.Communication.DictBuffFactor> dictBuffFactorProtos)
         {
             List<DictBuffFactor> result = new List<DictBuffFactor>();
 
-            foreach (global::DictBuffFactor dictBuffFactorProto in dictBuffFactorProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictBuffFactor dictBuffFactorProto in dictBuffFactorProtos)
             {
                 DictBuffFactor proto = toDictBuffFactor(dictBuffFactorProto);
 
@@ -257,7 +257,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictCareer toDictCareer(global::DictCareer dictCareerProto)
+        public static DictCareer toDictCareer(Com.Cyvenex.H1.Communication.DictCareer dictCareerProto)
         {
             return new DictCareer()
             {
@@ -267,11 +267,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictCareer> toDictCareers(List<global::DictCareer> dictCareerProtos)
+        public static List<DictCareer> toDictCareers(List<Com.Cyvenex.H1.Communication.DictCareer> dictCareerProtos)
         {
             List<DictCareer> result = new List<DictCareer>();
 
-            foreach (global::DictCareer dictCareerProto in dictCareerProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictCareer dictCareerProto in dictCareerProtos)
             {
                 DictCareer proto = toDictCareer(dictCareerProto);
 
@@ -280,7 +280,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictClass toDictClass(global::DictClass dictClassProto)
+        public static DictClass toDictClass(Com.Cyvenex.H1.Communication.DictClass dictClassProto)
         {
             return new DictClass()
             {
@@ -290,11 +290,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictClass> toDictClasss(List<global::DictClass> dictClassProtos)
+        public static List<DictClass> toDictClasss(List<Com.Cyvenex.H1.Communication.DictClass> dictClassProtos)
         {
             List<DictClass> result = new List<DictClass>();
 
-            foreach (global::DictClass dictClassProto in dictClassProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictClass dictClassProto in dictClassProtos)
             {
                 DictClass proto = toDictClass(dictClassProto);
 
@@ -303,7 +303,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictCopy toDictCopy(global::DictCopy dictCopyProto)
+        public static DictCopy toDictCopy(Com.Cyvenex.H1.Communication.DictCopy dictCopyProto)
         {
             return new DictCopy()
             {
@@ -325,11 +325,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictCopy> toDictCopys(List<global::DictCopy> dictCopyProtos)
+        public static List<DictCopy> toDictCopys(List<Com.Cyvenex.H1.Communication.DictCopy> dictCopyProtos)
         {
             List<DictCopy> result = new List<DictCopy>();
 
-            foreach (global::DictCopy dictCopyProto in dictCopyProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictCopy dictCopyProto in dictCopyProtos)
             {
                 DictCopy proto = toDictCopy(dictCopyProto);
 
@@ -338,7 +338,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictCopyDrop toDictCopyDrop(global::DictCopyDrop dictCopyDropProto)
+        public static DictCopyDrop toDictCopyDrop(Com.Cyvenex.H1.Communication.DictCopyDrop dictCopyDropProto)
         {
             return new DictCopyDrop()
             {
@@ -351,11 +351,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictCopyDrop> toDictCopyDrops(List<global::DictCopyDrop> dictCopyDropProtos)
+        public static List<DictCopyDrop> toDictCopyDrops(List<Com.Cyvenex.H1.Communication.DictCopyDrop> dictCopyDropProtos)
         {
             List<DictCopyDrop> result = new List<DictCopyDrop>();
 
-            foreach (global::DictCopyDrop dictCopyDropProto in dictCopyDropProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictCopyDrop dictCopyDropProto in dictCopyDropProtos)
             {
                 DictCopyDrop proto = toDictCopyDrop(dictCopyDropProto);
 
@@ -364,7 +364,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictCopyEnemy toDictCopyEnemy(global::DictCopyEnemy dictCopyEnemyProto)
+        public static DictCopyEnemy toDictCopyEnemy(Com.Cyvenex.H1.Communication.DictCopyEnemy dictCopyEnemyProto)
         {
             return new DictCopyEnemy()
             {
@@ -381,11 +381,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictCopyEnemy> toDictCopyEnemys(List<global::DictCopyEnemy> dictCopyEnemyProtos)
+        public static List<DictCopyEnemy> toDictCopyEnemys(List<Com.Cyvenex.H1.Communication.DictCopyEnemy> dictCopyEnemyProtos)
         {
             List<DictCopyEnemy> result = new List<DictCopyEnemy>();
 
-            foreach (global::DictCopyEnemy dictCopyEnemyProto in dictCopyEnemyProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictCopyEnemy dictCopyEnemyProto in dictCopyEnemyProtos)
             {
                 DictCopyEnemy proto = toDictCopyEnemy(dictCopyEnemyProto);
 
@@ -394,7 +394,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictCopyEnemySkillLevel toDictCopyEnemySkillLevel(global::DictCopyEnemySkillLevel dictCopyEnemySkillLevelProto)
+        public static DictCopyEnemySkillLevel toDictCopyEnemySkillLevel(Com.Cyvenex.H1.Communication.DictCopyEnemySkillLevel dictCopyEnemySkillLevelProto)
         {
             return new DictCopyEnemySkillLevel()
             {
@@ -405,11 +405,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictCopyEnemySkillLevel> toDictCopyEnemySkillLevels(List<global::DictCopyEnemySkillLevel> dictCopyEnemySkillLevelProtos)
+        public static List<DictCopyEnemySkillLevel> toDictCopyEnemySkillLevels(List<Com.Cyvenex.H1.Communication.DictCopyEnemySkillLevel> dictCopyEnemySkillLevelProtos)
         {
             List<DictCopyEnemySkillLevel> result = new List<DictCopyEnemySkillLevel>();
 
-            foreach (global::DictCopyEnemySkillLevel dictCopyEnemySkillLevelProto in dictCopyEnemySkillLevelProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictCopyEnemySkillLevel dictCopyEnemySkillLevelProto in dictCopyEnemySkillLevelProtos)
             {
                 DictCopyEnemySkillLevel proto = toDictCopyEnemySkillLevel(dictCopyEnemySkillLevelProto);
 
@@ -418,7 +418,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictCopyFirstDrop toDictCopyFirstDrop(global::DictCopyFirstDrop dictCopyFirstDropProto)
+        public static DictCopyFirstDrop toDictCopyFirstDrop(Com.Cyvenex.H1.Communication.DictCopyFirstDrop dictCopyFirstDropProto)
         {
             return new DictCopyFirstDrop()
             {
@@ -429,11 +429,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictCopyFirstDrop> toDictCopyFirstDrops(List<global::DictCopyFirstDrop> dictCopyFirstDropProtos)
+        public static List<DictCopyFirstDrop> toDictCopyFirstDrops(List<Com.Cyvenex.H1.Communication.DictCopyFirstDrop> dictCopyFirstDropProtos)
         {
             List<DictCopyFirstDrop> result = new List<DictCopyFirstDrop>();
 
-            foreach (global::DictCopyFirstDrop dictCopyFirstDropProto in dictCopyFirstDropProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictCopyFirstDrop dictCopyFirstDropProto in dictCopyFirstDropProtos)
             {
                 DictCopyFirstDrop proto = toDictCopyFirstDrop(dictCopyFirstDropProto);
 
@@ -442,7 +442,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictCopyJump toDictCopyJump(global::DictCopyJump dictCopyJumpProto)
+        public static DictCopyJump toDictCopyJump(Com.Cyvenex.H1.Communication.DictCopyJump dictCopyJumpProto)
         {
             return new DictCopyJump()
             {
@@ -453,11 +453,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictCopyJump> toDictCopyJumps(List<global::DictCopyJump> dictCopyJumpProtos)
+        public static List<DictCopyJump> toDictCopyJumps(List<Com.Cyvenex.H1.Communication.DictCopyJump> dictCopyJumpProtos)
         {
             List<DictCopyJump> result = new List<DictCopyJump>();
 
-            foreach (global::DictCopyJump dictCopyJumpProto in dictCopyJumpProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictCopyJump dictCopyJumpProto in dictCopyJumpProtos)
             {
                 DictCopyJump proto = toDictCopyJump(dictCopyJumpProto);
 
@@ -466,7 +466,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictCopyLev toDictCopyLev(global::DictCopyLev dictCopyLevProto)
+        public static DictCopyLev toDictCopyLev(Com.Cyvenex.H1.Communication.DictCopyLev dictCopyLevProto)
         {
             return new DictCopyLev()
             {
@@ -478,11 +478,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictCopyLev> toDictCopyLevs(List<global::DictCopyLev> dictCopyLevProtos)
+        public static List<DictCopyLev> toDictCopyLevs(List<Com.Cyvenex.H1.Communication.DictCopyLev> dictCopyLevProtos)
         {
             List<DictCopyLev> result = new List<DictCopyLev>();
 
-            foreach (global::DictCopyLev dictCopyLevProto in dictCopyLevProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictCopyLev dictCopyLevProto in dictCopyLevProtos)
             {
                 DictCopyLev proto = toDictCopyLev(dictCopyLevProto);
 
@@ -491,7 +491,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictCopyLevelStory toDictCopyLevelStory(global::DictCopyLevelStory dictCopyLevelStoryProto)
+        public static DictCopyLevelStory toDictCopyLevelStory(Com.Cyvenex.H1.Communication.DictCopyLevelStory dictCopyLevelStoryProto)
         {
             return new DictCopyLevelStory()
             {
@@ -503,11 +503,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictCopyLevelStory> toDictCopyLevelStorys(List<global::DictCopyLevelStory> dictCopyLevelStoryProtos)
+        public static List<DictCopyLevelStory> toDictCopyLevelStorys(List<Com.Cyvenex.H1.Communication.DictCopyLevelStory> dictCopyLevelStoryProtos)
         {
             List<DictCopyLevelStory> result = new List<DictCopyLevelStory>();
 
-            foreach (global::DictCopyLevelStory dictCopyLevelStoryProto in dictCopyLevelStoryProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictCopyLevelStory dictCopyLevelStoryProto in dictCopyLevelStoryProtos)
             {
                 DictCopyLevelStory proto = toDictCopyLevelStory(dictCopyLevelStoryProto);
 
@@ -516,7 +516,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictCopyLimit toDictCopyLimit(global::DictCopyLimit dictCopyLimitProto)
+        public static DictCopyLimit toDictCopyLimit(Com.Cyvenex.H1.Communication.DictCopyLimit dictCopyLimitProto)
         {
             return new DictCopyLimit()
             {
@@ -529,11 +529,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictCopyLimit> toDictCopyLimits(List<global::DictCopyLimit> dictCopyLimitProtos)
+        public static List<DictCopyLimit> toDictCopyLimits(List<Com.Cyvenex.H1.Communication.DictCopyLimit> dictCopyLimitProtos)
         {
             List<DictCopyLimit> result = new List<DictCopyLimit>();
 
-            foreach (global::DictCopyLimit dictCopyLimitProto in dictCopyLimitProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictCopyLimit dictCopyLimitProto in dictCopyLimitProtos)
             {
                 DictCopyLimit proto = toDictCopyLimit(dictCopyLimitProto);
 
@@ -542,7 +542,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictCopyReCostRule toDictCopyReCostRule(global::DictCopyReCostRule dictCopyReCostRuleProto)
+        public static DictCopyReCostRule toDictCopyReCostRule(Com.Cyvenex.H1.Communication.DictCopyReCostRule dictCopyReCostRuleProto)
         {
             return new DictCopyReCostRule()
             {
@@ -553,11 +553,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictCopyReCostRule> toDictCopyReCostRules(List<global::DictCopyReCostRule> dictCopyReCostRuleProtos)
+        public static List<DictCopyReCostRule> toDictCopyReCostRules(List<Com.Cyvenex.H1.Communication.DictCopyReCostRule> dictCopyReCostRuleProtos)
         {
             List<DictCopyReCostRule> result = new List<DictCopyReCostRule>();
 
-            foreach (global::DictCopyReCostRule dictCopyReCostRuleProto in dictCopyReCostRuleProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictCopyReCostRule dictCopyReCostRuleProto in dictCopyReCostRuleProtos)
             {
                 DictCopyReCostRule proto = toDictCopyReCostRule(dictCopyReCostRuleProto);
 
@@ -566,7 +566,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictCopyResource toDictCopyResource(global::DictCopyResource dictCopyResourceProto)
+        public static DictCopyResource toDictCopyResource(Com.Cyvenex.H1.Communication.DictCopyResource dictCopyResourceProto)
         {
             return new DictCopyResource()
             {
@@ -576,11 +576,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictCopyResource> toDictCopyResources(List<global::DictCopyResource> dictCopyResourceProtos)
+        public static List<DictCopyResource> toDictCopyResources(List<Com.Cyvenex.H1.Communication.DictCopyResource> dictCopyResourceProtos)
         {
             List<DictCopyResource> result = new List<DictCopyResource>();
 
-            foreach (global::DictCopyResource dictCopyResourceProto in dictCopyResourceProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictCopyResource dictCopyResourceProto in dictCopyResourceProtos)
             {
                 DictCopyResource proto = toDictCopyResource(dictCopyResourceProto);
 
@@ -589,7 +589,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictDenominator toDictDenominator(global::DictDenominator dictDenominatorProto)
+        public static DictDenominator toDictDenominator(Com.Cyvenex.H1.Communication.DictDenominator dictDenominatorProto)
         {
             return new DictDenominator()
             {
@@ -600,11 +600,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictDenominator> toDictDenominators(List<global::DictDenominator> dictDenominatorProtos)
+        public static List<DictDenominator> toDictDenominators(List<Com.Cyvenex.H1.Communication.DictDenominator> dictDenominatorProtos)
         {
             List<DictDenominator> result = new List<DictDenominator>();
 
-            foreach (global::DictDenominator dictDenominatorProto in dictDenominatorProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictDenominator dictDenominatorProto in dictDenominatorProtos)
             {
                 DictDenominator proto = toDictDenominator(dictDenominatorProto);
 
@@ -613,7 +613,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictDoWay toDictDoWay(global::DictDoWay dictDoWayProto)
+        public static DictDoWay toDictDoWay(Com.Cyvenex.H1.Communication.DictDoWay dictDoWayProto)
         {
             return new DictDoWay()
             {
@@ -624,11 +624,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictDoWay> toDictDoWays(List<global::DictDoWay> dictDoWayProtos)
+        public static List<DictDoWay> toDictDoWays(List<Com.Cyvenex.H1.Communication.DictDoWay> dictDoWayProtos)
         {
             List<DictDoWay> result = new List<DictDoWay>();
 
-            foreach (global::DictDoWay dictDoWayProto in dictDoWayProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictDoWay dictDoWayProto in dictDoWayProtos)
             {
                 DictDoWay proto = toDictDoWay(dictDoWayProto);
 
@@ -637,7 +637,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictEnemyDrop toDictEnemyDrop(global::DictEnemyDrop dictEnemyDropProto)
+        public static DictEnemyDrop toDictEnemyDrop(Com.Cyvenex.H1.Communication.DictEnemyDrop dictEnemyDropProto)
         {
             return new DictEnemyDrop()
             {
@@ -650,11 +650,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             };
         }
 
-        public static List<DictEnemyDrop> toDictEnemyDrops(List<global::DictEnemyDrop> dictEnemyDropProtos)
+        public static List<DictEnemyDrop> toDictEnemyDrops(List<Com.Cyvenex.H1.Communication.DictEnemyDrop> dictEnemyDropProtos)
         {
             List<DictEnemyDrop> result = new List<DictEnemyDrop>();
 
-            foreach (global::DictEnemyDrop dictEnemyDropProto in dictEnemyDropProtos)
+            foreach (Com.Cyvenex.H1.Communication.DictEnemyDrop dictEnemyDropProto in dictEnemyDropProtos)
             {
                 DictEnemyDrop proto = toDictEnemyDrop(dictEnemyDropProto);
 
@@ -663,7 +663,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             return result;
         }
-        public static DictEquipLevelFightPower toDictEquipLevelFightPower(global::DictEquipLevelFightPower dictEquipLevelFightPowerProto)
+        public static DictEquipLevelFightPower toDictEquipLevelFightPower(Com.Cyvenex.H1.Communication.DictEquipLevelFightPower dictEquipLevelFightPowerProto)
         {
             return new DictEquipLevelFightPower()
             {

@@ -5,16 +5,16 @@ using Model = Com.Cyvenex.H1.DbModel;
 namespace Com.Cyvenex.H1.Communication.DbModel {
     public partial class ProtoToModel
     {
-        public static List<Model.DictEquipLevelFightPower> toDictEquipLevelFightPowers(List<DbModel.DictEquipLevelFightPower> dictEquipLevelFightPowerProtos) {
+        public static List<Model.DictEquipLevelFightPower> toDictEquipLevelFightPowers(List<Com.Cyvenex.H1.Communication.DictEquipLevelFightPower> dictEquipLevelFightPowerProtos) {
             List<Model.DictEquipLevelFightPower> dictEquipLevelFightPowers = new List<Model.DictEquipLevelFightPower>();
-            foreach(DbModel.DictEquipLevelFightPower dictEquipLevelFightPowerProto in dictEquipLevelFightPowerProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictEquipLevelFightPower dictEquipLevelFightPowerProto in dictEquipLevelFightPowerProtos){
                 Model.DictEquipLevelFightPower dictEquipLevelFightPower = toDictEquipLevelFightPower(dictEquipLevelFightPowerProto);
                 dictEquipLevelFightPowers.Add(dictEquipLevelFightPower);
             }
             return dictEquipLevelFightPowers;
         }
 
-        public static Model.DictEquipQualityLevel toDictEquipQualityLevel(DbModel.DictEquipQualityLevel dictEquipQualityLevelProto) {
+        public static Model.DictEquipQualityLevel toDictEquipQualityLevel(Com.Cyvenex.H1.Communication.DictEquipQualityLevel dictEquipQualityLevelProto) {
             Model.DictEquipQualityLevel dictEquipQualityLevel = new Model.DictEquipQualityLevel();
             dictEquipQualityLevel.EQLId = dictEquipQualityLevelProto.EQLId;
             dictEquipQualityLevel.GQId = dictEquipQualityLevelProto.GQId;
@@ -24,16 +24,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictEquipQualityLevel;
         }
 
-        public static List<Model.DictEquipQualityLevel> toDictEquipQualityLevels(List<DbModel.DictEquipQualityLevel> dictEquipQualityLevelProtos) {
+        public static List<Model.DictEquipQualityLevel> toDictEquipQualityLevels(List<Com.Cyvenex.H1.Communication.DictEquipQualityLevel> dictEquipQualityLevelProtos) {
             List<Model.DictEquipQualityLevel> dictEquipQualityLevels = new List<Model.DictEquipQualityLevel>();
-            foreach(DbModel.DictEquipQualityLevel dictEquipQualityLevelProto in dictEquipQualityLevelProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictEquipQualityLevel dictEquipQualityLevelProto in dictEquipQualityLevelProtos){
                 Model.DictEquipQualityLevel dictEquipQualityLevel = toDictEquipQualityLevel(dictEquipQualityLevelProto);
                 dictEquipQualityLevels.Add(dictEquipQualityLevel);
             }
             return dictEquipQualityLevels;
         }
 
-        public static Model.DictExpeditionBoxDrop toDictExpeditionBoxDrop(DbModel.DictExpeditionBoxDrop dictExpeditionBoxDropProto) {
+        public static Model.DictExpeditionBoxDrop toDictExpeditionBoxDrop(Com.Cyvenex.H1.Communication.DictExpeditionBoxDrop dictExpeditionBoxDropProto) {
             Model.DictExpeditionBoxDrop dictExpeditionBoxDrop = new Model.DictExpeditionBoxDrop();
             dictExpeditionBoxDrop.EBDId = dictExpeditionBoxDropProto.EBDId;
             dictExpeditionBoxDrop.Type = dictExpeditionBoxDropProto.Type;
@@ -48,32 +48,32 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictExpeditionBoxDrop;
         }
 
-        public static List<Model.DictExpeditionBoxDrop> toDictExpeditionBoxDrops(List<DbModel.DictExpeditionBoxDrop> dictExpeditionBoxDropProtos) {
+        public static List<Model.DictExpeditionBoxDrop> toDictExpeditionBoxDrops(List<Com.Cyvenex.H1.Communication.DictExpeditionBoxDrop> dictExpeditionBoxDropProtos) {
             List<Model.DictExpeditionBoxDrop> dictExpeditionBoxDrops = new List<Model.DictExpeditionBoxDrop>();
-            foreach(DbModel.DictExpeditionBoxDrop dictExpeditionBoxDropProto in dictExpeditionBoxDropProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictExpeditionBoxDrop dictExpeditionBoxDropProto in dictExpeditionBoxDropProtos){
                 Model.DictExpeditionBoxDrop dictExpeditionBoxDrop = toDictExpeditionBoxDrop(dictExpeditionBoxDropProto);
                 dictExpeditionBoxDrops.Add(dictExpeditionBoxDrop);
             }
             return dictExpeditionBoxDrops;
         }
 
-        public static Model.DictFamilyName toDictFamilyName(DbModel.DictFamilyName dictFamilyNameProto) {
+        public static Model.DictFamilyName toDictFamilyName(Com.Cyvenex.H1.Communication.DictFamilyName dictFamilyNameProto) {
             Model.DictFamilyName dictFamilyName = new Model.DictFamilyName();
             dictFamilyName.Id = dictFamilyNameProto.Id;
             dictFamilyName.FamilyName = dictFamilyNameProto.FamilyName;
             return dictFamilyName;
         }
 
-        public static List<Model.DictFamilyName> toDictFamilyNames(List<DbModel.DictFamilyName> dictFamilyNameProtos) {
+        public static List<Model.DictFamilyName> toDictFamilyNames(List<Com.Cyvenex.H1.Communication.DictFamilyName> dictFamilyNameProtos) {
             List<Model.DictFamilyName> dictFamilyNames = new List<Model.DictFamilyName>();
-            foreach(DbModel.DictFamilyName dictFamilyNameProto in dictFamilyNameProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictFamilyName dictFamilyNameProto in dictFamilyNameProtos){
                 Model.DictFamilyName dictFamilyName = toDictFamilyName(dictFamilyNameProto);
                 dictFamilyNames.Add(dictFamilyName);
             }
             return dictFamilyNames;
         }
 
-        public static Model.DictFightTransformProp toDictFightTransformProp(DbModel.DictFightTransformProp dictFightTransformPropProto) {
+        public static Model.DictFightTransformProp toDictFightTransformProp(Com.Cyvenex.H1.Communication.DictFightTransformProp dictFightTransformPropProto) {
             Model.DictFightTransformProp dictFightTransformProp = new Model.DictFightTransformProp();
             dictFightTransformProp.FTP = dictFightTransformPropProto.FTP;
             dictFightTransformProp.CareerId = dictFightTransformPropProto.CareerId;
@@ -84,16 +84,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictFightTransformProp;
         }
 
-        public static List<Model.DictFightTransformProp> toDictFightTransformProps(List<DbModel.DictFightTransformProp> dictFightTransformPropProtos) {
+        public static List<Model.DictFightTransformProp> toDictFightTransformProps(List<Com.Cyvenex.H1.Communication.DictFightTransformProp> dictFightTransformPropProtos) {
             List<Model.DictFightTransformProp> dictFightTransformProps = new List<Model.DictFightTransformProp>();
-            foreach(DbModel.DictFightTransformProp dictFightTransformPropProto in dictFightTransformPropProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictFightTransformProp dictFightTransformPropProto in dictFightTransformPropProtos){
                 Model.DictFightTransformProp dictFightTransformProp = toDictFightTransformProp(dictFightTransformPropProto);
                 dictFightTransformProps.Add(dictFightTransformProp);
             }
             return dictFightTransformProps;
         }
 
-        public static Model.DictFilterWords toDictFilterWords(DbModel.DictFilterWords dictFilterWordsProto) {
+        public static Model.DictFilterWords toDictFilterWords(Com.Cyvenex.H1.Communication.DictFilterWords dictFilterWordsProto) {
             Model.DictFilterWords dictFilterWords = new Model.DictFilterWords();
             dictFilterWords.Id = dictFilterWordsProto.Id;
             dictFilterWords.Name = dictFilterWordsProto.Name;
@@ -103,16 +103,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictFilterWords;
         }
 
-        public static List<Model.DictFilterWords> toDictFilterWordss(List<DbModel.DictFilterWords> dictFilterWordsProtos) {
+        public static List<Model.DictFilterWords> toDictFilterWordss(List<Com.Cyvenex.H1.Communication.DictFilterWords> dictFilterWordsProtos) {
             List<Model.DictFilterWords> dictFilterWordss = new List<Model.DictFilterWords>();
-            foreach(DbModel.DictFilterWords dictFilterWordsProto in dictFilterWordsProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictFilterWords dictFilterWordsProto in dictFilterWordsProtos){
                 Model.DictFilterWords dictFilterWords = toDictFilterWords(dictFilterWordsProto);
                 dictFilterWordss.Add(dictFilterWords);
             }
             return dictFilterWordss;
         }
 
-        public static Model.DictFristName toDictFristName(DbModel.DictFristName dictFristNameProto) {
+        public static Model.DictFristName toDictFristName(Com.Cyvenex.H1.Communication.DictFristName dictFristNameProto) {
             Model.DictFristName dictFristName = new Model.DictFristName();
             dictFristName.Id = dictFristNameProto.Id;
             dictFristName.FristName = dictFristNameProto.FristName;
@@ -120,16 +120,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictFristName;
         }
 
-        public static List<Model.DictFristName> toDictFristNames(List<DbModel.DictFristName> dictFristNameProtos) {
+        public static List<Model.DictFristName> toDictFristNames(List<Com.Cyvenex.H1.Communication.DictFristName> dictFristNameProtos) {
             List<Model.DictFristName> dictFristNames = new List<Model.DictFristName>();
-            foreach(DbModel.DictFristName dictFristNameProto in dictFristNameProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictFristName dictFristNameProto in dictFristNameProtos){
                 Model.DictFristName dictFristName = toDictFristName(dictFristNameProto);
                 dictFristNames.Add(dictFristName);
             }
             return dictFristNames;
         }
 
-        public static Model.DictGoldFinger toDictGoldFinger(DbModel.DictGoldFinger dictGoldFingerProto) {
+        public static Model.DictGoldFinger toDictGoldFinger(Com.Cyvenex.H1.Communication.DictGoldFinger dictGoldFingerProto) {
             Model.DictGoldFinger dictGoldFinger = new Model.DictGoldFinger();
             dictGoldFinger.GFId = dictGoldFingerProto.GFId;
             dictGoldFinger.UseNum = dictGoldFingerProto.UseNum;
@@ -138,16 +138,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictGoldFinger;
         }
 
-        public static List<Model.DictGoldFinger> toDictGoldFingers(List<DbModel.DictGoldFinger> dictGoldFingerProtos) {
+        public static List<Model.DictGoldFinger> toDictGoldFingers(List<Com.Cyvenex.H1.Communication.DictGoldFinger> dictGoldFingerProtos) {
             List<Model.DictGoldFinger> dictGoldFingers = new List<Model.DictGoldFinger>();
-            foreach(DbModel.DictGoldFinger dictGoldFingerProto in dictGoldFingerProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictGoldFinger dictGoldFingerProto in dictGoldFingerProtos){
                 Model.DictGoldFinger dictGoldFinger = toDictGoldFinger(dictGoldFingerProto);
                 dictGoldFingers.Add(dictGoldFinger);
             }
             return dictGoldFingers;
         }
 
-        public static Model.DictGoldFingerOdds toDictGoldFingerOdds(DbModel.DictGoldFingerOdds dictGoldFingerOddsProto) {
+        public static Model.DictGoldFingerOdds toDictGoldFingerOdds(Com.Cyvenex.H1.Communication.DictGoldFingerOdds dictGoldFingerOddsProto) {
             Model.DictGoldFingerOdds dictGoldFingerOdds = new Model.DictGoldFingerOdds();
             dictGoldFingerOdds.GFOId = dictGoldFingerOddsProto.GFOId;
             dictGoldFingerOdds.MinMolecule = dictGoldFingerOddsProto.MinMolecule;
@@ -156,16 +156,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictGoldFingerOdds;
         }
 
-        public static List<Model.DictGoldFingerOdds> toDictGoldFingerOddss(List<DbModel.DictGoldFingerOdds> dictGoldFingerOddsProtos) {
+        public static List<Model.DictGoldFingerOdds> toDictGoldFingerOddss(List<Com.Cyvenex.H1.Communication.DictGoldFingerOdds> dictGoldFingerOddsProtos) {
             List<Model.DictGoldFingerOdds> dictGoldFingerOddss = new List<Model.DictGoldFingerOdds>();
-            foreach(DbModel.DictGoldFingerOdds dictGoldFingerOddsProto in dictGoldFingerOddsProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictGoldFingerOdds dictGoldFingerOddsProto in dictGoldFingerOddsProtos){
                 Model.DictGoldFingerOdds dictGoldFingerOdds = toDictGoldFingerOdds(dictGoldFingerOddsProto);
                 dictGoldFingerOddss.Add(dictGoldFingerOdds);
             }
             return dictGoldFingerOddss;
         }
 
-        public static Model.DictGoods toDictGoods(DbModel.DictGoods dictGoodsProto) {
+        public static Model.DictGoods toDictGoods(Com.Cyvenex.H1.Communication.DictGoods dictGoodsProto) {
             Model.DictGoods dictGoods = new Model.DictGoods();
             dictGoods.GoodsId = dictGoodsProto.GoodsId;
             dictGoods.GTId = dictGoodsProto.GTId;
@@ -182,16 +182,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictGoods;
         }
 
-        public static List<Model.DictGoods> toDictGoodss(List<DbModel.DictGoods> dictGoodsProtos) {
+        public static List<Model.DictGoods> toDictGoodss(List<Com.Cyvenex.H1.Communication.DictGoods> dictGoodsProtos) {
             List<Model.DictGoods> dictGoodss = new List<Model.DictGoods>();
-            foreach(DbModel.DictGoods dictGoodsProto in dictGoodsProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictGoods dictGoodsProto in dictGoodsProtos){
                 Model.DictGoods dictGoods = toDictGoods(dictGoodsProto);
                 dictGoodss.Add(dictGoods);
             }
             return dictGoodss;
         }
 
-        public static Model.DictGoodsCompoundRule toDictGoodsCompoundRule(DbModel.DictGoodsCompoundRule dictGoodsCompoundRuleProto) {
+        public static Model.DictGoodsCompoundRule toDictGoodsCompoundRule(Com.Cyvenex.H1.Communication.DictGoodsCompoundRule dictGoodsCompoundRuleProto) {
             Model.DictGoodsCompoundRule dictGoodsCompoundRule = new Model.DictGoodsCompoundRule();
             dictGoodsCompoundRule.GCRId = dictGoodsCompoundRuleProto.GCRId;
             dictGoodsCompoundRule.GoodsId = dictGoodsCompoundRuleProto.GoodsId;
@@ -200,16 +200,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictGoodsCompoundRule;
         }
 
-        public static List<Model.DictGoodsCompoundRule> toDictGoodsCompoundRules(List<DbModel.DictGoodsCompoundRule> dictGoodsCompoundRuleProtos) {
+        public static List<Model.DictGoodsCompoundRule> toDictGoodsCompoundRules(List<Com.Cyvenex.H1.Communication.DictGoodsCompoundRule> dictGoodsCompoundRuleProtos) {
             List<Model.DictGoodsCompoundRule> dictGoodsCompoundRules = new List<Model.DictGoodsCompoundRule>();
-            foreach(DbModel.DictGoodsCompoundRule dictGoodsCompoundRuleProto in dictGoodsCompoundRuleProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictGoodsCompoundRule dictGoodsCompoundRuleProto in dictGoodsCompoundRuleProtos){
                 Model.DictGoodsCompoundRule dictGoodsCompoundRule = toDictGoodsCompoundRule(dictGoodsCompoundRuleProto);
                 dictGoodsCompoundRules.Add(dictGoodsCompoundRule);
             }
             return dictGoodsCompoundRules;
         }
 
-        public static Model.DictGoodsDesc toDictGoodsDesc(DbModel.DictGoodsDesc dictGoodsDescProto) {
+        public static Model.DictGoodsDesc toDictGoodsDesc(Com.Cyvenex.H1.Communication.DictGoodsDesc dictGoodsDescProto) {
             Model.DictGoodsDesc dictGoodsDesc = new Model.DictGoodsDesc();
             dictGoodsDesc.GDId = dictGoodsDescProto.GDId;
             dictGoodsDesc.GoodsId = dictGoodsDescProto.GoodsId;
@@ -218,16 +218,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictGoodsDesc;
         }
 
-        public static List<Model.DictGoodsDesc> toDictGoodsDescs(List<DbModel.DictGoodsDesc> dictGoodsDescProtos) {
+        public static List<Model.DictGoodsDesc> toDictGoodsDescs(List<Com.Cyvenex.H1.Communication.DictGoodsDesc> dictGoodsDescProtos) {
             List<Model.DictGoodsDesc> dictGoodsDescs = new List<Model.DictGoodsDesc>();
-            foreach(DbModel.DictGoodsDesc dictGoodsDescProto in dictGoodsDescProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictGoodsDesc dictGoodsDescProto in dictGoodsDescProtos){
                 Model.DictGoodsDesc dictGoodsDesc = toDictGoodsDesc(dictGoodsDescProto);
                 dictGoodsDescs.Add(dictGoodsDesc);
             }
             return dictGoodsDescs;
         }
 
-        public static Model.DictGoodsProp toDictGoodsProp(DbModel.DictGoodsProp dictGoodsPropProto) {
+        public static Model.DictGoodsProp toDictGoodsProp(Com.Cyvenex.H1.Communication.DictGoodsProp dictGoodsPropProto) {
             Model.DictGoodsProp dictGoodsProp = new Model.DictGoodsProp();
             dictGoodsProp.GPId = dictGoodsPropProto.GPId;
             dictGoodsProp.GoodsId = dictGoodsPropProto.GoodsId;
@@ -240,16 +240,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictGoodsProp;
         }
 
-        public static List<Model.DictGoodsProp> toDictGoodsProps(List<DbModel.DictGoodsProp> dictGoodsPropProtos) {
+        public static List<Model.DictGoodsProp> toDictGoodsProps(List<Com.Cyvenex.H1.Communication.DictGoodsProp> dictGoodsPropProtos) {
             List<Model.DictGoodsProp> dictGoodsProps = new List<Model.DictGoodsProp>();
-            foreach(DbModel.DictGoodsProp dictGoodsPropProto in dictGoodsPropProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictGoodsProp dictGoodsPropProto in dictGoodsPropProtos){
                 Model.DictGoodsProp dictGoodsProp = toDictGoodsProp(dictGoodsPropProto);
                 dictGoodsProps.Add(dictGoodsProp);
             }
             return dictGoodsProps;
         }
 
-        public static Model.DictGoodsQuality toDictGoodsQuality(DbModel.DictGoodsQuality dictGoodsQualityProto) {
+        public static Model.DictGoodsQuality toDictGoodsQuality(Com.Cyvenex.H1.Communication.DictGoodsQuality dictGoodsQualityProto) {
             Model.DictGoodsQuality dictGoodsQuality = new Model.DictGoodsQuality();
             dictGoodsQuality.GQId = dictGoodsQualityProto.GQId;
             dictGoodsQuality.GQName = dictGoodsQualityProto.GQName;
@@ -257,16 +257,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictGoodsQuality;
         }
 
-        public static List<Model.DictGoodsQuality> toDictGoodsQualitys(List<DbModel.DictGoodsQuality> dictGoodsQualityProtos) {
+        public static List<Model.DictGoodsQuality> toDictGoodsQualitys(List<Com.Cyvenex.H1.Communication.DictGoodsQuality> dictGoodsQualityProtos) {
             List<Model.DictGoodsQuality> dictGoodsQualitys = new List<Model.DictGoodsQuality>();
-            foreach(DbModel.DictGoodsQuality dictGoodsQualityProto in dictGoodsQualityProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictGoodsQuality dictGoodsQualityProto in dictGoodsQualityProtos){
                 Model.DictGoodsQuality dictGoodsQuality = toDictGoodsQuality(dictGoodsQualityProto);
                 dictGoodsQualitys.Add(dictGoodsQuality);
             }
             return dictGoodsQualitys;
         }
 
-        public static Model.DictGoodsType toDictGoodsType(DbModel.DictGoodsType dictGoodsTypeProto) {
+        public static Model.DictGoodsType toDictGoodsType(Com.Cyvenex.H1.Communication.DictGoodsType dictGoodsTypeProto) {
             Model.DictGoodsType dictGoodsType = new Model.DictGoodsType();
             dictGoodsType.GTId = dictGoodsTypeProto.GTId;
             dictGoodsType.GTName = dictGoodsTypeProto.GTName;
@@ -274,16 +274,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictGoodsType;
         }
 
-        public static List<Model.DictGoodsType> toDictGoodsTypes(List<DbModel.DictGoodsType> dictGoodsTypeProtos) {
+        public static List<Model.DictGoodsType> toDictGoodsTypes(List<Com.Cyvenex.H1.Communication.DictGoodsType> dictGoodsTypeProtos) {
             List<Model.DictGoodsType> dictGoodsTypes = new List<Model.DictGoodsType>();
-            foreach(DbModel.DictGoodsType dictGoodsTypeProto in dictGoodsTypeProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictGoodsType dictGoodsTypeProto in dictGoodsTypeProtos){
                 Model.DictGoodsType dictGoodsType = toDictGoodsType(dictGoodsTypeProto);
                 dictGoodsTypes.Add(dictGoodsType);
             }
             return dictGoodsTypes;
         }
 
-        public static Model.DictHeadPoto toDictHeadPoto(DbModel.DictHeadPoto dictHeadPotoProto) {
+        public static Model.DictHeadPoto toDictHeadPoto(Com.Cyvenex.H1.Communication.DictHeadPoto dictHeadPotoProto) {
             Model.DictHeadPoto dictHeadPoto = new Model.DictHeadPoto();
             dictHeadPoto.HPId = dictHeadPotoProto.HPId;
             dictHeadPoto.HPTId = dictHeadPotoProto.HPTId;
@@ -293,16 +293,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictHeadPoto;
         }
 
-        public static List<Model.DictHeadPoto> toDictHeadPotos(List<DbModel.DictHeadPoto> dictHeadPotoProtos) {
+        public static List<Model.DictHeadPoto> toDictHeadPotos(List<Com.Cyvenex.H1.Communication.DictHeadPoto> dictHeadPotoProtos) {
             List<Model.DictHeadPoto> dictHeadPotos = new List<Model.DictHeadPoto>();
-            foreach(DbModel.DictHeadPoto dictHeadPotoProto in dictHeadPotoProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictHeadPoto dictHeadPotoProto in dictHeadPotoProtos){
                 Model.DictHeadPoto dictHeadPoto = toDictHeadPoto(dictHeadPotoProto);
                 dictHeadPotos.Add(dictHeadPoto);
             }
             return dictHeadPotos;
         }
 
-        public static Model.DictHeadPotoType toDictHeadPotoType(DbModel.DictHeadPotoType dictHeadPotoTypeProto) {
+        public static Model.DictHeadPotoType toDictHeadPotoType(Com.Cyvenex.H1.Communication.DictHeadPotoType dictHeadPotoTypeProto) {
             Model.DictHeadPotoType dictHeadPotoType = new Model.DictHeadPotoType();
             dictHeadPotoType.HPTId = dictHeadPotoTypeProto.HPTId;
             dictHeadPotoType.Name = dictHeadPotoTypeProto.Name;
@@ -312,16 +312,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictHeadPotoType;
         }
 
-        public static List<Model.DictHeadPotoType> toDictHeadPotoTypes(List<DbModel.DictHeadPotoType> dictHeadPotoTypeProtos) {
+        public static List<Model.DictHeadPotoType> toDictHeadPotoTypes(List<Com.Cyvenex.H1.Communication.DictHeadPotoType> dictHeadPotoTypeProtos) {
             List<Model.DictHeadPotoType> dictHeadPotoTypes = new List<Model.DictHeadPotoType>();
-            foreach(DbModel.DictHeadPotoType dictHeadPotoTypeProto in dictHeadPotoTypeProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictHeadPotoType dictHeadPotoTypeProto in dictHeadPotoTypeProtos){
                 Model.DictHeadPotoType dictHeadPotoType = toDictHeadPotoType(dictHeadPotoTypeProto);
                 dictHeadPotoTypes.Add(dictHeadPotoType);
             }
             return dictHeadPotoTypes;
         }
 
-        public static Model.DictHero toDictHero(DbModel.DictHero dictHeroProto) {
+        public static Model.DictHero toDictHero(Com.Cyvenex.H1.Communication.DictHero dictHeroProto) {
             Model.DictHero dictHero = new Model.DictHero();
             dictHero.HeroId = dictHeroProto.HeroId;
             dictHero.HeroName = dictHeroProto.HeroName;
@@ -353,16 +353,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictHero;
         }
 
-        public static List<Model.DictHero> toDictHeros(List<DbModel.DictHero> dictHeroProtos) {
+        public static List<Model.DictHero> toDictHeros(List<Com.Cyvenex.H1.Communication.DictHero> dictHeroProtos) {
             List<Model.DictHero> dictHeros = new List<Model.DictHero>();
-            foreach(DbModel.DictHero dictHeroProto in dictHeroProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictHero dictHeroProto in dictHeroProtos){
                 Model.DictHero dictHero = toDictHero(dictHeroProto);
                 dictHeros.Add(dictHero);
             }
             return dictHeros;
         }
 
-        public static Model.DictHeroQuality toDictHeroQuality(DbModel.DictHeroQuality dictHeroQualityProto) {
+        public static Model.DictHeroQuality toDictHeroQuality(Com.Cyvenex.H1.Communication.DictHeroQuality dictHeroQualityProto) {
             Model.DictHeroQuality dictHeroQuality = new Model.DictHeroQuality();
             dictHeroQuality.HQId = dictHeroQualityProto.HQId;
             dictHeroQuality.HQName = dictHeroQualityProto.HQName;
@@ -370,16 +370,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictHeroQuality;
         }
 
-        public static List<Model.DictHeroQuality> toDictHeroQualitys(List<DbModel.DictHeroQuality> dictHeroQualityProtos) {
+        public static List<Model.DictHeroQuality> toDictHeroQualitys(List<Com.Cyvenex.H1.Communication.DictHeroQuality> dictHeroQualityProtos) {
             List<Model.DictHeroQuality> dictHeroQualitys = new List<Model.DictHeroQuality>();
-            foreach(DbModel.DictHeroQuality dictHeroQualityProto in dictHeroQualityProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictHeroQuality dictHeroQualityProto in dictHeroQualityProtos){
                 Model.DictHeroQuality dictHeroQuality = toDictHeroQuality(dictHeroQualityProto);
                 dictHeroQualitys.Add(dictHeroQuality);
             }
             return dictHeroQualitys;
         }
 
-        public static Model.DictHeroQualityEquip toDictHeroQualityEquip(DbModel.DictHeroQualityEquip dictHeroQualityEquipProto) {
+        public static Model.DictHeroQualityEquip toDictHeroQualityEquip(Com.Cyvenex.H1.Communication.DictHeroQualityEquip dictHeroQualityEquipProto) {
             Model.DictHeroQualityEquip dictHeroQualityEquip = new Model.DictHeroQualityEquip();
             dictHeroQualityEquip.HQGId = dictHeroQualityEquipProto.HQGId;
             dictHeroQualityEquip.HeroId = dictHeroQualityEquipProto.HeroId;
@@ -389,16 +389,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictHeroQualityEquip;
         }
 
-        public static List<Model.DictHeroQualityEquip> toDictHeroQualityEquips(List<DbModel.DictHeroQualityEquip> dictHeroQualityEquipProtos) {
+        public static List<Model.DictHeroQualityEquip> toDictHeroQualityEquips(List<Com.Cyvenex.H1.Communication.DictHeroQualityEquip> dictHeroQualityEquipProtos) {
             List<Model.DictHeroQualityEquip> dictHeroQualityEquips = new List<Model.DictHeroQualityEquip>();
-            foreach(DbModel.DictHeroQualityEquip dictHeroQualityEquipProto in dictHeroQualityEquipProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictHeroQualityEquip dictHeroQualityEquipProto in dictHeroQualityEquipProtos){
                 Model.DictHeroQualityEquip dictHeroQualityEquip = toDictHeroQualityEquip(dictHeroQualityEquipProto);
                 dictHeroQualityEquips.Add(dictHeroQualityEquip);
             }
             return dictHeroQualityEquips;
         }
 
-        public static Model.DictHeroQualityFightPower toDictHeroQualityFightPower(DbModel.DictHeroQualityFightPower dictHeroQualityFightPowerProto) {
+        public static Model.DictHeroQualityFightPower toDictHeroQualityFightPower(Com.Cyvenex.H1.Communication.DictHeroQualityFightPower dictHeroQualityFightPowerProto) {
             Model.DictHeroQualityFightPower dictHeroQualityFightPower = new Model.DictHeroQualityFightPower();
             dictHeroQualityFightPower.HQFId = dictHeroQualityFightPowerProto.HQFId;
             dictHeroQualityFightPower.HeroId = dictHeroQualityFightPowerProto.HeroId;
@@ -407,16 +407,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictHeroQualityFightPower;
         }
 
-        public static List<Model.DictHeroQualityFightPower> toDictHeroQualityFightPowers(List<DbModel.DictHeroQualityFightPower> dictHeroQualityFightPowerProtos) {
+        public static List<Model.DictHeroQualityFightPower> toDictHeroQualityFightPowers(List<Com.Cyvenex.H1.Communication.DictHeroQualityFightPower> dictHeroQualityFightPowerProtos) {
             List<Model.DictHeroQualityFightPower> dictHeroQualityFightPowers = new List<Model.DictHeroQualityFightPower>();
-            foreach(DbModel.DictHeroQualityFightPower dictHeroQualityFightPowerProto in dictHeroQualityFightPowerProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictHeroQualityFightPower dictHeroQualityFightPowerProto in dictHeroQualityFightPowerProtos){
                 Model.DictHeroQualityFightPower dictHeroQualityFightPower = toDictHeroQualityFightPower(dictHeroQualityFightPowerProto);
                 dictHeroQualityFightPowers.Add(dictHeroQualityFightPower);
             }
             return dictHeroQualityFightPowers;
         }
 
-        public static Model.DictHeroQualityProp toDictHeroQualityProp(DbModel.DictHeroQualityProp dictHeroQualityPropProto) {
+        public static Model.DictHeroQualityProp toDictHeroQualityProp(Com.Cyvenex.H1.Communication.DictHeroQualityProp dictHeroQualityPropProto) {
             Model.DictHeroQualityProp dictHeroQualityProp = new Model.DictHeroQualityProp();
             dictHeroQualityProp.HQPId = dictHeroQualityPropProto.HQPId;
             dictHeroQualityProp.HeroId = dictHeroQualityPropProto.HeroId;
@@ -427,16 +427,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictHeroQualityProp;
         }
 
-        public static List<Model.DictHeroQualityProp> toDictHeroQualityProps(List<DbModel.DictHeroQualityProp> dictHeroQualityPropProtos) {
+        public static List<Model.DictHeroQualityProp> toDictHeroQualityProps(List<Com.Cyvenex.H1.Communication.DictHeroQualityProp> dictHeroQualityPropProtos) {
             List<Model.DictHeroQualityProp> dictHeroQualityProps = new List<Model.DictHeroQualityProp>();
-            foreach(DbModel.DictHeroQualityProp dictHeroQualityPropProto in dictHeroQualityPropProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictHeroQualityProp dictHeroQualityPropProto in dictHeroQualityPropProtos){
                 Model.DictHeroQualityProp dictHeroQualityProp = toDictHeroQualityProp(dictHeroQualityPropProto);
                 dictHeroQualityProps.Add(dictHeroQualityProp);
             }
             return dictHeroQualityProps;
         }
 
-        public static Model.DictHeroRelation toDictHeroRelation(DbModel.DictHeroRelation dictHeroRelationProto) {
+        public static Model.DictHeroRelation toDictHeroRelation(Com.Cyvenex.H1.Communication.DictHeroRelation dictHeroRelationProto) {
             Model.DictHeroRelation dictHeroRelation = new Model.DictHeroRelation();
             dictHeroRelation.HRID = dictHeroRelationProto.HRID;
             dictHeroRelation.HRTID = dictHeroRelationProto.HRTID;
@@ -446,16 +446,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictHeroRelation;
         }
 
-        public static List<Model.DictHeroRelation> toDictHeroRelations(List<DbModel.DictHeroRelation> dictHeroRelationProtos) {
+        public static List<Model.DictHeroRelation> toDictHeroRelations(List<Com.Cyvenex.H1.Communication.DictHeroRelation> dictHeroRelationProtos) {
             List<Model.DictHeroRelation> dictHeroRelations = new List<Model.DictHeroRelation>();
-            foreach(DbModel.DictHeroRelation dictHeroRelationProto in dictHeroRelationProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictHeroRelation dictHeroRelationProto in dictHeroRelationProtos){
                 Model.DictHeroRelation dictHeroRelation = toDictHeroRelation(dictHeroRelationProto);
                 dictHeroRelations.Add(dictHeroRelation);
             }
             return dictHeroRelations;
         }
 
-        public static Model.DictHeroRelationAddProp toDictHeroRelationAddProp(DbModel.DictHeroRelationAddProp dictHeroRelationAddPropProto) {
+        public static Model.DictHeroRelationAddProp toDictHeroRelationAddProp(Com.Cyvenex.H1.Communication.DictHeroRelationAddProp dictHeroRelationAddPropProto) {
             Model.DictHeroRelationAddProp dictHeroRelationAddProp = new Model.DictHeroRelationAddProp();
             dictHeroRelationAddProp.HRAPID = dictHeroRelationAddPropProto.HRAPID;
             dictHeroRelationAddProp.HRID = dictHeroRelationAddPropProto.HRID;
@@ -465,16 +465,16 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictHeroRelationAddProp;
         }
 
-        public static List<Model.DictHeroRelationAddProp> toDictHeroRelationAddProps(List<DbModel.DictHeroRelationAddProp> dictHeroRelationAddPropProtos) {
+        public static List<Model.DictHeroRelationAddProp> toDictHeroRelationAddProps(List<Com.Cyvenex.H1.Communication.DictHeroRelationAddProp> dictHeroRelationAddPropProtos) {
             List<Model.DictHeroRelationAddProp> dictHeroRelationAddProps = new List<Model.DictHeroRelationAddProp>();
-            foreach(DbModel.DictHeroRelationAddProp dictHeroRelationAddPropProto in dictHeroRelationAddPropProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictHeroRelationAddProp dictHeroRelationAddPropProto in dictHeroRelationAddPropProtos){
                 Model.DictHeroRelationAddProp dictHeroRelationAddProp = toDictHeroRelationAddProp(dictHeroRelationAddPropProto);
                 dictHeroRelationAddProps.Add(dictHeroRelationAddProp);
             }
             return dictHeroRelationAddProps;
         }
 
-        public static Model.DictHeroRelationType toDictHeroRelationType(DbModel.DictHeroRelationType dictHeroRelationTypeProto) {
+        public static Model.DictHeroRelationType toDictHeroRelationType(Com.Cyvenex.H1.Communication.DictHeroRelationType dictHeroRelationTypeProto) {
             Model.DictHeroRelationType dictHeroRelationType = new Model.DictHeroRelationType();
             dictHeroRelationType.HRTID = dictHeroRelationTypeProto.HRTID;
             dictHeroRelationType.RelationName = dictHeroRelationTypeProto.RelationName;
@@ -483,9 +483,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel {
             return dictHeroRelationType;
         }
 
-        public static List<Model.DictHeroRelationType> toDictHeroRelationTypes(List<DbModel.DictHeroRelationType> dictHeroRelationTypeProtos) {
+        public static List<Model.DictHeroRelationType> toDictHeroRelationTypes(List<Com.Cyvenex.H1.Communication.DictHeroRelationType> dictHeroRelationTypeProtos) {
             List<Model.DictHeroRelationType> dictHeroRelationTypes = new List<Model.DictHeroRelationType>();
-            foreach(DbModel.DictHeroRelationType dictHeroRelationTypeProto in dictHeroRelationTypeProtos){
+            foreach(Com.Cyvenex.H1.Communication.DictHeroRelationType dictHeroRelationTypeProto in dictHeroRelationTypeProtos){
                 Model.DictHeroRelationType dictHeroRelationType = toDictHeroRelationType(dictHeroRelationTypeProto);
                 dictHeroRelationTypes.Add(dictHeroRelationType);
             }

@@ -383,6 +383,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 				LevelNum = dictLevelProto.LevelNum,
 				LevelExp = dictLevelProto.LevelExp,
 				NeedPlayerLevel = dictLevelProto.NeedPlayerLevel,
+				GrowSkillCostGold = dictLevelProto.GrowSkillCostGold,
 			};
 		}
 

@@ -19,11 +19,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerActivityLog> toInstPlayerActivityLogs(List<Communication.DbModel.InstPlayerActivityLog> instPlayerActivityLogProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerActivityLog> toInstPlayerActivityLogs(List<Com.Cyvenex.H1.Communication.InstPlayerActivityLog> instPlayerActivityLogProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerActivityLog> instPlayerActivityLogModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerActivityLog>(); 
 
-            foreach (Communication.DbModel.InstPlayerActivityLog instPlayerActivityLogProto in instPlayerActivityLogProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerActivityLog instPlayerActivityLogProto in instPlayerActivityLogProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerActivityLog instPlayerActivityLogModel = toInstPlayerActivityLog(instPlayerActivityLogProto);
                 instPlayerActivityLogModels.Add(instPlayerActivityLogModel);
@@ -56,11 +56,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerArenaRankReward> toInstPlayerArenaRankRewards(List<Communication.DbModel.InstPlayerArenaRankReward> instPlayerArenaRankRewardProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerArenaRankReward> toInstPlayerArenaRankRewards(List<Com.Cyvenex.H1.Communication.InstPlayerArenaRankReward> instPlayerArenaRankRewardProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerArenaRankReward> instPlayerArenaRankRewardModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerArenaRankReward>(); 
 
-            foreach (Communication.DbModel.InstPlayerArenaRankReward instPlayerArenaRankRewardProto in instPlayerArenaRankRewardProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerArenaRankReward instPlayerArenaRankRewardProto in instPlayerArenaRankRewardProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerArenaRankReward instPlayerArenaRankRewardModel = toInstPlayerArenaRankReward(instPlayerArenaRankRewardProto);
                 instPlayerArenaRankRewardModels.Add(instPlayerArenaRankRewardModel);
@@ -91,11 +91,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerArenaTeam> toInstPlayerArenaTeams(List<Communication.DbModel.InstPlayerArenaTeam> instPlayerArenaTeamProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerArenaTeam> toInstPlayerArenaTeams(List<Com.Cyvenex.H1.Communication.InstPlayerArenaTeam> instPlayerArenaTeamProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerArenaTeam> instPlayerArenaTeamModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerArenaTeam>(); 
 
-            foreach (Communication.DbModel.InstPlayerArenaTeam instPlayerArenaTeamProto in instPlayerArenaTeamProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerArenaTeam instPlayerArenaTeamProto in instPlayerArenaTeamProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerArenaTeam instPlayerArenaTeamModel = toInstPlayerArenaTeam(instPlayerArenaTeamProto);
                 instPlayerArenaTeamModels.Add(instPlayerArenaTeamModel);
@@ -139,11 +139,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerArenReport> toInstPlayerArenReports(List<Communication.DbModel.InstPlayerArenReport> instPlayerArenReportProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerArenReport> toInstPlayerArenReports(List<Com.Cyvenex.H1.Communication.InstPlayerArenReport> instPlayerArenReportProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerArenReport> instPlayerArenReportModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerArenReport>(); 
 
-            foreach (Communication.DbModel.InstPlayerArenReport instPlayerArenReportProto in instPlayerArenReportProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerArenReport instPlayerArenReportProto in instPlayerArenReportProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerArenReport instPlayerArenReportModel = toInstPlayerArenReport(instPlayerArenReportProto);
                 instPlayerArenReportModels.Add(instPlayerArenReportModel);
@@ -176,11 +176,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerBigCopy> toInstPlayerBigCopys(List<Communication.DbModel.InstPlayerBigCopy> instPlayerBigCopyProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerBigCopy> toInstPlayerBigCopys(List<Com.Cyvenex.H1.Communication.InstPlayerBigCopy> instPlayerBigCopyProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerBigCopy> instPlayerBigCopyModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerBigCopy>(); 
 
-            foreach (Communication.DbModel.InstPlayerBigCopy instPlayerBigCopyProto in instPlayerBigCopyProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerBigCopy instPlayerBigCopyProto in instPlayerBigCopyProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerBigCopy instPlayerBigCopyModel = toInstPlayerBigCopy(instPlayerBigCopyProto);
                 instPlayerBigCopyModels.Add(instPlayerBigCopyModel);
@@ -213,11 +213,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerCooling> toInstPlayerCoolings(List<Communication.DbModel.InstPlayerCooling> instPlayerCoolingProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerCooling> toInstPlayerCoolings(List<Com.Cyvenex.H1.Communication.InstPlayerCooling> instPlayerCoolingProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerCooling> instPlayerCoolingModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerCooling>(); 
 
-            foreach (Communication.DbModel.InstPlayerCooling instPlayerCoolingProto in instPlayerCoolingProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerCooling instPlayerCoolingProto in instPlayerCoolingProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerCooling instPlayerCoolingModel = toInstPlayerCooling(instPlayerCoolingProto);
                 instPlayerCoolingModels.Add(instPlayerCoolingModel);
@@ -249,11 +249,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerCopyDropCache> toInstPlayerCopyDropCaches(List<Communication.DbModel.InstPlayerCopyDropCache> instPlayerCopyDropCacheProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerCopyDropCache> toInstPlayerCopyDropCaches(List<Com.Cyvenex.H1.Communication.InstPlayerCopyDropCache> instPlayerCopyDropCacheProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerCopyDropCache> instPlayerCopyDropCacheModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerCopyDropCache>(); 
 
-            foreach (Communication.DbModel.InstPlayerCopyDropCache instPlayerCopyDropCacheProto in instPlayerCopyDropCacheProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerCopyDropCache instPlayerCopyDropCacheProto in instPlayerCopyDropCacheProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerCopyDropCache instPlayerCopyDropCacheModel = toInstPlayerCopyDropCache(instPlayerCopyDropCacheProto);
                 instPlayerCopyDropCacheModels.Add(instPlayerCopyDropCacheModel);
@@ -290,11 +290,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerCopy> toInstPlayerCopys(List<Communication.DbModel.InstPlayerCopy> instPlayerCopyProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerCopy> toInstPlayerCopys(List<Com.Cyvenex.H1.Communication.InstPlayerCopy> instPlayerCopyProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerCopy> instPlayerCopyModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerCopy>(); 
 
-            foreach (Communication.DbModel.InstPlayerCopy instPlayerCopyProto in instPlayerCopyProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerCopy instPlayerCopyProto in instPlayerCopyProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerCopy instPlayerCopyModel = toInstPlayerCopy(instPlayerCopyProto);
                 instPlayerCopyModels.Add(instPlayerCopyModel);
@@ -321,6 +321,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             instPlayerEconomyModel.YZMoney = instPlayerEconomyProto.YZMoney;
             instPlayerEconomyModel.GuildMoney = instPlayerEconomyProto.GuildMoney;
             instPlayerEconomyModel.WorldBossMoney = instPlayerEconomyProto.WorldBossMoney;
+            instPlayerEconomyModel.WuLinMoney = instPlayerEconomyProto.WuLinMoney;
             return instPlayerEconomyModel;
         }
 
@@ -331,11 +332,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerEconomy> toInstPlayerEconomys(List<Communication.DbModel.InstPlayerEconomy> instPlayerEconomyProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerEconomy> toInstPlayerEconomys(List<Com.Cyvenex.H1.Communication.InstPlayerEconomy> instPlayerEconomyProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerEconomy> instPlayerEconomyModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerEconomy>(); 
 
-            foreach (Communication.DbModel.InstPlayerEconomy instPlayerEconomyProto in instPlayerEconomyProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerEconomy instPlayerEconomyProto in instPlayerEconomyProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerEconomy instPlayerEconomyModel = toInstPlayerEconomy(instPlayerEconomyProto);
                 instPlayerEconomyModels.Add(instPlayerEconomyModel);
@@ -369,11 +370,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerExtendsProp> toInstPlayerExtendsProps(List<Communication.DbModel.InstPlayerExtendsProp> instPlayerExtendsPropProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerExtendsProp> toInstPlayerExtendsProps(List<Com.Cyvenex.H1.Communication.InstPlayerExtendsProp> instPlayerExtendsPropProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerExtendsProp> instPlayerExtendsPropModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerExtendsProp>(); 
 
-            foreach (Communication.DbModel.InstPlayerExtendsProp instPlayerExtendsPropProto in instPlayerExtendsPropProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerExtendsProp instPlayerExtendsPropProto in instPlayerExtendsPropProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerExtendsProp instPlayerExtendsPropModel = toInstPlayerExtendsProp(instPlayerExtendsPropProto);
                 instPlayerExtendsPropModels.Add(instPlayerExtendsPropModel);
@@ -407,11 +408,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerGoods> toInstPlayerGoodss(List<Communication.DbModel.InstPlayerGoods> instPlayerGoodsProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerGoods> toInstPlayerGoodss(List<Com.Cyvenex.H1.Communication.InstPlayerGoods> instPlayerGoodsProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerGoods> instPlayerGoodsModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerGoods>(); 
 
-            foreach (Communication.DbModel.InstPlayerGoods instPlayerGoodsProto in instPlayerGoodsProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerGoods instPlayerGoodsProto in instPlayerGoodsProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerGoods instPlayerGoodsModel = toInstPlayerGoods(instPlayerGoodsProto);
                 instPlayerGoodsModels.Add(instPlayerGoodsModel);
@@ -447,11 +448,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerHero> toInstPlayerHeros(List<Communication.DbModel.InstPlayerHero> instPlayerHeroProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerHero> toInstPlayerHeros(List<Com.Cyvenex.H1.Communication.InstPlayerHero> instPlayerHeroProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerHero> instPlayerHeroModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerHero>(); 
 
-            foreach (Communication.DbModel.InstPlayerHero instPlayerHeroProto in instPlayerHeroProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerHero instPlayerHeroProto in instPlayerHeroProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerHero instPlayerHeroModel = toInstPlayerHero(instPlayerHeroProto);
                 instPlayerHeroModels.Add(instPlayerHeroModel);
@@ -483,11 +484,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerItemDropInfluence> toInstPlayerItemDropInfluences(List<Communication.DbModel.InstPlayerItemDropInfluence> instPlayerItemDropInfluenceProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerItemDropInfluence> toInstPlayerItemDropInfluences(List<Com.Cyvenex.H1.Communication.InstPlayerItemDropInfluence> instPlayerItemDropInfluenceProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerItemDropInfluence> instPlayerItemDropInfluenceModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerItemDropInfluence>(); 
 
-            foreach (Communication.DbModel.InstPlayerItemDropInfluence instPlayerItemDropInfluenceProto in instPlayerItemDropInfluenceProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerItemDropInfluence instPlayerItemDropInfluenceProto in instPlayerItemDropInfluenceProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerItemDropInfluence instPlayerItemDropInfluenceModel = toInstPlayerItemDropInfluence(instPlayerItemDropInfluenceProto);
                 instPlayerItemDropInfluenceModels.Add(instPlayerItemDropInfluenceModel);
@@ -521,11 +522,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：LOOK
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerLook> toInstPlayerLooks(List<Communication.DbModel.InstPlayerLook> instPlayerLookProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerLook> toInstPlayerLooks(List<Com.Cyvenex.H1.Communication.InstPlayerLook> instPlayerLookProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerLook> instPlayerLookModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerLook>(); 
 
-            foreach (Communication.DbModel.InstPlayerLook instPlayerLookProto in instPlayerLookProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerLook instPlayerLookProto in instPlayerLookProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerLook instPlayerLookModel = toInstPlayerLook(instPlayerLookProto);
                 instPlayerLookModels.Add(instPlayerLookModel);
@@ -559,11 +560,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：LOOK
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerLookDefender> toInstPlayerLookDefenders(List<Communication.DbModel.InstPlayerLookDefender> instPlayerLookDefenderProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerLookDefender> toInstPlayerLookDefenders(List<Com.Cyvenex.H1.Communication.InstPlayerLookDefender> instPlayerLookDefenderProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerLookDefender> instPlayerLookDefenderModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerLookDefender>(); 
 
-            foreach (Communication.DbModel.InstPlayerLookDefender instPlayerLookDefenderProto in instPlayerLookDefenderProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerLookDefender instPlayerLookDefenderProto in instPlayerLookDefenderProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerLookDefender instPlayerLookDefenderModel = toInstPlayerLookDefender(instPlayerLookDefenderProto);
                 instPlayerLookDefenderModels.Add(instPlayerLookDefenderModel);
@@ -605,11 +606,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerMailbox> toInstPlayerMailboxs(List<Communication.DbModel.InstPlayerMailbox> instPlayerMailboxProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerMailbox> toInstPlayerMailboxs(List<Com.Cyvenex.H1.Communication.InstPlayerMailbox> instPlayerMailboxProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerMailbox> instPlayerMailboxModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerMailbox>(); 
 
-            foreach (Communication.DbModel.InstPlayerMailbox instPlayerMailboxProto in instPlayerMailboxProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerMailbox instPlayerMailboxProto in instPlayerMailboxProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerMailbox instPlayerMailboxModel = toInstPlayerMailbox(instPlayerMailboxProto);
                 instPlayerMailboxModels.Add(instPlayerMailboxModel);
@@ -645,11 +646,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerMailAccessory> toInstPlayerMailAccessorys(List<Communication.DbModel.InstPlayerMailAccessory> instPlayerMailAccessoryProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerMailAccessory> toInstPlayerMailAccessorys(List<Com.Cyvenex.H1.Communication.InstPlayerMailAccessory> instPlayerMailAccessoryProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerMailAccessory> instPlayerMailAccessoryModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerMailAccessory>(); 
 
-            foreach (Communication.DbModel.InstPlayerMailAccessory instPlayerMailAccessoryProto in instPlayerMailAccessoryProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerMailAccessory instPlayerMailAccessoryProto in instPlayerMailAccessoryProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerMailAccessory instPlayerMailAccessoryModel = toInstPlayerMailAccessory(instPlayerMailAccessoryProto);
                 instPlayerMailAccessoryModels.Add(instPlayerMailAccessoryModel);
@@ -683,11 +684,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerMailState> toInstPlayerMailStates(List<Communication.DbModel.InstPlayerMailState> instPlayerMailStateProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerMailState> toInstPlayerMailStates(List<Com.Cyvenex.H1.Communication.InstPlayerMailState> instPlayerMailStateProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerMailState> instPlayerMailStateModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerMailState>(); 
 
-            foreach (Communication.DbModel.InstPlayerMailState instPlayerMailStateProto in instPlayerMailStateProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerMailState instPlayerMailStateProto in instPlayerMailStateProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerMailState instPlayerMailStateModel = toInstPlayerMailState(instPlayerMailStateProto);
                 instPlayerMailStateModels.Add(instPlayerMailStateModel);
@@ -721,11 +722,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：LOOK
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerMineral> toInstPlayerMinerals(List<Communication.DbModel.InstPlayerMineral> instPlayerMineralProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerMineral> toInstPlayerMinerals(List<Com.Cyvenex.H1.Communication.InstPlayerMineral> instPlayerMineralProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerMineral> instPlayerMineralModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerMineral>(); 
 
-            foreach (Communication.DbModel.InstPlayerMineral instPlayerMineralProto in instPlayerMineralProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerMineral instPlayerMineralProto in instPlayerMineralProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerMineral instPlayerMineralModel = toInstPlayerMineral(instPlayerMineralProto);
                 instPlayerMineralModels.Add(instPlayerMineralModel);
@@ -757,11 +758,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerOtherInfo> toInstPlayerOtherInfos(List<Communication.DbModel.InstPlayerOtherInfo> instPlayerOtherInfoProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerOtherInfo> toInstPlayerOtherInfos(List<Com.Cyvenex.H1.Communication.InstPlayerOtherInfo> instPlayerOtherInfoProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerOtherInfo> instPlayerOtherInfoModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerOtherInfo>(); 
 
-            foreach (Communication.DbModel.InstPlayerOtherInfo instPlayerOtherInfoProto in instPlayerOtherInfoProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerOtherInfo instPlayerOtherInfoProto in instPlayerOtherInfoProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerOtherInfo instPlayerOtherInfoModel = toInstPlayerOtherInfo(instPlayerOtherInfoProto);
                 instPlayerOtherInfoModels.Add(instPlayerOtherInfoModel);
@@ -797,11 +798,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerShop> toInstPlayerShops(List<Communication.DbModel.InstPlayerShop> instPlayerShopProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerShop> toInstPlayerShops(List<Com.Cyvenex.H1.Communication.InstPlayerShop> instPlayerShopProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerShop> instPlayerShopModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerShop>(); 
 
-            foreach (Communication.DbModel.InstPlayerShop instPlayerShopProto in instPlayerShopProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerShop instPlayerShopProto in instPlayerShopProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerShop instPlayerShopModel = toInstPlayerShop(instPlayerShopProto);
                 instPlayerShopModels.Add(instPlayerShopModel);
@@ -840,11 +841,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerTask> toInstPlayerTasks(List<Communication.DbModel.InstPlayerTask> instPlayerTaskProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerTask> toInstPlayerTasks(List<Com.Cyvenex.H1.Communication.InstPlayerTask> instPlayerTaskProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerTask> instPlayerTaskModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerTask>(); 
 
-            foreach (Communication.DbModel.InstPlayerTask instPlayerTaskProto in instPlayerTaskProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerTask instPlayerTaskProto in instPlayerTaskProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerTask instPlayerTaskModel = toInstPlayerTask(instPlayerTaskProto);
                 instPlayerTaskModels.Add(instPlayerTaskModel);
@@ -878,11 +879,11 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         /// 归属表：PLAYER
         /// </summary>
         /// <returns></returns>
-        public static List<Com.Cyvenex.H1.DbModel.InstPlayerUserGuide> toInstPlayerUserGuides(List<Communication.DbModel.InstPlayerUserGuide> instPlayerUserGuideProtos)
+        public static List<Com.Cyvenex.H1.DbModel.InstPlayerUserGuide> toInstPlayerUserGuides(List<Com.Cyvenex.H1.Communication.InstPlayerUserGuide> instPlayerUserGuideProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerUserGuide> instPlayerUserGuideModels = new List<Com.Cyvenex.H1.DbModel.InstPlayerUserGuide>(); 
 
-            foreach (Communication.DbModel.InstPlayerUserGuide instPlayerUserGuideProto in instPlayerUserGuideProtos)
+            foreach (Com.Cyvenex.H1.Communication.InstPlayerUserGuide instPlayerUserGuideProto in instPlayerUserGuideProtos)
             {
                 Com.Cyvenex.H1.DbModel.InstPlayerUserGuide instPlayerUserGuideModel = toInstPlayerUserGuide(instPlayerUserGuideProto);
                 instPlayerUserGuideModels.Add(instPlayerUserGuideModel);
