@@ -86,9 +86,9 @@ namespace NetWork.Layer
         /// </summary>
         public void Tick(int nSceneID)
         {
-            bool bRemove = false;
             for (int i = 0; i < m_lsPackets.Count; ++i)
 			{
+                bool bRemove = false;
                 MsgPacket hMsgPacket = GetMsgByOpcode(m_lsPackets[i].nOpCode);
 			    if (hMsgPacket != null)
 			    {
