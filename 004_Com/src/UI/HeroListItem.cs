@@ -10,7 +10,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.Communication.DbModel;
-using Com.Cyvenex.H1.DbModel;
+using Com.Cyvenex.H1.DbModel; using InstPlayerHero = Com.Cyvenex.H1.DbModel.InstPlayerHero; using InstHeroSkill = Com.Cyvenex.H1.DbModel.InstHeroSkill;
 using NetWork.Layer;
 
 namespace UI

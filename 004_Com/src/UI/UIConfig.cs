@@ -119,6 +119,7 @@ namespace UI
         NOT_HAVE,
         HAVE_CAN_DRESS,
         HAVE_CANNOT_DRESS,
+        HAVE_CAN_DRESS_AND_CAN_UPGRADE = HAD_DRESS,
     }
 
     // 道具种类

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.Blo;
-using Com.Cyvenex.H1.DbModel;
+using Com.Cyvenex.H1.DbModel; using DictGoods = Com.Cyvenex.H1.DbModel.DictGoods; using DictGoodsProp = Com.Cyvenex.H1.DbModel.DictGoodsProp; using InstHeroEquip = Com.Cyvenex.H1.DbModel.InstHeroEquip;
 namespace UI
 {
     public class UIHeroEquipment : UIEquipment

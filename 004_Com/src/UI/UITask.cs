@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Com.Cyvenex.H1.DbModel;
+using Com.Cyvenex.H1.DbModel; using DictTask = Com.Cyvenex.H1.DbModel.DictTask; using DictTaskReward = Com.Cyvenex.H1.DbModel.DictTaskReward; using DictTaskTarget = Com.Cyvenex.H1.DbModel.DictTaskTarget; using InstPlayerTask = Com.Cyvenex.H1.DbModel.InstPlayerTask;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.Communication.DbModel;

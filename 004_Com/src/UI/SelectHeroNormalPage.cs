@@ -1,0 +1,9 @@
+/*
+ * The select-hero page of the normal copy battle.
+ */
+namespace UI
+{
+    public class SelectHeroNormalPage : SelectHeroPageBase
+    {
+    }
+}
