@@ -6,12 +6,6 @@ public enum ActDataState
     LOAD_FAIL = 3,
 }
 
-public enum Arrangement
-{
-    Horizontal = 0,
-    Vertical = 1,
-}
-
 public enum AttributeType
 {
     STRENGTH = 0,
