@@ -38,7 +38,7 @@ namespace Com.Cyvenex.H1.Communication
             var local1 = obj.unionId;
             if (local1 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(local1, writer);
             }
             var local2 = obj.unionName;
@@ -63,19 +63,19 @@ namespace Com.Cyvenex.H1.Communication
             var local4 = obj.unionLevLimit;
             if (local4 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(local4, writer);
             }
             var local5 = obj.unionApplyType;
             if (local5 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(local5, writer);
             }
             var local6 = obj.unionIcon;
             if (local6 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(local6, writer);
             }
             // Unknown fields captured by an earlier Read are appended after every known field, so
@@ -225,7 +225,7 @@ namespace Com.Cyvenex.H1.Communication
             var local1 = obj.unionId;
             if (local1 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(local1, writer);
             }
             var local2 = obj.unionNotice;
@@ -485,7 +485,7 @@ namespace Com.Cyvenex.H1.Communication
             var local21 = obj.heroId;
             if (local21 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(local21, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -551,13 +551,13 @@ namespace Com.Cyvenex.H1.Communication
             var local23 = obj.rechargeNum;
             if (local23 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(local23, writer);
             }
             var local24 = obj.platformId;
             if (local24 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(local24, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -635,7 +635,7 @@ namespace Com.Cyvenex.H1.Communication
             var local27 = obj.rechargeNum;
             if (local27 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(local27, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -739,19 +739,19 @@ namespace Com.Cyvenex.H1.Communication
             var local45 = obj.type;
             if (local45 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(local45, writer);
             }
             var local46 = obj.goodsType;
             if (local46 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(local46, writer);
             }
             var local47 = obj.goodsId;
             if (local47 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(local47, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -878,7 +878,7 @@ namespace Com.Cyvenex.H1.Communication
             var local48 = obj.shopClassId;
             if (local48 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(local48, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -1133,7 +1133,7 @@ namespace Com.Cyvenex.H1.Communication
             var local62 = obj.CId;
             if (local62 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(local62, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);

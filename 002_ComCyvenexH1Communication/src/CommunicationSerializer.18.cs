@@ -67,7 +67,7 @@ namespace Com.Cyvenex.H1.Communication {
             int num;
             if ((num = instance.BCId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             string s;
@@ -121,27 +121,27 @@ namespace Com.Cyvenex.H1.Communication {
             int num;
             if ((num = instance.BCId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.BTId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.ClassId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.ObjId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.PropId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             float fnum;
@@ -242,32 +242,32 @@ namespace Com.Cyvenex.H1.Communication {
             int num;
             if ((num = instance.BDId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.BTId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.BGTId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.ClassId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.ObjId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.PropId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             float fnum;
@@ -289,22 +289,22 @@ namespace Com.Cyvenex.H1.Communication {
 			}
             if ((num = instance.MinChargeOdds) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.MaxChargeOdds) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.MinTenOdds) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.MaxTenOdds) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -418,42 +418,42 @@ namespace Com.Cyvenex.H1.Communication {
             int num;
             if ((num = instance.BDId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.BDRId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.ClassId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.PropId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.ObjId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.Num) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.MinChargeOdd) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.MaxChargeOdd) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -536,37 +536,37 @@ namespace Com.Cyvenex.H1.Communication {
             int num;
             if ((num = instance.BGTId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.BTId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.ClassId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.ObjId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.MinMolecule) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.MaxMolecule) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.Denominator) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -643,27 +643,27 @@ namespace Com.Cyvenex.H1.Communication {
             int num;
             if ((num = instance.BDTId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.Times) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.BTId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.BDRId) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
             if ((num = instance.Denominator) != 0)
             {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);

@@ -109,42 +109,42 @@ namespace Com.Cyvenex.H1.Communication
 	{
 		int val = obj.ADRDId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.ADId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.ClassId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.ObjId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.PropId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.DoubleNum;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
@@ -252,14 +252,14 @@ namespace Com.Cyvenex.H1.Communication
 	{
 		int val = obj.ADSId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.ADId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
@@ -344,21 +344,21 @@ namespace Com.Cyvenex.H1.Communication
 	{
 		int val = obj.ADSERId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.ADId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.ReTime;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
@@ -436,42 +436,42 @@ namespace Com.Cyvenex.H1.Communication
 	{
 		int val = obj.ADSSId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.ADId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.GTId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.GQId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.GoodsId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.CostType;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
@@ -596,28 +596,28 @@ namespace Com.Cyvenex.H1.Communication
 	{
 		int val = obj.ADTId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.ADId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.TargetMinNum;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.TargetMaxNum;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
@@ -705,35 +705,35 @@ namespace Com.Cyvenex.H1.Communication
 	{
 		int val = obj.ADTRId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.ADTId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.RewardClassId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.RewardObjId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}
 	{
 		int val = obj.RewardPropId;
 		if (val != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 	}

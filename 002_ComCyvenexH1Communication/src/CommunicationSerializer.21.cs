@@ -38,22 +38,22 @@ namespace Com.Cyvenex.H1.Communication {
 			if((object)obj.GetType() != (object)typeof(global::Com.Cyvenex.H1.Communication.DictCopyLev)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.DictCopyLev), obj.GetType());
 			int num = obj.CLId;
 			if(num != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			int num2 = obj.CId;
 			if(num2 != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num2, dest);
 			}
 			int num3 = obj.BattleTime;
 			if(num3 != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num3, dest);
 			}
 			int num4 = obj.OrderId;
 			if(num4 != 0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num4, dest);
 			}
 			string text = obj.Background;
@@ -105,17 +105,17 @@ namespace Com.Cyvenex.H1.Communication {
 			if((object)obj.GetType() != (object)typeof(global::Com.Cyvenex.H1.Communication.DictCopyLevelStory)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.DictCopyLevelStory), obj.GetType());
 			int num = obj.CLSId;
 			if(num != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			int num2 = obj.CLId;
 			if(num2 != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num2, dest);
 			}
 			int num3 = obj.HeroId;
 			if(num3 != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num3, dest);
 			}
 			string text = obj.Content;
@@ -125,7 +125,7 @@ namespace Com.Cyvenex.H1.Communication {
 			}
 			int num4 = obj.OrderNum;
 			if(num4 != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num4, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -172,27 +172,27 @@ namespace Com.Cyvenex.H1.Communication {
 			if((object)obj.GetType() != (object)typeof(global::Com.Cyvenex.H1.Communication.DictCopyLimit)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.DictCopyLimit), obj.GetType());
 			int num = obj.CLId;
 			if(num != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			int num2 = obj.CId;
 			if(num2 != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num2, dest);
 			}
 			int num3 = obj.ClassId;
 			if(num3 != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num3, dest);
 			}
 			int num4 = obj.ObjId;
 			if(num4 != 0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num4, dest);
 			}
 			int num5 = obj.PropId;
 			if(num5 != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num5, dest);
 			}
 			float num6 = obj.ValNum;
@@ -245,22 +245,22 @@ namespace Com.Cyvenex.H1.Communication {
 			if((object)obj.GetType() != (object)typeof(global::Com.Cyvenex.H1.Communication.DictCopyReCostRule)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.DictCopyReCostRule), obj.GetType());
 			int num = obj.CRRId;
 			if(num != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			int num2 = obj.ReCount;
 			if(num2 != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num2, dest);
 			}
 			int num3 = obj.ReCostType;
 			if(num3 != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num3, dest);
 			}
 			int num4 = obj.ReCostNum;
 			if(num4 != 0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num4, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -300,7 +300,7 @@ namespace Com.Cyvenex.H1.Communication {
 			if((object)obj.GetType() != (object)typeof(global::Com.Cyvenex.H1.Communication.DictCopyResource)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.DictCopyResource), obj.GetType());
 			int num = obj.CId;
 			if(num != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			string text = obj.Icon;
@@ -352,12 +352,12 @@ namespace Com.Cyvenex.H1.Communication {
 			if((object)obj.GetType() != (object)typeof(global::Com.Cyvenex.H1.Communication.DictDenominator)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.DictDenominator), obj.GetType());
 			int num = obj.DDId;
 			if(num != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			int num2 = obj.DenominatorNum;
 			if(num2 != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num2, dest);
 			}
 			string text = obj.Descs;
@@ -413,7 +413,7 @@ namespace Com.Cyvenex.H1.Communication {
 			if((object)obj.GetType() != (object)typeof(global::Com.Cyvenex.H1.Communication.DictDoWay)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.DictDoWay), obj.GetType());
 			int num = obj.DoWayId;
 			if(num != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			string text = obj.Name;
@@ -423,7 +423,7 @@ namespace Com.Cyvenex.H1.Communication {
 			}
 			int num2 = obj.Type;
 			if(num2 != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num2, dest);
 			}
 			string text2 = obj.StaticName;
@@ -475,32 +475,32 @@ namespace Com.Cyvenex.H1.Communication {
 			if((object)obj.GetType() != (object)typeof(global::Com.Cyvenex.H1.Communication.DictEnemyDrop)) ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.DictEnemyDrop), obj.GetType());
 			int num = obj.EDId;
 			if(num != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			int num2 = obj.GoodsId;
 			if(num2 != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num2, dest);
 			}
 			int num3 = obj.HeroId;
 			if(num3 != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num3, dest);
 			}
 			int num4 = obj.HSId;
 			if(num4 != 0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num4, dest);
 			}
 			int num5 = obj.HQId;
 			if(num5 != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num5, dest);
 			}
 			int num6 = obj.Rate;
 			if(num6 != 0) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num6, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);

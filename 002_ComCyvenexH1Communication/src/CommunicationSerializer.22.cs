@@ -11,19 +11,19 @@ namespace Com.Cyvenex.H1.Communication
 			int fieldValue = obj.ELFId;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			fieldValue = obj.GoodsId;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			fieldValue = obj.LevelId;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			float fieldValue_float = obj.FightPower;
@@ -71,25 +71,25 @@ namespace Com.Cyvenex.H1.Communication
 			int fieldValue = obj.EQLId;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			fieldValue = obj.GQId;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			fieldValue = obj.LevelNum;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			fieldValue = obj.ExpNum;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			string fieldValue_string = obj.EnchantingName;
@@ -142,7 +142,7 @@ namespace Com.Cyvenex.H1.Communication
 			int fieldValue = obj.EBDId;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			string fieldValue_string = obj.Type;
@@ -154,19 +154,19 @@ namespace Com.Cyvenex.H1.Communication
 			fieldValue = obj.ClassId;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			fieldValue = obj.ObjId;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			fieldValue = obj.PropId;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			float fieldValue_float = obj.ValNum;
@@ -190,13 +190,13 @@ namespace Com.Cyvenex.H1.Communication
 			fieldValue = obj.MinChargeOdds;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			fieldValue = obj.MaxChargeOdds;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -264,7 +264,7 @@ namespace Com.Cyvenex.H1.Communication
 			int fieldValue = obj.Id;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			string fieldValue_string = obj.FamilyName;
@@ -305,25 +305,25 @@ namespace Com.Cyvenex.H1.Communication
 			int fieldValue = obj.FTP;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			fieldValue = obj.CareerId;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			fieldValue = obj.PropId;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			fieldValue = obj.ToPropId;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			float fieldValue_float = obj.ValNum;
@@ -386,7 +386,7 @@ namespace Com.Cyvenex.H1.Communication
 			long fieldValue = obj.Id;
 			if ((fieldValue != default(long)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(fieldValue, dest);
 			}
 			string fieldValue_string = obj.Name;
@@ -398,19 +398,19 @@ namespace Com.Cyvenex.H1.Communication
 			int fieldValue_2 = obj.Level;
 			if ((fieldValue_2 != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue_2, dest);
 			}
 			fieldValue_2 = obj.IsChat;
 			if ((fieldValue_2 != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue_2, dest);
 			}
 			fieldValue_2 = obj.IsPlayerName;
 			if ((fieldValue_2 != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue_2, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -457,7 +457,7 @@ namespace Com.Cyvenex.H1.Communication
 			int fieldValue = obj.Id;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			string fieldValue_string = obj.FristName;
@@ -509,19 +509,19 @@ namespace Com.Cyvenex.H1.Communication
 			int fieldValue = obj.GFId;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			fieldValue = obj.UseNum;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			fieldValue = obj.CostRuby;
 			if ((fieldValue != default(int)))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, dest);
 			}
 			float fieldValue_float = obj.Odds;

@@ -12,31 +12,31 @@ namespace Com.Cyvenex.H1.Communication {
     private static void Write(global::Com.Cyvenex.H1.Communication.DictHeroSkillRelease obj, global::ProtoBuf.ProtoWriter writer)
     {
         if(obj.GetType() != typeof(global::Com.Cyvenex.H1.Communication.DictHeroSkillRelease)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.DictHeroSkillRelease), obj.GetType());int tmp13 = obj.HSRId;
-        if (tmp13 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp13, writer); }
+        if (tmp13 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp13, writer); }
         int tmp16 = obj.HSId;
-        if (tmp16 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp16, writer); }
+        if (tmp16 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp16, writer); }
         float tmp19 = obj.ReleaseTime;
         if (tmp19 != default(float)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, writer); global::ProtoBuf.ProtoWriter.WriteSingle(tmp19, writer); }
         int tmp22 = obj.NeedSkillLevel;
-        if (tmp22 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp22, writer); }
+        if (tmp22 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp22, writer); }
         int tmp25 = obj.SelfSOId;
-        if (tmp25 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp25, writer); }
+        if (tmp25 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp25, writer); }
         int tmp28 = obj.TargetSOId;
-        if (tmp28 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp28, writer); }
+        if (tmp28 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp28, writer); }
         bool tmp31 = obj.IsBreak;
-        if (tmp31 != default(bool)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteBoolean(tmp31, writer); }
+        if (tmp31 != default(bool)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteBoolean(tmp31, writer); }
         int tmp34 = obj.ProjectileARId;
-        if (tmp34 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp34, writer); }
+        if (tmp34 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp34, writer); }
         int tmp37 = obj.TerrainARId;
-        if (tmp37 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp37, writer); }
+        if (tmp37 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp37, writer); }
         int tmp40 = obj.BeHitARId;
-        if (tmp40 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp40, writer); }
+        if (tmp40 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp40, writer); }
         int tmp43 = obj.SBALId;
-        if (tmp43 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp43, writer); }
+        if (tmp43 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp43, writer); }
         float tmp46 = obj.BuffHitPercent;
         if (tmp46 != default(float)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Fixed32, writer); global::ProtoBuf.ProtoWriter.WriteSingle(tmp46, writer); }
         int tmp49 = obj.BuffHitPercentCorrect;
-        if (tmp49 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp49, writer); }
+        if (tmp49 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp49, writer); }
         float tmp52 = obj.EffectDistance;
         if (tmp52 != default(float)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Fixed32, writer); global::ProtoBuf.ProtoWriter.WriteSingle(tmp52, writer); }
         float tmp55 = obj.EffectRange;
@@ -176,21 +176,21 @@ namespace Com.Cyvenex.H1.Communication {
     private static void Write(global::Com.Cyvenex.H1.Communication.DictHeroSkillSelectTarget obj, global::ProtoBuf.ProtoWriter writer)
     {
         if(obj.GetType() != typeof(global::Com.Cyvenex.H1.Communication.DictHeroSkillSelectTarget)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.DictHeroSkillSelectTarget), obj.GetType());int tmp68 = obj.HSSTId;
-        if (tmp68 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp68, writer); }
+        if (tmp68 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp68, writer); }
         int tmp71 = obj.HSRId;
-        if (tmp71 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp71, writer); }
+        if (tmp71 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp71, writer); }
         int tmp74 = obj.STId;
-        if (tmp74 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp74, writer); }
+        if (tmp74 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp74, writer); }
         int tmp77 = obj.SSTId;
-        if (tmp77 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp77, writer); }
+        if (tmp77 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp77, writer); }
         float tmp80 = obj.SelectNum;
         if (tmp80 != default(float)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, writer); global::ProtoBuf.ProtoWriter.WriteSingle(tmp80, writer); }
         string tmp83 = obj.ValType;
         if (tmp83 != null && tmp83 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.ProtoWriter.WriteString(tmp83, writer); }
         bool tmp86 = obj.IsMaster;
-        if (tmp86 != default(bool)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteBoolean(tmp86, writer); }
+        if (tmp86 != default(bool)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteBoolean(tmp86, writer); }
         int tmp89 = obj.TargetNum;
-        if (tmp89 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp89, writer); }
+        if (tmp89 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp89, writer); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -260,11 +260,11 @@ namespace Com.Cyvenex.H1.Communication {
     private static void Write(global::Com.Cyvenex.H1.Communication.DictHeroSkillTriger obj, global::ProtoBuf.ProtoWriter writer)
     {
         if(obj.GetType() != typeof(global::Com.Cyvenex.H1.Communication.DictHeroSkillTriger)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.DictHeroSkillTriger), obj.GetType());int tmp103 = obj.HSTId;
-        if (tmp103 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp103, writer); }
+        if (tmp103 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp103, writer); }
         int tmp106 = obj.HSId;
-        if (tmp106 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp106, writer); }
+        if (tmp106 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp106, writer); }
         int tmp109 = obj.STId;
-        if (tmp109 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp109, writer); }
+        if (tmp109 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp109, writer); }
         float tmp112 = obj.TigerNum;
         if (tmp112 != default(float)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, writer); global::ProtoBuf.ProtoWriter.WriteSingle(tmp112, writer); }
         string tmp115 = obj.ValType;
@@ -320,11 +320,11 @@ namespace Com.Cyvenex.H1.Communication {
     private static void Write(global::Com.Cyvenex.H1.Communication.DictHeroStar obj, global::ProtoBuf.ProtoWriter writer)
     {
         if(obj.GetType() != typeof(global::Com.Cyvenex.H1.Communication.DictHeroStar)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.DictHeroStar), obj.GetType());int tmp127 = obj.HSId;
-        if (tmp127 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp127, writer); }
+        if (tmp127 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp127, writer); }
         int tmp130 = obj.StarId;
-        if (tmp130 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp130, writer); }
+        if (tmp130 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp130, writer); }
         int tmp133 = obj.HeroId;
-        if (tmp133 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp133, writer); }
+        if (tmp133 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp133, writer); }
         float tmp136 = obj.GrowUpSTR;
         if (tmp136 != default(float)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, writer); global::ProtoBuf.ProtoWriter.WriteSingle(tmp136, writer); }
         float tmp139 = obj.GrowUpAGI;
@@ -388,13 +388,13 @@ namespace Com.Cyvenex.H1.Communication {
     private static void Write(global::Com.Cyvenex.H1.Communication.DictHeroStarLevelFightPower obj, global::ProtoBuf.ProtoWriter writer)
     {
         if(obj.GetType() != typeof(global::Com.Cyvenex.H1.Communication.DictHeroStarLevelFightPower)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.DictHeroStarLevelFightPower), obj.GetType());int tmp148 = obj.HSLFId;
-        if (tmp148 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp148, writer); }
+        if (tmp148 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp148, writer); }
         int tmp151 = obj.StarId;
-        if (tmp151 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp151, writer); }
+        if (tmp151 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp151, writer); }
         int tmp154 = obj.LevelId;
-        if (tmp154 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp154, writer); }
+        if (tmp154 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp154, writer); }
         int tmp157 = obj.FightPower;
-        if (tmp157 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp157, writer); }
+        if (tmp157 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp157, writer); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -440,7 +440,7 @@ namespace Com.Cyvenex.H1.Communication {
     private static void Write(global::Com.Cyvenex.H1.Communication.DictHeroType obj, global::ProtoBuf.ProtoWriter writer)
     {
         if(obj.GetType() != typeof(global::Com.Cyvenex.H1.Communication.DictHeroType)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.DictHeroType), obj.GetType());int tmp166 = obj.HTId;
-        if (tmp166 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp166, writer); }
+        if (tmp166 != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(tmp166, writer); }
         string tmp169 = obj.HTName;
         if (tmp169 != null && tmp169 != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.ProtoWriter.WriteString(tmp169, writer); }
         string tmp172 = obj.StaticName;

@@ -82,37 +82,37 @@ namespace Com.Cyvenex.H1.Communication
             int num;
             if ((num = instance.IRID) != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.RewardType) != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.ClassId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.PropId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.ObjId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.ValNum) != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
@@ -215,31 +215,31 @@ namespace Com.Cyvenex.H1.Communication
             int num;
             if ((num = instance.LevelId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.LevelNum) != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.LevelExp) != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.NeedPlayerLevel) != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.GrowSkillCostGold) != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
@@ -332,31 +332,31 @@ namespace Com.Cyvenex.H1.Communication
             int num;
             if ((num = instance.LGId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.LID) != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.ClassId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.ObjId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.PropId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
@@ -466,7 +466,7 @@ namespace Com.Cyvenex.H1.Communication
             int num;
             if ((num = instance.MTId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
@@ -562,7 +562,7 @@ namespace Com.Cyvenex.H1.Communication
             int num;
             if ((num = instance.MId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
@@ -575,19 +575,19 @@ namespace Com.Cyvenex.H1.Communication
 
             if ((num = instance.MClassId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.MPropId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.MNum) != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
@@ -606,31 +606,31 @@ namespace Com.Cyvenex.H1.Communication
 
             if ((num = instance.ProductClassId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.ProductPropId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.ProductObjId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.PLevLimit) != 0)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.Weight) != 0)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
@@ -642,13 +642,13 @@ namespace Com.Cyvenex.H1.Communication
 
             if ((num = instance.NPCSearchCDSecond) != 0)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.PlayerSearchCDSecond) != 0)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
@@ -851,37 +851,37 @@ namespace Com.Cyvenex.H1.Communication
             int num;
             if ((num = instance.MEId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.MId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.MNNum) != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.CId) != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.PMinLev) != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 
             if ((num = instance.PMaxLev) != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
 

@@ -3,10 +3,10 @@ namespace Com.Cyvenex.H1.Communication
 {
     public sealed partial class CommunicationSerializer : ProtoBuf.Meta.TypeModel
     {
-        private static void Write(global::DictShop obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(DictShop obj, ProtoBuf.ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::DictShop))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DictShop), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(DictShop))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DictShop), ((object)obj).GetType());
             // int Sid = 1
             {
                 int val = obj.Sid;
@@ -90,7 +90,7 @@ namespace Com.Cyvenex.H1.Communication
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::DictShop Read(global::DictShop obj, ProtoBuf.ProtoReader source)
+        private static DictShop Read(DictShop obj, ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -101,7 +101,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShop();
+                                obj = new DictShop();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -112,7 +112,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShop();
+                                obj = new DictShop();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -123,7 +123,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShop();
+                                obj = new DictShop();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -134,7 +134,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShop();
+                                obj = new DictShop();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -145,7 +145,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShop();
+                                obj = new DictShop();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -156,7 +156,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShop();
+                                obj = new DictShop();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             long val = source.ReadInt64();
@@ -167,7 +167,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShop();
+                                obj = new DictShop();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -178,7 +178,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShop();
+                                obj = new DictShop();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -189,7 +189,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShop();
+                                obj = new DictShop();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -200,7 +200,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShop();
+                                obj = new DictShop();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             source.AppendExtensionData(obj);
@@ -210,15 +210,15 @@ namespace Com.Cyvenex.H1.Communication
             }
             if (obj == null)
             {
-                obj = new global::DictShop();
+                obj = new DictShop();
                 ProtoBuf.ProtoReader.NoteObject(obj, source);
             }
             return obj;
         }
-        private static void Write(global::DictShopAutoReRule obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(DictShopAutoReRule obj, ProtoBuf.ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::DictShopAutoReRule))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DictShopAutoReRule), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(DictShopAutoReRule))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DictShopAutoReRule), ((object)obj).GetType());
             // int DSARId = 1
             {
                 int val = obj.DSARId;
@@ -248,7 +248,7 @@ namespace Com.Cyvenex.H1.Communication
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::DictShopAutoReRule Read(global::DictShopAutoReRule obj, ProtoBuf.ProtoReader source)
+        private static DictShopAutoReRule Read(DictShopAutoReRule obj, ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -259,7 +259,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopAutoReRule();
+                                obj = new DictShopAutoReRule();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -270,7 +270,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopAutoReRule();
+                                obj = new DictShopAutoReRule();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -281,7 +281,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopAutoReRule();
+                                obj = new DictShopAutoReRule();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             long val = source.ReadInt64();
@@ -292,7 +292,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopAutoReRule();
+                                obj = new DictShopAutoReRule();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             source.AppendExtensionData(obj);
@@ -302,15 +302,15 @@ namespace Com.Cyvenex.H1.Communication
             }
             if (obj == null)
             {
-                obj = new global::DictShopAutoReRule();
+                obj = new DictShopAutoReRule();
                 ProtoBuf.ProtoReader.NoteObject(obj, source);
             }
             return obj;
         }
-        private static void Write(global::DictShopGoodsRule obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(DictShopGoodsRule obj, ProtoBuf.ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::DictShopGoodsRule))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DictShopGoodsRule), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(DictShopGoodsRule))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DictShopGoodsRule), ((object)obj).GetType());
             // int SRRId = 1
             {
                 int val = obj.SRRId;
@@ -349,7 +349,7 @@ namespace Com.Cyvenex.H1.Communication
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::DictShopGoodsRule Read(global::DictShopGoodsRule obj, ProtoBuf.ProtoReader source)
+        private static DictShopGoodsRule Read(DictShopGoodsRule obj, ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -360,7 +360,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopGoodsRule();
+                                obj = new DictShopGoodsRule();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -371,7 +371,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopGoodsRule();
+                                obj = new DictShopGoodsRule();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -382,7 +382,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopGoodsRule();
+                                obj = new DictShopGoodsRule();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -393,7 +393,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopGoodsRule();
+                                obj = new DictShopGoodsRule();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             bool val = source.ReadBoolean();
@@ -404,7 +404,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopGoodsRule();
+                                obj = new DictShopGoodsRule();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             source.AppendExtensionData(obj);
@@ -414,15 +414,15 @@ namespace Com.Cyvenex.H1.Communication
             }
             if (obj == null)
             {
-                obj = new global::DictShopGoodsRule();
+                obj = new DictShopGoodsRule();
                 ProtoBuf.ProtoReader.NoteObject(obj, source);
             }
             return obj;
         }
-        private static void Write(global::DictShopItem obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(DictShopItem obj, ProtoBuf.ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::DictShopItem))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DictShopItem), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(DictShopItem))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DictShopItem), ((object)obj).GetType());
             // int SIId = 1
             {
                 int val = obj.SIId;
@@ -497,7 +497,7 @@ namespace Com.Cyvenex.H1.Communication
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::DictShopItem Read(global::DictShopItem obj, ProtoBuf.ProtoReader source)
+        private static DictShopItem Read(DictShopItem obj, ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -508,7 +508,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopItem();
+                                obj = new DictShopItem();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -519,7 +519,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopItem();
+                                obj = new DictShopItem();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -530,7 +530,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopItem();
+                                obj = new DictShopItem();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -541,7 +541,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopItem();
+                                obj = new DictShopItem();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -552,7 +552,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopItem();
+                                obj = new DictShopItem();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -563,7 +563,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopItem();
+                                obj = new DictShopItem();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -574,7 +574,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopItem();
+                                obj = new DictShopItem();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -585,7 +585,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopItem();
+                                obj = new DictShopItem();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -596,7 +596,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopItem();
+                                obj = new DictShopItem();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             source.AppendExtensionData(obj);
@@ -606,15 +606,15 @@ namespace Com.Cyvenex.H1.Communication
             }
             if (obj == null)
             {
-                obj = new global::DictShopItem();
+                obj = new DictShopItem();
                 ProtoBuf.ProtoReader.NoteObject(obj, source);
             }
             return obj;
         }
-        private static void Write(global::DictShopItemNum obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(DictShopItemNum obj, ProtoBuf.ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::DictShopItemNum))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DictShopItemNum), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(DictShopItemNum))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DictShopItemNum), ((object)obj).GetType());
             // int SINId = 1
             {
                 int val = obj.SINId;
@@ -653,7 +653,7 @@ namespace Com.Cyvenex.H1.Communication
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::DictShopItemNum Read(global::DictShopItemNum obj, ProtoBuf.ProtoReader source)
+        private static DictShopItemNum Read(DictShopItemNum obj, ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -664,7 +664,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopItemNum();
+                                obj = new DictShopItemNum();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -675,7 +675,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopItemNum();
+                                obj = new DictShopItemNum();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -686,7 +686,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopItemNum();
+                                obj = new DictShopItemNum();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -697,7 +697,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopItemNum();
+                                obj = new DictShopItemNum();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -708,7 +708,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopItemNum();
+                                obj = new DictShopItemNum();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             source.AppendExtensionData(obj);
@@ -718,15 +718,15 @@ namespace Com.Cyvenex.H1.Communication
             }
             if (obj == null)
             {
-                obj = new global::DictShopItemNum();
+                obj = new DictShopItemNum();
                 ProtoBuf.ProtoReader.NoteObject(obj, source);
             }
             return obj;
         }
-        private static void Write(global::DictShopReCostRule obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(DictShopReCostRule obj, ProtoBuf.ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::DictShopReCostRule))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DictShopReCostRule), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(DictShopReCostRule))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DictShopReCostRule), ((object)obj).GetType());
             // int SRRId = 1
             {
                 int val = obj.SRRId;
@@ -765,7 +765,7 @@ namespace Com.Cyvenex.H1.Communication
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::DictShopReCostRule Read(global::DictShopReCostRule obj, ProtoBuf.ProtoReader source)
+        private static DictShopReCostRule Read(DictShopReCostRule obj, ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -776,7 +776,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopReCostRule();
+                                obj = new DictShopReCostRule();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -787,7 +787,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopReCostRule();
+                                obj = new DictShopReCostRule();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -798,7 +798,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopReCostRule();
+                                obj = new DictShopReCostRule();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -809,7 +809,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopReCostRule();
+                                obj = new DictShopReCostRule();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -820,7 +820,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopReCostRule();
+                                obj = new DictShopReCostRule();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             source.AppendExtensionData(obj);
@@ -830,15 +830,15 @@ namespace Com.Cyvenex.H1.Communication
             }
             if (obj == null)
             {
-                obj = new global::DictShopReCostRule();
+                obj = new DictShopReCostRule();
                 ProtoBuf.ProtoReader.NoteObject(obj, source);
             }
             return obj;
         }
-        private static void Write(global::DictShopSeller obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(DictShopSeller obj, ProtoBuf.ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::DictShopSeller))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DictShopSeller), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(DictShopSeller))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DictShopSeller), ((object)obj).GetType());
             // int SSId = 1
             {
                 int val = obj.SSId;
@@ -859,7 +859,7 @@ namespace Com.Cyvenex.H1.Communication
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::DictShopSeller Read(global::DictShopSeller obj, ProtoBuf.ProtoReader source)
+        private static DictShopSeller Read(DictShopSeller obj, ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -870,7 +870,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopSeller();
+                                obj = new DictShopSeller();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             int val = source.ReadInt32();
@@ -881,7 +881,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopSeller();
+                                obj = new DictShopSeller();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             string val = source.ReadString();
@@ -893,7 +893,7 @@ namespace Com.Cyvenex.H1.Communication
                         {
                             if (obj == null)
                             {
-                                obj = new global::DictShopSeller();
+                                obj = new DictShopSeller();
                                 ProtoBuf.ProtoReader.NoteObject(obj, source);
                             }
                             source.AppendExtensionData(obj);
@@ -903,15 +903,15 @@ namespace Com.Cyvenex.H1.Communication
             }
             if (obj == null)
             {
-                obj = new global::DictShopSeller();
+                obj = new DictShopSeller();
                 ProtoBuf.ProtoReader.NoteObject(obj, source);
             }
             return obj;
         }
-        private static void Write(global::DictSignInReward obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(DictSignInReward obj, ProtoBuf.ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::DictSignInReward))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DictSignInReward), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(DictSignInReward))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DictSignInReward), ((object)obj).GetType());
             // long SRId = 1
             {
                 long val = obj.SRId;

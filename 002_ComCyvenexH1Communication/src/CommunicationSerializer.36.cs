@@ -2,7 +2,7 @@ using System;
 
 namespace Com.Cyvenex.H1.Communication
 {
-    public sealed class CommunicationSerializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class CommunicationSerializer : ProtoBuf.Meta.TypeModel
     {
 
         private static void Write(DictVIPFuncDesc instance, ProtoBuf.ProtoWriter dest)

@@ -70,22 +70,22 @@ namespace Com.Cyvenex.H1.Communication
             l = instance.ADRId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             l = instance.PId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             l = instance.PLId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             i = instance.HeroId;
             if (i != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt32(i, dest);
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt32(i, dest);
             }
             f = instance.CurrentHp;
             if (f != 0F)
@@ -161,37 +161,37 @@ namespace Com.Cyvenex.H1.Communication
             l = instance.DDHId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             l = instance.DHId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             i = instance.FightState;
             if (i != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt32(i, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt32(i, dest);
             }
             l = instance.AttackTime;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             l = instance.FRId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             l = instance.PMId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             l = instance.PId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             string s = instance.Version;
             if (s != null && s != "")
@@ -262,42 +262,42 @@ namespace Com.Cyvenex.H1.Communication
             l = instance.DHId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             l = instance.PLId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             l = instance.AttackerId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             l = instance.PMId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             i = instance.MId;
             if (i != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt32(i, dest);
+                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt32(i, dest);
             }
             l = instance.LastAttackTime;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             i = instance.State;
             if (i != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt32(i, dest);
+                ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt32(i, dest);
             }
             i = instance.FightState;
             if (i != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt32(i, dest);
+                ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt32(i, dest);
             }
             string s = instance.Version;
             if (s != null && s != "")
@@ -372,22 +372,22 @@ namespace Com.Cyvenex.H1.Communication
             l = instance.DRId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             l = instance.DHId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             l = instance.PId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             i = instance.RewardState;
             if (i != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt32(i, dest);
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt32(i, dest);
             }
             string s = instance.Version;
             if (s != null && s != "")
@@ -449,27 +449,27 @@ namespace Com.Cyvenex.H1.Communication
             l = instance.ECId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             l = instance.PId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             i = instance.CopyNum;
             if (i != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt32(i, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt32(i, dest);
             }
             l = instance.CopyPlayerId;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             i = instance.CopyPlayerLev;
             if (i != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt32(i, dest);
+                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt32(i, dest);
             }
             s = instance.CopyPlayerName;
             if (s != null && s != "")
@@ -479,7 +479,7 @@ namespace Com.Cyvenex.H1.Communication
             i = instance.CopyPlayerIcon;
             if (i != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt32(i, dest);
+                ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt32(i, dest);
             }
             s = instance.UnionName;
             if (s != null && s != "")
@@ -494,17 +494,17 @@ namespace Com.Cyvenex.H1.Communication
             l = instance.InitTime;
             if (l != 0L)
             {
-                ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteInt64(l, dest);
+                ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt64(l, dest);
             }
             flag = instance.BoxOpen;
             if (flag)
             {
-                ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteBoolean(flag, dest);
+                ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteBoolean(flag, dest);
             }
             flag = instance.CopyFinish;
             if (flag)
             {
-                ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest); ProtoWriter.WriteBoolean(flag, dest);
+                ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteBoolean(flag, dest);
             }
             s = instance.Version;
             if (s != null && s != "")

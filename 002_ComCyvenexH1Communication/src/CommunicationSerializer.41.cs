@@ -163,12 +163,12 @@ namespace Com.Cyvenex.H1.Communication {
       }
       long Num = instance.EMId;
       if(Num != 0L) {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt64(Num, dest);
       }
       long Num2 = instance.PId;
       if(Num2 != 0L) {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt64(Num2, dest);
       }
       string Str = instance.Type;
@@ -178,12 +178,12 @@ namespace Com.Cyvenex.H1.Communication {
       }
       long Num3 = instance.EmployPId;
       if(Num3 != 0L) {
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt64(Num3, dest);
       }
       int Num4 = instance.HeroId;
       if(Num4 != 0) {
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(Num4, dest);
       }
       float Flt = instance.CurHP;
@@ -311,17 +311,17 @@ namespace Com.Cyvenex.H1.Communication {
       }
       int Num = instance.EPId;
       if(Num != 0) {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(Num, dest);
       }
       long Num2 = instance.PId;
       if(Num2 != 0L) {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt64(Num2, dest);
       }
       int Num3 = instance.CurNum;
       if(Num3 != 0) {
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(Num3, dest);
       }
       string Str = instance.Version;
@@ -399,7 +399,7 @@ namespace Com.Cyvenex.H1.Communication {
       }
       long Num = instance.FRId;
       if(Num != 0L) {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt64(Num, dest);
       }
       byte[] Byts = instance.AttackObject;
@@ -414,7 +414,7 @@ namespace Com.Cyvenex.H1.Communication {
       }
       long Num2 = instance.FightTime;
       if(Num2 != 0L) {
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt64(Num2, dest);
       }
       string Str = instance.Version;
@@ -502,7 +502,7 @@ namespace Com.Cyvenex.H1.Communication {
       }
       int Num = instance.GCId;
       if(Num != 0) {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(Num, dest);
       }
       string Str = instance.Name;
@@ -605,37 +605,37 @@ namespace Com.Cyvenex.H1.Communication {
       }
       long Num = instance.HEId;
       if(Num != 0L) {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt64(Num, dest);
       }
       int Num2 = instance.HeroId;
       if(Num2 != 0) {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(Num2, dest);
       }
       long Num3 = instance.PId;
       if(Num3 != 0L) {
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt64(Num3, dest);
       }
       int Num4 = instance.GoodsId;
       if(Num4 != 0) {
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(Num4, dest);
       }
       int Num5 = instance.CurrentLevel;
       if(Num5 != 0) {
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(Num5, dest);
       }
       int Num6 = instance.CurrentExp;
       if(Num6 != 0) {
-        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(Num6, dest);
       }
       int Num7 = instance.EquipLocation;
       if(Num7 != 0) {
-        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(Num7, dest);
       }
       string Str = instance.Version;
@@ -753,27 +753,27 @@ namespace Com.Cyvenex.H1.Communication {
       }
       long Num = instance.IHSId;
       if(Num != 0L) {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt64(Num, dest);
       }
       long Num2 = instance.PId;
       if(Num2 != 0L) {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt64(Num2, dest);
       }
       int Num3 = instance.HeroId;
       if(Num3 != 0) {
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(Num3, dest);
       }
       int Num4 = instance.HSId;
       if(Num4 != 0) {
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(Num4, dest);
       }
       int Num5 = instance.HSLevel;
       if(Num5 != 0) {
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(Num5, dest);
       }
       string Str = instance.Version;

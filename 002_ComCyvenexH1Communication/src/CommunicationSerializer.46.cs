@@ -11,13 +11,13 @@ namespace Com.Cyvenex.H1.Communication
 			long pmId = obj.PMId;
 			if (pmId != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pmId, writer);
 			}
 			long pId = obj.PId;
 			if (pId != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
 			}
 			string mailType = obj.MailType;
@@ -29,13 +29,13 @@ namespace Com.Cyvenex.H1.Communication
 			bool isSystem = obj.IsSystem;
 			if (isSystem != false)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteBoolean(isSystem, writer);
 			}
 			long sendPid = obj.SendPid;
 			if (sendPid != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(sendPid, writer);
 			}
 			string sendName = obj.SendName;
@@ -47,7 +47,7 @@ namespace Com.Cyvenex.H1.Communication
 			int mtId = obj.MTId;
 			if (mtId != (int)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(mtId, writer);
 			}
 			string mailTitle = obj.MailTitle;
@@ -65,13 +65,13 @@ namespace Com.Cyvenex.H1.Communication
 			long sendTime = obj.SendTIme;
 			if (sendTime != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(sendTime, writer);
 			}
 			long endTime = obj.EndTime;
 			if (endTime != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(endTime, writer);
 			}
 			string getState = obj.GetState;
@@ -281,19 +281,19 @@ namespace Com.Cyvenex.H1.Communication
 			long pmsId = obj.PMSId;
 			if (pmsId != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pmsId, writer);
 			}
 			long pId = obj.PId;
 			if (pId != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
 			}
 			long pmId = obj.PMId;
 			if (pmId != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pmId, writer);
 			}
 			string getState = obj.GetState;
@@ -423,37 +423,37 @@ namespace Com.Cyvenex.H1.Communication
 			long pmId = obj.PMId;
 			if (pmId != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pmId, writer);
 			}
 			long pId = obj.PId;
 			if (pId != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
 			}
 			int mId = obj.MId;
 			if (mId != (int)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(mId, writer);
 			}
 			int mState = obj.MState;
 			if (mState != (int)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(mState, writer);
 			}
 			long ownTime = obj.OwnTime;
 			if (ownTime != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(ownTime, writer);
 			}
 			long firstDefendTime = obj.FirstDefendTime;
 			if (firstDefendTime != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(firstDefendTime, writer);
 			}
 			string version = obj.Version;
@@ -565,13 +565,13 @@ namespace Com.Cyvenex.H1.Communication
 			long poId = obj.POId;
 			if (poId != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(poId, writer);
 			}
 			long pId = obj.PId;
 			if (pId != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
 			}
 			string playerLoginKey = obj.PlayerLoginKey;
@@ -583,7 +583,7 @@ namespace Com.Cyvenex.H1.Communication
 			long lastRequestTime = obj.LastRequstTime;
 			if (lastRequestTime != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(lastRequestTime, writer);
 			}
 			string version = obj.Version;
@@ -675,49 +675,49 @@ namespace Com.Cyvenex.H1.Communication
 			long psId = obj.PSId;
 			if (psId != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(psId, writer);
 			}
 			long pId = obj.PId;
 			if (pId != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
 			}
 			int sId = obj.SId;
 			if (sId != (int)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(sId, writer);
 			}
 			long lastReTime = obj.LastReTime;
 			if (lastReTime != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(lastReTime, writer);
 			}
 			int alreadyReTimes = obj.AlreadyReTimes;
 			if (alreadyReTimes != (int)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(alreadyReTimes, writer);
 			}
 			bool isOpen = obj.IsOpen;
 			if (isOpen != false)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteBoolean(isOpen, writer);
 			}
 			int influenceRate = obj.InfluenceRate;
 			if (influenceRate != (int)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(influenceRate, writer);
 			}
 			long openTime = obj.OpenTime;
 			if (openTime != (long)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(openTime, writer);
 			}
 			string version = obj.Version;

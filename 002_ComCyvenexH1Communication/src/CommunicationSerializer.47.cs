@@ -16,31 +16,31 @@ namespace Com.Cyvenex.H1.Communication
 			long pTId = instance.PTId;
 			if (pTId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(pTId, writer);
 			}
 			long pId = instance.PId;
 			if (pId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(pId, writer);
 			}
 			int tTId = instance.TTId;
 			if (tTId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(tTId, writer);
 			}
 			int taskId = instance.TaskId;
 			if (taskId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(taskId, writer);
 			}
 			int curValNum = instance.CurValNum;
 			if (curValNum != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(curValNum, writer);
 			}
 			string taskState = instance.TaskState;
@@ -52,25 +52,25 @@ namespace Com.Cyvenex.H1.Communication
 			int classId = instance.ClassId;
 			if (classId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(classId, writer);
 			}
 			int objId = instance.ObjId;
 			if (objId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(objId, writer);
 			}
 			int propId = instance.PropId;
 			if (propId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(propId, writer);
 			}
 			int valNum = instance.ValNum;
 			if (valNum != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(valNum, writer);
 			}
 			string valType = instance.ValType;
@@ -296,37 +296,37 @@ namespace Com.Cyvenex.H1.Communication
 			long pUGId = instance.PUGId;
 			if (pUGId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(pUGId, writer);
 			}
 			long pId = instance.PId;
 			if (pId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(pId, writer);
 			}
 			int actionId = instance.ActionId;
 			if (actionId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(actionId, writer);
 			}
 			bool actionFlag = instance.ActionFlag;
 			if (actionFlag)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(actionFlag, writer);
 			}
 			int levelId = instance.LevelId;
 			if (levelId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(levelId, writer);
 			}
 			bool levelFlag = instance.LevelFlag;
 			if (levelFlag)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(levelFlag, writer);
 			}
 			string version = instance.Version;
@@ -470,25 +470,25 @@ namespace Com.Cyvenex.H1.Communication
 			long pVId = instance.PVId;
 			if (pVId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(pVId, writer);
 			}
 			long pId = instance.PId;
 			if (pId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(pId, writer);
 			}
 			int vLId = instance.VLId;
 			if (vLId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(vLId, writer);
 			}
 			int vCurrExp = instance.VCurrExp;
 			if (vCurrExp != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(vCurrExp, writer);
 			}
 			string version = instance.Version;
@@ -604,19 +604,19 @@ namespace Com.Cyvenex.H1.Communication
 			long pWBId = instance.PWBId;
 			if (pWBId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(pWBId, writer);
 			}
 			int wBId = instance.WBId;
 			if (wBId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(wBId, writer);
 			}
 			long pId = instance.PId;
 			if (pId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(pId, writer);
 			}
 			string playerNickname = instance.PlayerNickname;
@@ -628,37 +628,37 @@ namespace Com.Cyvenex.H1.Communication
 			long lastAttackTime = instance.LastAttackTime;
 			if (lastAttackTime != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(lastAttackTime, writer);
 			}
 			int attackAddState = instance.AttackAddState;
 			if (attackAddState != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(attackAddState, writer);
 			}
 			int attackAddNum = instance.AttackAddNum;
 			if (attackAddNum != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(attackAddNum, writer);
 			}
 			long totalDamage = instance.TotalDamage;
 			if (totalDamage != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(totalDamage, writer);
 			}
 			int rewardState = instance.RewardState;
 			if (rewardState != 0)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(rewardState, writer);
 			}
 			int killCDTimes = instance.KillCDTimes;
 			if (killCDTimes != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(killCDTimes, writer);
 			}
 			string version = instance.Version;
@@ -861,13 +861,13 @@ namespace Com.Cyvenex.H1.Communication
 			int iRNId = instance.IRNId;
 			if (iRNId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(iRNId, writer);
 			}
 			int type = instance.Type;
 			if (type != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(type, writer);
 			}
 			string content = instance.Content;
@@ -879,7 +879,7 @@ namespace Com.Cyvenex.H1.Communication
 			long createTime = instance.CreateTime;
 			if (createTime != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(createTime, writer);
 			}
 			string version = instance.Version;
@@ -998,37 +998,37 @@ namespace Com.Cyvenex.H1.Communication
 			long sIId = instance.SIId;
 			if (sIId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(sIId, writer);
 			}
 			long pId = instance.PId;
 			if (pId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(pId, writer);
 			}
 			int sId = instance.SId;
 			if (sId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(sId, writer);
 			}
 			int goodsId = instance.GoodsId;
 			if (goodsId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(goodsId, writer);
 			}
 			int goodsNum = instance.GoodsNum;
 			if (goodsNum != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(goodsNum, writer);
 			}
 			int isSelled = instance.IsSelled;
 			if (isSelled != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(isSelled, writer);
 			}
 			string version = instance.Version;

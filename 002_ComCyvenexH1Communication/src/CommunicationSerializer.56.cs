@@ -33,7 +33,7 @@ namespace Com.Cyvenex.H1.Communication
             // The value follows as a base-128 varint, so an id of 300 takes two bytes, 0xAC 0x02.
             if (lprId != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(lprId, writer);
             }
             int zoneId = obj.ZoneId;
@@ -41,13 +41,13 @@ namespace Com.Cyvenex.H1.Communication
             // therefore sign-extended and costs ten bytes on the wire.
             if (zoneId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(zoneId, writer);
             }
             int platformId = obj.PlatformId;
             if (platformId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(platformId, writer);
             }
             string orderId = obj.OrderId;
@@ -61,13 +61,13 @@ namespace Com.Cyvenex.H1.Communication
             long playerId = obj.PId;
             if (playerId != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
             }
             int rtId = obj.RTId;
             if (rtId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(rtId, writer);
             }
             float costMoney = obj.CostMoney;
@@ -84,13 +84,13 @@ namespace Com.Cyvenex.H1.Communication
             // writes neither.
             if (getRubyNum != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(getRubyNum, writer);
             }
             int giveRubyNum = obj.GiveRubyNum;
             if (giveRubyNum != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(giveRubyNum, writer);
             }
             string rechargeState = obj.RechargeState;
@@ -102,13 +102,13 @@ namespace Com.Cyvenex.H1.Communication
             long rechargeTime = obj.RechargeTime;
             if (rechargeTime != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(rechargeTime, writer);
             }
             long rechargeEndTime = obj.RechargeEndTime;
             if (rechargeEndTime != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(rechargeEndTime, writer);
             }
             string platformOrderId = obj.PlatformOrderId;
@@ -258,7 +258,7 @@ namespace Com.Cyvenex.H1.Communication
             int saId = obj.SAId;
             if (saId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(saId, writer);
             }
             string sid = obj.SID;
@@ -272,7 +272,7 @@ namespace Com.Cyvenex.H1.Communication
             long playerId = obj.PId;
             if (playerId != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
             }
             string gid = obj.GID;
@@ -284,7 +284,7 @@ namespace Com.Cyvenex.H1.Communication
             long usedTime = obj.UsedTime;
             if (usedTime != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(usedTime, writer);
             }
             string version = obj.Version;
@@ -371,31 +371,31 @@ namespace Com.Cyvenex.H1.Communication
             int psId = obj.PSId;
             if (psId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(psId, writer);
             }
             int zoneId = obj.ZoneId;
             if (zoneId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(zoneId, writer);
             }
             long playerId = obj.PId;
             if (playerId != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
             }
             long startTime = obj.StartTime;
             if (startTime != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(startTime, writer);
             }
             long endTime = obj.EndTime;
             if (endTime != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(endTime, writer);
             }
             string version = obj.Version;
@@ -474,7 +474,7 @@ namespace Com.Cyvenex.H1.Communication
             long wacId = obj.WACId;
             if (wacId != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(wacId, writer);
             }
             string openId = obj.OpenId;
@@ -552,25 +552,25 @@ namespace Com.Cyvenex.H1.Communication
             int btId = obj.BTId;
             if (btId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(btId, writer);
             }
             int freeCD = obj.FreeCD;
             if (freeCD != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(freeCD, writer);
             }
             int freeCount = obj.FreeCount;
             if (freeCount != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(freeCount, writer);
             }
             int weekHotHero = obj.WeekHotHero;
             if (weekHotHero != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(weekHotHero, writer);
             }
             List<int> dayHotHeros = obj.DayHotHeros;
@@ -583,7 +583,7 @@ namespace Com.Cyvenex.H1.Communication
                 // scalar fields.
                 foreach (int hero in dayHotHeros)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(hero, writer);
                 }
             }
@@ -647,7 +647,7 @@ namespace Com.Cyvenex.H1.Communication
                             // bytes remain, which yields 3 and 7. EndSubItem then restores the
                             // outer message's limit.
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                             {
                                 heroes.Add(reader.ReadInt32());
                             }

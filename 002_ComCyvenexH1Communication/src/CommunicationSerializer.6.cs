@@ -8,22 +8,22 @@ namespace Com.Cyvenex.H1.Communication
         {
             if((object)obj.GetType() != (object)typeof(global::Com.Cyvenex.H1.Communication.ConfigGameNotce)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.ConfigGameNotce), obj.GetType());
             { int val = obj.GNId;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { int val = obj.ChanelId;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { int val = obj.ZoneId;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { string val = obj.UrlPath;
                 if (val != null && val != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.ProtoWriter.WriteString(val, writer); }}
             { bool val = obj.IsOpen;
-                if (val != default(bool)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                if (val != default(bool)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(val, writer); }}
             { long val = obj.CreateTime;
-                if(val != default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(val, writer); }}
             { string val = obj.Title;
                 if (val != null && val != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
@@ -110,16 +110,16 @@ namespace Com.Cyvenex.H1.Communication
         {
             if((object)obj.GetType() != (object)typeof(global::Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate), obj.GetType());
             { int val = obj.DRUId;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { int val = obj.ChannelId;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { int val = obj.PlatformId;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { int val = obj.GVId;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { string val = obj.UpdateUrl;
                 if (val != null && val != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
@@ -181,34 +181,34 @@ namespace Com.Cyvenex.H1.Communication
         {
             if((object)obj.GetType() != (object)typeof(global::Com.Cyvenex.H1.Communication.ConfigGameVersion)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.ConfigGameVersion), obj.GetType());
             { int val = obj.GVId;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { int val = obj.ChannelId;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { int val = obj.PlatformId;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { int val = obj.FuncVersion;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { int val = obj.AppVersion;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { int val = obj.DataVersion;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { int val = obj.ResVersion;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { int val = obj.SrcVersion;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { long val = obj.OpenTime;
-                if(val != default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(val, writer); }}
             { int val = obj.IsOpen;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { string val = obj.Version;
                 if (val != null && val != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
@@ -278,10 +278,10 @@ namespace Com.Cyvenex.H1.Communication
         {
             if((object)obj.GetType() != (object)typeof(global::Com.Cyvenex.H1.Communication.ConfigOpenServerTask)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.ConfigOpenServerTask), obj.GetType());
             { int val = obj.OSTId;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { int val = obj.TaskState;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { string val = obj.Version;
                 if (val != null && val != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
@@ -319,19 +319,19 @@ namespace Com.Cyvenex.H1.Communication
         {
             if((object)obj.GetType() != (object)typeof(global::Com.Cyvenex.H1.Communication.ConfigOtherMemcached)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.ConfigOtherMemcached), obj.GetType());
             { int val = obj.MemcachedId;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { int val = obj.SourceId;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { string val = obj.MemcachedUrl;
                 if (val != null && val != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.ProtoWriter.WriteString(val, writer); }}
             { int val = obj.MemcachedWeight;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { int val = obj.MemcachedExpireHour;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { string val = obj.Version;
                 if (val != null && val != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
@@ -382,7 +382,7 @@ namespace Com.Cyvenex.H1.Communication
         {
             if((object)obj.GetType() != (object)typeof(global::Com.Cyvenex.H1.Communication.ConfigOtherSource)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication.ConfigOtherSource), obj.GetType());
             { int val = obj.SourceId;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { string val = obj.DbDriverName;
                 if (val != null && val != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
@@ -397,10 +397,10 @@ namespace Com.Cyvenex.H1.Communication
                 if (val != null && val != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.ProtoWriter.WriteString(val, writer); }}
             { int val = obj.StId;
-                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                if(val != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, writer); }}
             { bool val = obj.MemcachedEnabled;
-                if (val != default(bool)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                if (val != default(bool)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(val, writer); }}
             { string val = obj.Version;
                 if (val != null && val != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);

@@ -304,7 +304,7 @@ pm::TypeModel.ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication
 // holds. For flag = 3 the output is the tag byte (1 << 3) | 0 = 0x08 followed by the varint byte
 // 0x03. flag = 300 needs two varint bytes, 0xAC 0x02.
 int flag = obj.flag;
-if(flag != 0) { proto::ProtoWriter.WriteFieldHeader(1, proto::WireType.Varint, writer);proto::ProtoWriter.WriteInt32(flag, writer); }
+if(flag != 0) { proto::ProtoWriter.WriteFieldHeader(1, proto::WireType.Variant, writer);proto::ProtoWriter.WriteInt32(flag, writer); }
 proto::ProtoWriter.AppendExtensionData(obj, writer);
 }
 
@@ -566,15 +566,15 @@ pm::TypeModel.ThrowUnexpectedSubtype(typeof(global::Com.Cyvenex.H1.Communication
 // Zero-valued counters are omitted, so a reader that finds no field 1 keeps whatever its target
 // already holds. For example, totalAttackNum = 5 writes 0x08 0x05, while 0 writes nothing.
 int totalAttackNum = obj.totalAttackNum;
-if(totalAttackNum != 0) { proto::ProtoWriter.WriteFieldHeader(1, proto::WireType.Varint, writer);proto::ProtoWriter.WriteInt32(totalAttackNum, writer); }
+if(totalAttackNum != 0) { proto::ProtoWriter.WriteFieldHeader(1, proto::WireType.Variant, writer);proto::ProtoWriter.WriteInt32(totalAttackNum, writer); }
 int haveAttackNum = obj.haveAttackNum;
-if(haveAttackNum != 0) { proto::ProtoWriter.WriteFieldHeader(2, proto::WireType.Varint, writer);proto::ProtoWriter.WriteInt32(haveAttackNum, writer); }
+if(haveAttackNum != 0) { proto::ProtoWriter.WriteFieldHeader(2, proto::WireType.Variant, writer);proto::ProtoWriter.WriteInt32(haveAttackNum, writer); }
 // spareTime is 64-bit and is written with WriteInt64 under field 3, tag byte (3 << 3) | 0 = 0x18.
 // The varint takes as many bytes as the magnitude needs; for example, 1000 becomes 0xE8 0x07.
 long spareTime = obj.spareTime;
-if(spareTime != 0) { proto::ProtoWriter.WriteFieldHeader(3, proto::WireType.Varint, writer);proto::ProtoWriter.WriteInt64(spareTime, writer); }
+if(spareTime != 0) { proto::ProtoWriter.WriteFieldHeader(3, proto::WireType.Variant, writer);proto::ProtoWriter.WriteInt64(spareTime, writer); }
 int rankNum = obj.rankNum;
-if(rankNum != 0) { proto::ProtoWriter.WriteFieldHeader(4, proto::WireType.Varint, writer);proto::ProtoWriter.WriteInt32(rankNum, writer); }
+if(rankNum != 0) { proto::ProtoWriter.WriteFieldHeader(4, proto::WireType.Variant, writer);proto::ProtoWriter.WriteInt32(rankNum, writer); }
 // playerInfos and playerArenaTeams are written as fields 5 and 6, with one length-delimited
 // sub-item per element and tag bytes 42 and 50. A null list writes nothing.
 List<global::Com.Cyvenex.H1.Communication.PlayerInfoItem> playerInfos = obj.playerInfos;

@@ -628,7 +628,7 @@ namespace Com.Cyvenex.H1.Communication {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Each element is read as a new InstHeroSkill; nothing is merged into an
                         // earlier item.
-                        Com.Cyvenex.H1.Communication.InstHeroSkill tmpItem = Read(null, reader);
+                        Com.Cyvenex.H1.Communication.InstHeroSkill tmpItem = Read((Com.Cyvenex.H1.Communication.InstHeroSkill)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         tmpheroSkills.Add(tmpItem);
                     } while(reader.TryReadFieldHeader(num));
@@ -866,7 +866,7 @@ namespace Com.Cyvenex.H1.Communication {
                     int num = reader.FieldNumber;
                     do {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Com.Cyvenex.H1.Communication.InstHeroSkill tmpItem = Read(null, reader);
+                        Com.Cyvenex.H1.Communication.InstHeroSkill tmpItem = Read((Com.Cyvenex.H1.Communication.InstHeroSkill)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         tmpheroSkills.Add(tmpItem);
                     } while(reader.TryReadFieldHeader(num));

@@ -22,7 +22,7 @@ namespace Com.Cyvenex.H1.Communication
         /// no case, such as -1 or 611, falls out of the switch with nothing written and no
         /// exception. The caller gets no signal that the object was skipped.
         /// </summary>
-        protected internal override void Serialize(int key, object value, ProtoWriter dest)
+        protected override void Serialize(int key, object value, ProtoWriter dest)
         {
             // The case label alone decides the type, so the value must already be that type, or
             // derive from it, for the key passed. For example, key 156 goes to CSLogin and key 546

@@ -2,7 +2,7 @@ namespace Com.Cyvenex.H1.Communication
 {
 	public sealed partial class CommunicationSerializer : ProtoBuf.Meta.TypeModel
 	{
-		protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+		protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
 		{
 			switch(key){
 				case 0: return Read((ActivityDefine) value, source);

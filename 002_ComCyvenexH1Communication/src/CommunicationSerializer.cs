@@ -19,31 +19,31 @@ namespace Com.Cyvenex.H1.Communication
             int val37 = obj.ADId;
             if (val37 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val37, dest);
             }
             int val38 = obj.ATId;
             if (val38 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val38, dest);
             }
             int val39 = obj.MId;
             if (val39 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val39, dest);
             }
             long val40 = obj.StartTime;
             if (val40 != default(long))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val40, dest);
             }
             long val41 = obj.EndTime;
             if (val41 != default(long))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val41, dest);
             }
             string val42 = obj.ADTitle;
@@ -58,7 +58,7 @@ namespace Com.Cyvenex.H1.Communication
             int val43 = obj.AWId;
             if (val43 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val43, dest);
             }
             string val44 = obj.ADDesc;
@@ -210,25 +210,25 @@ namespace Com.Cyvenex.H1.Communication
             int val35 = obj.ADBOId;
             if (val35 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val35, dest);
             }
             int val36 = obj.ADId;
             if (val36 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val36, dest);
             }
             int val37 = obj.BCId;
             if (val37 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val37, dest);
             }
             int val38 = obj.OpenDayOfWeek;
             if (val38 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val38, dest);
             }
             string val39 = obj.Version;
@@ -307,31 +307,31 @@ namespace Com.Cyvenex.H1.Communication
             int val31 = obj.ADCPZId;
             if (val31 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val31, dest);
             }
             int val32 = obj.ADId;
             if (val32 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val32, dest);
             }
             int val33 = obj.ChannelId;
             if (val33 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val33, dest);
             }
             int val34 = obj.PlatformId;
             if (val34 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val34, dest);
             }
             int val35 = obj.ZoneId;
             if (val35 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val35, dest);
             }
             string val36 = obj.Version;
@@ -417,19 +417,19 @@ namespace Com.Cyvenex.H1.Communication
             int val35 = obj.ADRDId;
             if (val35 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val35, dest);
             }
             int val36 = obj.ADId;
             if (val36 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val36, dest);
             }
             int val37 = obj.RTId;
             if (val37 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val37, dest);
             }
             float val38 = obj.DoubleNum;
@@ -441,7 +441,7 @@ namespace Com.Cyvenex.H1.Communication
             bool val39 = obj.IsContainFirst;
             if (val39)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val39, dest);
             }
             string val40 = obj.Version;
@@ -527,31 +527,31 @@ namespace Com.Cyvenex.H1.Communication
             int val35 = obj.ADRDRId;
             if (val35 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val35, dest);
             }
             int val36 = obj.ADRDId;
             if (val36 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val36, dest);
             }
             int val37 = obj.RewardClassId;
             if (val37 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val37, dest);
             }
             int val38 = obj.RewardObjId;
             if (val38 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val38, dest);
             }
             int val39 = obj.RewardPropId;
             if (val39 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val39, dest);
             }
             string val40 = obj.RewardValType;
@@ -667,31 +667,31 @@ namespace Com.Cyvenex.H1.Communication
             int val35 = obj.ADRId;
             if (val35 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val35, dest);
             }
             int val36 = obj.ADId;
             if (val36 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val36, dest);
             }
             int val37 = obj.RewardClassId;
             if (val37 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val37, dest);
             }
             int val38 = obj.RewardObjId;
             if (val38 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val38, dest);
             }
             int val39 = obj.RewardPropId;
             if (val39 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val39, dest);
             }
             string val40 = obj.RewardValType;

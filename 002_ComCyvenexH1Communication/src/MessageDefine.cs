@@ -37,7 +37,13 @@ namespace Com.Cyvenex.H1.Communication
         BullyModel = 31,
         BullyChange = 32,
         BullyAbout = 33,
-        Count = 34,
+        BackgournicalCreateRoomRequest = 34,
+        BackgournicalCreateRoomResponse = 35,
+        BackgournicalEnterRoomRequest = 36,
+        BackgournicalEnterRoomResponse = 37,
+        BackgournicalRoomQuitRequest = 38,
+        BackgournicalRoomQuitResponse = 39,
+        Count = 40,
     }
 
     public enum InteractMethod

@@ -73,7 +73,7 @@ namespace Com.Cyvenex.H1.Communication
                 // constructor sets. An explicit 0 and an absent field look the same on the wire.
                 if (value != (int)0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -161,7 +161,7 @@ namespace Com.Cyvenex.H1.Communication
                 int value = instance.goodsID;
                 if (value != (int)0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -170,7 +170,7 @@ namespace Com.Cyvenex.H1.Communication
                 int value = instance.sellNum;
                 if (value != (int)0)
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     // A negative sellNum is still written, taking ten bytes, because protobuf
                     // int32 varints sign-extend to 64 bits.
                     ProtoWriter.WriteInt32(value, dest);
@@ -303,7 +303,7 @@ namespace Com.Cyvenex.H1.Communication
                 int value = instance.heroId;
                 if (value != (int)0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -357,7 +357,7 @@ namespace Com.Cyvenex.H1.Communication
                 int value = instance.copyNum;
                 if (value != (int)0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -368,7 +368,7 @@ namespace Com.Cyvenex.H1.Communication
                 int value = instance.isWin;
                 if (value != (int)0)
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -428,7 +428,7 @@ namespace Com.Cyvenex.H1.Communication
                 long value = instance.randomSeed;
                 if (value != (long)0)
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(value, dest);
                 }
             }
@@ -615,7 +615,7 @@ namespace Com.Cyvenex.H1.Communication
                 int value = instance.shareTyoe;
                 if (value != (int)0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -666,7 +666,7 @@ namespace Com.Cyvenex.H1.Communication
                 int value = instance.curNum;
                 if (value != (int)0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -777,7 +777,7 @@ namespace Com.Cyvenex.H1.Communication
                 int value = instance.copyNum;
                 if (value != (int)0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -786,7 +786,7 @@ namespace Com.Cyvenex.H1.Communication
                 long value = instance.PId;
                 if (value != (long)0)
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(value, dest);
                 }
             }
@@ -801,7 +801,7 @@ namespace Com.Cyvenex.H1.Communication
                     int len = arr.Count;
                     for (int i = 0; i < len; ++i)
                     {
-                        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                         var tmp = value[i];
                         ProtoWriter.WriteInt32(tmp, dest);
                     }
@@ -875,7 +875,7 @@ namespace Com.Cyvenex.H1.Communication
                                 var endToken = ProtoReader.StartSubItem(source);
                                 // HasSubValue stays true while bytes remain in the packed body, so
                                 // an empty packed record (1A 00) adds nothing.
-                                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                while (ProtoReader.HasSubValue(WireType.Variant, source))
                                     tmp.Add(source.ReadInt32());
                                 ProtoReader.EndSubItem(endToken, source);
                             }
@@ -943,7 +943,7 @@ namespace Com.Cyvenex.H1.Communication
                 int value = instance.heroId;
                 if (value != (int)0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(value, dest);
                 }
             }

@@ -1,0 +1,16 @@
+/*
+ * CSChangeArenaEnemy: message contract of the CommunicationSerializer model with no field of its own; unknown
+ * fields are kept as extension data.
+ */
+namespace Com.Cyvenex.H1.Communication
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSChangeArenaEnemy")]
+  public class CSChangeArenaEnemy : global::ProtoBuf.IExtensible
+  {
+    public CSChangeArenaEnemy() {}
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,47 @@
+/*
+ * CSConfirmForbidWuLinHero: message contract of the CommunicationSerializer model; fields as its Read/Write carry them.
+ */
+namespace Com.Cyvenex.H1.Communication
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSConfirmForbidWuLinHero")]
+  public class CSConfirmForbidWuLinHero : global::ProtoBuf.IExtensible
+  {
+    public CSConfirmForbidWuLinHero() {}
+
+    private long _forbidPId = default(long);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"forbidPId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long forbidPId
+    {
+      get { return _forbidPId; }
+      set { _forbidPId = value; }
+    }
+    private WuLinHeroStr _heriList = null;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"heriList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public WuLinHeroStr heriList
+    {
+      get { return _heriList; }
+      set { _heriList = value; }
+    }
+    private int _round = default(int);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"round", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int round
+    {
+      get { return _round; }
+      set { _round = value; }
+    }
+    private int _battleId = default(int);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"battleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int battleId
+    {
+      get { return _battleId; }
+      set { _battleId = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

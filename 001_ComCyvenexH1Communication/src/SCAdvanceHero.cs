@@ -1,0 +1,21 @@
+/*
+ * SCAdvanceHero: message contract of the CommunicationSerializer model; fields as its Read/Write carry them.
+ */
+namespace Com.Cyvenex.H1.Communication
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SCAdvanceHero")]
+  public class SCAdvanceHero : global::ProtoBuf.IExtensible
+  {
+    public SCAdvanceHero() {}
+
+    private readonly global::System.Collections.Generic.List<InstHeroSkill> _heroSkills = new global::System.Collections.Generic.List<InstHeroSkill>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"heroSkills", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<InstHeroSkill> heroSkills
+    {
+      get { return _heroSkills; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,37 @@
+/*
+ * SCAskLevGiftReward: message contract of the CommunicationSerializer model; fields as its Read/Write carry them.
+ */
+namespace Com.Cyvenex.H1.Communication
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SCAskLevGiftReward")]
+  public class SCAskLevGiftReward : global::ProtoBuf.IExtensible
+  {
+    public SCAskLevGiftReward() {}
+
+    private InstPlayerExtendsProp _extProp = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"extProp", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public InstPlayerExtendsProp extProp
+    {
+      get { return _extProp; }
+      set { _extProp = value; }
+    }
+    private string _LevGiftStr = "";
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"LevGiftStr", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string LevGiftStr
+    {
+      get { return _LevGiftStr; }
+      set { _LevGiftStr = value; }
+    }
+    private readonly global::System.Collections.Generic.List<LevGiftItem> _item = new global::System.Collections.Generic.List<LevGiftItem>();
+    [global::ProtoBuf.ProtoMember(3, Name=@"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<LevGiftItem> item
+    {
+      get { return _item; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
