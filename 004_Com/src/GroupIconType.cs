@@ -1,0 +1,7 @@
+/*
+ * The kinds of group (union) icon.
+ */
+public enum GroupIconType
+{
+    UNION,
+}
