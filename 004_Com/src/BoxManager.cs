@@ -27,7 +27,7 @@ public class BoxManager
     /// <summary>
     /// Takes the net mask down.
     /// </summary>
-    public static void CleanNetMask()
+    public static void RemoveNetMask()
     {
         if (s_kNetMask != null)
             CloseBox(s_kNetMask);
