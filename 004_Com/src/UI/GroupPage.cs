@@ -1,6 +1,6 @@
 /*
  * The guild (union) page. Refresh redraws its parts after the player's guild changed (a request
- * answered, a guild created): every IRefreshable under the page refreshes.
+ * answered, a guild created): each part that is IRefreshable refreshes.
  */
 using UnityEngine;
 
@@ -8,11 +8,13 @@ namespace UI
 {
     public class GroupPage : Page
     {
+        public GameObject[] parts;
+
         public void Refresh()
         {
-            foreach (MonoBehaviour part in GetComponentsInChildren<MonoBehaviour>(true))
+            foreach (GameObject part in parts)
             {
-                IRefreshable kPart = part as IRefreshable;
+                IRefreshable kPart = part.GetComponent<IRefreshable>();
                 if (kPart != null)
                 {
                     kPart.Refresh();

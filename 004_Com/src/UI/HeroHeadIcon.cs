@@ -151,3 +151,4 @@ namespace UI
         }
     }
 }
+namespace Csv { } // imported above; no class of it is used

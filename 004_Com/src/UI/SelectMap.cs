@@ -15,7 +15,7 @@ namespace UI
         public void DragOver(Vector3 delta)
         {
             Vector3 pos = map.localPosition;
-            pos.x = Mathf.Clamp(pos.x + delta.x, minX, maxX);
+            pos.x = Mathf.Min(Mathf.Max(pos.x + delta.x, minX), maxX);
             map.localPosition = pos;
         }
     }

@@ -22,6 +22,7 @@ public class SwfTweenAlpha : MonoBehaviour
     {
         m_fTime += Time.deltaTime;
         float t = duration > 0 ? Mathf.Clamp01(m_fTime / duration) : 1f;
-        GetComponent<FightingAnimation>().aniColor = Color.Lerp(from, to, t);
+        GetComponent<FightingAnimation>().aniColor = new Color(from.r + (to.r - from.r) * t, from.g + (to.g - from.g) * t,
+            from.b + (to.b - from.b) * t, from.a + (to.a - from.a) * t);
     }
 }
