@@ -69,8 +69,8 @@ public class UILabel : UIWidget
     [SerializeField] private string m_sText = "";
     [SerializeField] private int m_nSpacingY;
 
-    // Size of one line of text, for the height a label takes (nothing is rendered here).
-    public int fontSize = 20;
+    // Height of one line of text, for the height a label takes (nothing is rendered here).
+    private const int kLineHeight = 20;
 
     public string text
     {
@@ -91,7 +91,7 @@ public class UILabel : UIWidget
         {
             if (string.IsNullOrEmpty(m_sText)) return base.height;
             int nLines = m_sText.Split('\n').Length;
-            return nLines * fontSize + (nLines - 1) * m_nSpacingY;
+            return nLines * kLineHeight + (nLines - 1) * m_nSpacingY;
         }
         set { base.height = value; }
     }

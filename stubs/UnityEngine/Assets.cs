@@ -29,12 +29,5 @@ namespace UnityEngine
 
     public class UnityException : Exception
     {
-        public UnityException()
-        {
-        }
-
-        public UnityException(string message) : base(message)
-        {
-        }
     }
 }

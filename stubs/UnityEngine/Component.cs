@@ -48,7 +48,7 @@ namespace UnityEngine
         internal void CallMessage(string sMessage)
         {
             MethodInfo m = Messages.Find(GetType(), sMessage, false);
-            if (m != null) m.Invoke(this, null);
+            if (m != null) Messages.Call(m, this, null);
         }
 
         // Awake once the object is active; OnEnable/OnDisable when the script is switched on or off;
@@ -154,6 +154,19 @@ namespace UnityEngine
             }
             s_kCache[sKey] = kFound;
             return kFound;
+        }
+
+        // Runs a message; what it throws is logged and the caller goes on, as in the engine.
+        public static void Call(MethodInfo m, object kTarget, object[] kArgs)
+        {
+            try
+            {
+                m.Invoke(kTarget, kArgs);
+            }
+            catch (TargetInvocationException e)
+            {
+                Debug.LogError(e.InnerException);
+            }
         }
     }
 }

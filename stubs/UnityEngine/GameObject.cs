@@ -179,7 +179,9 @@ namespace UnityEngine
                     MethodInfo m = Messages.Find(c.GetType(), methodName, true);
                     if (m == null) continue;
                     bReceived = true;
-                    m.Invoke(c, m.GetParameters().Length == 0 ? null : new object[] { value });
+                    ParameterInfo[] kParams = m.GetParameters();
+                    object kArg = value == null && kParams.Length == 1 && kParams[0].ParameterType.IsValueType ? Activator.CreateInstance(kParams[0].ParameterType) : value;
+                    Messages.Call(m, c, kParams.Length == 0 ? null : new object[] { kArg });
                 }
             }
             if (!bReceived && options == SendMessageOptions.RequireReceiver)

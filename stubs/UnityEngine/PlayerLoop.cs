@@ -60,7 +60,7 @@ namespace UnityEngine
                 if (i.m_kTarget == null) continue;
                 System.Reflection.MethodInfo m = Messages.Find(i.m_kTarget.GetType(), i.m_sMethod, false);
                 if (m == null) Debug.LogError("Trying to Invoke method: " + i.m_kTarget.GetType().Name + "." + i.m_sMethod + " couldn't be called.");
-                else m.Invoke(i.m_kTarget, null);
+                else Messages.Call(m, i.m_kTarget, null);
             }
 
             DestroyPending();

@@ -8,7 +8,7 @@ namespace UnityEngine
         public static float deltaTime { get; internal set; }
 
         // Seconds of frame time since the start (or the last PlayerLoop.Reset).
-        public static float time { get; internal set; }
+        internal static float time { get; set; }
     }
 
     public static class Random

@@ -43,7 +43,7 @@ namespace UnityEngine
             if (kParent != null) kParent.m_kChildren.Add(this);
         }
 
-        public Transform root
+        internal Transform root
         {
             get { return m_kParent == null ? this : m_kParent.root; }
         }
