@@ -10,6 +10,9 @@ using Com.Cyvenex.H1.Blo;
 using UI;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication.DbModel;
+using InstPlayerHero = Com.Cyvenex.H1.DbModel.InstPlayerHero;
+using InstHeroEquip = Com.Cyvenex.H1.DbModel.InstHeroEquip;
+using InstHeroSkill = Com.Cyvenex.H1.DbModel.InstHeroSkill;
 
 namespace Arena
 {
