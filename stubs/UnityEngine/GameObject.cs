@@ -17,7 +17,6 @@ namespace UnityEngine
     {
         internal readonly List<Component> m_kComponents = new List<Component>();
         internal bool m_bActiveSelf = true;
-        internal bool m_bKeepOnLoad;
         internal bool m_bAsset;
         private readonly Transform m_kTransform;
 

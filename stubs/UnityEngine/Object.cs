@@ -62,11 +62,10 @@ namespace UnityEngine
             PlayerLoop.s_kPendingDestroy.Add(obj);
         }
 
+        // Objects outlive scene loads; this stand-in has one scene that is never unloaded, so
+        // every object already does.
         public static void DontDestroyOnLoad(Object obj)
         {
-            GameObject go = obj as GameObject;
-            if (go == null && obj is Component) go = ((Component)obj).gameObject;
-            if (go != null) go.transform.root.gameObject.m_bKeepOnLoad = true;
         }
 
         // Copies the whole hierarchy of the original's GameObject; references that point inside
