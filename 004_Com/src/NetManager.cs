@@ -70,6 +70,7 @@ public class NetManager
     public void InitSocket(string sIP, int nPort)
     {
         NetWork.Layer.NetSocket.Instance.ConnectNet(sIP, nPort);
+        Com.Cyvenex.H1.Communication.CoreFramework.complat = new NetComPlatform();
     }
 
     public void NetTick(float fDelta, int nScenesID)

@@ -65,6 +65,17 @@ namespace H1.Tests.Net
             return kListener;
         }
 
+        // Reads one full-header frame, checks its opcode and returns its payload.
+        static byte[] ReadFrame(NetworkStream kStream, int nOp)
+        {
+            byte[] kHead = new byte[58];
+            for (int n = 0; n < 58; ) n += kStream.Read(kHead, n, 58 - n);
+            Assert.Equal(nOp, BitConverter.ToInt32(kHead.Skip(4).Take(4).Reverse().ToArray(), 0));
+            byte[] kBody = new byte[BitConverter.ToInt32(kHead.Take(4).Reverse().ToArray(), 0)];
+            for (int n = 0; n < kBody.Length; ) n += kStream.Read(kBody, n, kBody.Length - n);
+            return kBody;
+        }
+
         static void Identity()
         {
             NetManager.Instance.m_sPlayerKey = "PLAYERKEY0123456";
@@ -99,7 +110,7 @@ namespace H1.Tests.Net
         {
             Identity();
             string sUrl = "http://127.0.0.1:" + FreePort() + "/";
-            using HttpListener kPeer = HttpPeer(sUrl, req => Frame(10001, new ErrorMessage { msg = "no", code = 2 }));
+            using HttpListener kPeer = HttpPeer(sUrl, req => Frame(10001, new ErrorMessage { msg = "no", code = "2" }));
             NetManager.Instance.InitHttp(sUrl);
 
             Packet kGot = null;
@@ -108,7 +119,7 @@ namespace H1.Tests.Net
             TickUntil(() => kGot != null);
 
             Assert.False(bOk);
-            Assert.Equal(2, ((ErrorMessage)kGot.kBody).code);
+            Assert.Equal("2", ((ErrorMessage)kGot.kBody).code);
         }
 
         [Fact]
@@ -155,14 +166,10 @@ namespace H1.Tests.Net
             Assert.NotNull(kMail);
 
             NetManager.Instance.SendSocket(10042, new CSAskShopItemList { shopClassId = 9 });
-            byte[] kHead = new byte[58];
-            int nRead = 0;
-            while (nRead < 58) nRead += kStream.Read(kHead, nRead, 58 - nRead);
-            int nLen = BitConverter.ToInt32(kHead.Take(4).Reverse().ToArray(), 0);
-            byte[] kBody = new byte[nLen];
-            nRead = 0;
-            while (nRead < nLen) nRead += kStream.Read(kBody, nRead, nLen - nRead);
-            Assert.Equal(9, ((CSAskShopItemList)PBConvert.toObject(10042, kBody)).shopClassId);
+            Assert.Equal(9, ((CSAskShopItemList)PBConvert.toObject(10042, ReadFrame(kStream, 10042))).shopClassId);
+
+            CoreFramework.complat.RealSend(MessageName.PropertyAll, new MessageRawData { data = new byte[] { 1, 2, 3 } });
+            Assert.Equal(new byte[] { 1, 2, 3 }, ReadFrame(kStream, (int)MessageName.PropertyAll));
             kListener.Stop();
         }
 

@@ -2,8 +2,8 @@
  * Posts framed requests (PacketBundle.ToMsg) to a server path, one request at a time, and on the
  * first Tick/OrderTick after the reply came hands the decoded reply (PacketBundle.ToObject) to the
  * request's HttpHandler. A failed request or an ErrorMessage reply reaches the handler with
- * bSuccess false. NetManager uses the instance made by Init; other callers keep their own
- * (new HTTPManager, SetServerUrl).
+ * bSuccess false. NetManager uses the instance made by Init, whose replies also take down the
+ * net mask; other callers keep their own (new HTTPManager, SetServerUrl).
  */
 using System;
 using System.Net.Http;
@@ -94,6 +94,11 @@ namespace NetWork.Layer
             }
             Task<byte[]> kRequest = m_kRequest;
             m_kRequest = null;
+            if (this == instance)
+            {
+                // NetManager.SendHttp may have put up the net mask for this request.
+                BoxManager.RemoveNetMask();
+            }
 
             if (kRequest.Status != TaskStatus.RanToCompletion)
             {

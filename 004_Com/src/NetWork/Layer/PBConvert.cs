@@ -2,6 +2,7 @@
  * Turns message objects into protobuf bytes and back with the Communication assembly's precompiled
  * CommunicationSerializer. Each OpDefine constant bears the name of its message class, so the
  * opcode → type table is read from OpDefine's fields. Both directions return null on failure.
+ * A MessageRawData (a message that NetComPlatform sends) is already serialized: its bytes go as they are.
  */
 using System;
 using System.Collections.Generic;
@@ -34,6 +35,10 @@ namespace NetWork.Layer
 
         public static byte[] toBytes(int nOpCode, object data)
         {
+            if (data is MessageRawData)
+            {
+                return ((MessageRawData)data).data;
+            }
             Type kType;
             if (data == null || !s_dicMsgTypes.TryGetValue(nOpCode, out kType) || data.GetType() != kType)
             {
