@@ -36,16 +36,7 @@ namespace UI
             employs.Clear();
             foreach (EmployInfo info in infos)
             {
-                UIEmploy e = new UIEmploy();
-                e.playerId = info.PId;
-                e.heroId = info.heroId;
-                e.heroLv = info.heroLev;
-                e.heroQuality = info.heroQuality;
-                e.heroStar = info.heroStar;
-                e.costMoney = info.costMoney;
-                e.playerNickname = info.nickName;
-                e.isNotPay = true;
-                employs.Add(e);
+                employs.Add(new UIEmploy(info));
             }
         }
     }

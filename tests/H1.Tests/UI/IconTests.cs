@@ -1,0 +1,52 @@
+using UI;
+using UnityEngine;
+using Xunit;
+
+namespace H1.Tests.UI
+{
+    // The icon parts that take what their caller gives: slot markers and the generic item cell.
+    [Collection("UI")]
+    public class IconTests : UiTest
+    {
+        [Fact]
+        public void EquipSmallIconShowsIconOrPlusByStatus()
+        {
+            EquipSmallIcon kSlot = Make<EquipSmallIcon>();
+            kSlot.Icon = Child<UISprite>(kSlot, "icon").gameObject;
+            kSlot.signal = Child<UISprite>(kSlot, "signal").gameObject;
+
+            kSlot.Init(0, "sword");
+            Assert.True(kSlot.Icon.activeSelf);
+            Assert.Equal("sword", kSlot.Icon.GetComponent<UISprite>().spriteName);
+            kSlot.Init(1, string.Empty);
+            Assert.Equal("UI_jiahao_skill", kSlot.signal.GetComponent<UISprite>().spriteName);
+            kSlot.Init(2, string.Empty);
+            Assert.Equal("UI_jiahao_wzb", kSlot.signal.GetComponent<UISprite>().spriteName);
+            kSlot.Init(3, string.Empty);
+            Assert.False(kSlot.Icon.activeSelf);
+            Assert.False(kSlot.signal.activeSelf);
+        }
+
+        [Fact]
+        public void ItemCellShowsFrameIconCountAndMarker()
+        {
+            ItemCell kCell = Make<ItemCell>();
+            kCell.frame = Child<UISprite>(kCell, "frame");
+            kCell.icon = Child<UISprite>(kCell, "icon");
+            kCell.heroIcon = Child<UISprite>(kCell, "hero");
+            kCell.number = Child<UILabel>(kCell, "number").gameObject;
+            kCell.can = ChildObject(kCell, "can");
+
+            kCell.Init("UI_weapon_kuang_3", "potion", "12", false, true);
+            Assert.Equal("UI_weapon_kuang_3", kCell.frame.spriteName);
+            Assert.Equal("potion", kCell.icon.spriteName);
+            Assert.Equal("12", kCell.number.GetComponent<UILabel>().text);
+            Assert.True(kCell.can.activeSelf);
+
+            kCell.Init("UI_hero_kuang_2", "hero_7", true);
+            Assert.False(kCell.icon.gameObject.activeSelf);
+            Assert.True(kCell.heroIcon.gameObject.activeSelf);
+            Assert.Equal("hero_7", kCell.heroIcon.spriteName);
+        }
+    }
+}

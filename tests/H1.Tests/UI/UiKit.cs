@@ -1,0 +1,74 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+namespace H1.Tests.UI
+{
+    // The engine stand-in keeps its objects and clock in statics, so UI tests run one at a time.
+    [CollectionDefinition("UI", DisableParallelization = true)]
+    public class UiCollection { }
+
+    // Builds scenes as a prefab would wire them, and resets the engine between tests.
+    public abstract class UiTest : IDisposable
+    {
+        protected UiTest()
+        {
+            PlayerLoop.Reset();
+            NetManager.ResetNet();
+        }
+
+        public void Dispose()
+        {
+            PlayerLoop.Reset();
+            NetManager.ResetNet();
+        }
+
+        // A switched-off object whose script is wired before SetActive(true), as a prefab's is.
+        protected static T MakeOff<T>(string sName = null) where T : Component
+        {
+            GameObject go = new GameObject(sName ?? typeof(T).Name);
+            go.SetActive(false);
+            return go.AddComponent<T>();
+        }
+
+        protected static string BoxText(string sKind)
+        {
+            GameObject go = GameObject.Find(sKind);
+            return go == null ? null : go.GetComponent<MessageBox>().text;
+        }
+
+        protected static T Make<T>(string sName = null) where T : Component
+        {
+            return new GameObject(sName ?? typeof(T).Name).AddComponent<T>();
+        }
+
+        protected static T Child<T>(Component kParent, string sName) where T : Component
+        {
+            GameObject go = new GameObject(sName);
+            go.transform.parent = kParent.transform;
+            return go.AddComponent<T>();
+        }
+
+        protected static GameObject ChildObject(Component kParent, string sName)
+        {
+            GameObject go = new GameObject(sName);
+            go.transform.parent = kParent.transform;
+            return go;
+        }
+
+        protected static void Frames(int n, float fDelta = 0.1f)
+        {
+            for (int i = 0; i < n; i++) PlayerLoop.RunFrame(fDelta);
+        }
+
+        // The game's text table with the entries a test brings.
+        protected static void Texts(params string[] kLines)
+        {
+            string sFile = Path.Combine(Path.GetTempPath(), "h1-ui-texts-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllLines(sFile, kLines);
+            LanguageTools.Init(sFile);
+            File.Delete(sFile);
+        }
+    }
+}
