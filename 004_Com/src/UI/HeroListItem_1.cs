@@ -66,22 +66,22 @@ namespace UI
 				// example, quality 5 gives "Name+2", and a quality below 2 gives the plain name.
 				if(heroData.HeroQuality >= 2 && heroData.HeroQuality <= 3 )
 				{
-					Color color = new Color(93, 255, 0);
+					Color color = new Color(93 / 255f, 1f, 0f);
 					nameLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(heroData.HeroName +"+" + (heroData.HeroQuality - 1), color);
 				}
 				else if( heroData.HeroQuality >=4 && heroData.HeroQuality <= 6)
 				{
-					Color color = new Color(0f, 202, 255);
+					Color color = new Color(0f, 202 / 255f, 1f);
 					nameLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(heroData.HeroName +"+" + (heroData.HeroQuality - 3), color);
 				}
 				else if( heroData.HeroQuality >=7 && heroData.HeroQuality <= 11)
 				{
-					Color color = new Color(201, 49, 255);
+					Color color = new Color(201 / 255f, 49 / 255f, 1f);
 					nameLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(heroData.HeroName +"+" + (heroData.HeroQuality - 6), color);
 				}
 				else if( heroData.HeroQuality >=12 )
 				{
-					Color color = new Color(251, 177, 88);
+					Color color = new Color(251 / 255f, 177 / 255f, 88 / 255f);
 					nameLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(heroData.HeroName +"+" + (heroData.HeroQuality - 11), color);
 				}else
 				{

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 using Xunit;
@@ -16,6 +17,8 @@ namespace H1.Tests.UI
         {
             PlayerLoop.Reset();
             NetManager.ResetNet();
+            StaticData.equips.Clear();
+            StaticData.heros.Clear();
         }
 
         public void Dispose()
@@ -55,6 +58,13 @@ namespace H1.Tests.UI
             GameObject go = new GameObject(sName);
             go.transform.parent = kParent.transform;
             return go;
+        }
+
+        protected static List<Transform> Children(GameObject go)
+        {
+            List<Transform> kChildren = new List<Transform>();
+            foreach (Transform t in go.transform) kChildren.Add(t);
+            return kChildren;
         }
 
         protected static void Frames(int n, float fDelta = 0.1f)
