@@ -8,7 +8,7 @@ namespace UI
 {
     public class GroupPage : Page
     {
-        public GameObject[] parts;
+        public GameObject[] parts = new GameObject[0];
 
         public void Refresh()
         {

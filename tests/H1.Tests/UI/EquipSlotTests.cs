@@ -65,7 +65,6 @@ namespace H1.Tests.UI
         [Fact]
         public void BagCellMarksCombinableFragmentsAndSortsThemFirst()
         {
-            new H1Database();
             H1Database.Insert("Dict_Goods_Compound_Rule", 9911, 9812, 9811, 10);
             BagItemCell kCell = Make<BagItemCell>();
             kCell.frame = Child<UISprite>(kCell, "frame");

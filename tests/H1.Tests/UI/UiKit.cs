@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using H1.Tests.Data;
 using UnityEngine;
 using Xunit;
 
@@ -10,18 +11,20 @@ namespace H1.Tests.UI
     [CollectionDefinition("UI", DisableParallelization = true)]
     public class UiCollection { }
 
-    // Builds scenes as a prefab would wire them, and resets the engine between tests.
+    // Builds scenes as a prefab would wire them, and resets the engine between tests. The game's
+    // dictionary database (from H1.sql) exists before any test reads it.
     public abstract class UiTest : IDisposable
     {
         protected UiTest()
         {
+            new H1Database();
             PlayerLoop.Reset();
             NetManager.ResetNet();
             StaticData.equips.Clear();
             StaticData.heros.Clear();
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             PlayerLoop.Reset();
             NetManager.ResetNet();

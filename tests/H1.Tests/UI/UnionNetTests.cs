@@ -1,0 +1,108 @@
+using System;
+using System.Threading;
+using Server;
+using UI;
+using UnityEngine;
+using Xunit;
+
+namespace H1.Tests.UI
+{
+    // Guild search (CheckSubInfo with UnionListItem) and creation (CreateSubInfo) talking to the
+    // stand-in server on loopback.
+    [Collection("UI")]
+    public class UnionNetTests : UiTest
+    {
+        GameServer m_kServer = new GameServer();
+
+        public UnionNetTests()
+        {
+            NetManager.Instance.m_sPlayerKey = "PLAYERKEY0123456";
+            NetManager.Instance.m_sPlayerLoginKey = "LOGINKEY01234567";
+            m_kServer.Start("127.0.0.1", 0, 0);
+            NetManager.Instance.InitHttp("http://127.0.0.1:" + m_kServer.m_nHttpPort + "/");
+        }
+
+        public override void Dispose()
+        {
+            m_kServer.Stop();
+            base.Dispose();
+        }
+
+        static void TickUntil(Func<bool> bDone)
+        {
+            DateTime kEnd = DateTime.Now.AddSeconds(10);
+            while (!bDone() && DateTime.Now < kEnd)
+            {
+                NetManager.Instance.NetTick(0.3f, 0);
+                Thread.Sleep(20);
+            }
+        }
+
+        [Fact]
+        public void SearchByNameShowsTheFoundGuild()
+        {
+            Texts("4203\tGuild id", "4208\tGuild name", "4561\tEnter an id", "4234\tNo such guild");
+            CheckSubInfo kSearch = MakeOff<CheckSubInfo>();
+            kSearch.InputTitle = Child<UILabel>(kSearch, "title").gameObject;
+            kSearch.GroupIdInput = Child<UIInput>(kSearch, "input").gameObject;
+            kSearch.CheckButtonLabel = Child<UILabel>(kSearch, "check").gameObject;
+            kSearch.switchTip = Child<TweenAlpha>(kSearch, "tip").gameObject;
+            UnionListItem kItem = Child<UnionListItem>(kSearch, "result");
+            kItem.icon = Child<UISprite>(kItem, "icon");
+            kItem.nameLabel = Child<UILabel>(kItem, "name");
+            kItem.idLabel = Child<UILabel>(kItem, "id");
+            kItem.memberLabel = Child<UILabel>(kItem, "members");
+            kItem.levelLabel = Child<UILabel>(kItem, "level");
+            kSearch.resultItem = kItem.gameObject;
+            kSearch.gameObject.SetActive(true);
+            Frames(1);
+            Assert.Equal("Guild id", kSearch.InputTitle.GetComponent<UILabel>().text);
+            Assert.False(kItem.gameObject.activeSelf);
+
+            kSearch.OnCheckButtonClick();
+            Assert.Equal("Enter an id", BoxText("MsgBox"));
+
+            kSearch.SwitchInput();
+            Assert.Equal("Guild name", kSearch.InputTitle.GetComponent<UILabel>().text);
+            kSearch.GroupIdInput.GetComponent<UIInput>().value = "Union1";
+            kSearch.OnCheckButtonClick();
+            TickUntil(() => kItem.gameObject.activeSelf);
+            Assert.Equal("Union1", kItem.nameLabel.text);
+            Assert.Equal("1", kItem.idLabel.text);
+            Assert.Equal("10", kItem.levelLabel.text);
+
+            kSearch.GroupIdInput.GetComponent<UIInput>().value = "Nobody";
+            kSearch.OnCheckButtonClick();
+            TickUntil(() => BoxText("PopupTextBox") != null);
+            Assert.Equal("No such guild", BoxText("PopupTextBox"));
+        }
+
+        [Fact]
+        public void CreateChargesTheDiscountedPrice()
+        {
+            UnionData.CreateUnionCostRuby = 500;
+            StaticData.userData.ruby = 1000;
+            CreateSubInfo kForm = Make<CreateSubInfo>();
+            foreach (string sField in new[] { "GroupNameTitle", "GroupIconTitle", "GroupIconChangeButtonLabel", "CostTitle", "CostLabel", "CreateButtonLabel" })
+            {
+                typeof(CreateSubInfo).GetField(sField).SetValue(kForm, Child<UILabel>(kForm, sField).gameObject);
+            }
+            kForm.GroupNameInput = Child<UIInput>(kForm, "input").gameObject;
+            kForm.NameInput = kForm.GroupNameInput;
+            kForm.GroupIcon = ChildObject(kForm, "3");
+            GroupPage kPage = Make<GroupPage>("GroupPage");
+            Resources.Register("UI/Page/GroupPage", kPage.gameObject);
+            PageManager.GetInstance().OpenPage("GroupPage", string.Empty);
+
+            Frames(1);
+            TickUntil(() => kForm.CostLabel.GetComponent<UILabel>().text == "400");
+            Assert.Equal("400", kForm.CostLabel.GetComponent<UILabel>().text);
+
+            kForm.NameInput.GetComponent<UIInput>().value = "Tigers";
+            kForm.OnCreateConfirmButtonClick();
+            TickUntil(() => StaticData.userData.ruby != 1000);
+            Assert.Equal(600, StaticData.userData.ruby);
+            Assert.Equal("Tigers", StaticData.unionData.union.unName);
+        }
+    }
+}
