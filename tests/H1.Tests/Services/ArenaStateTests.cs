@@ -6,7 +6,7 @@ using Xunit;
 
 namespace H1.Tests.Services
 {
-    [Collection("Engine")]
+    [Collection("UI")]
     public class ArenaStateTests
     {
         static WuLinCurInfo Info(ArenaState eState)

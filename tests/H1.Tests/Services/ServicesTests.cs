@@ -38,7 +38,7 @@ namespace H1.Tests.Services
         public StateID Current() { return mMachine.GetCurrentStateID(); }
     }
 
-    [Collection("Engine")]
+    [Collection("UI")]
     public class ServicesTests
     {
         [Fact]
