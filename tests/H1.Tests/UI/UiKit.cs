@@ -84,4 +84,34 @@ namespace H1.Tests.UI
             File.Delete(sFile);
         }
     }
+
+    // A UI test whose components talk to the stand-in server (stubs/server) on loopback.
+    public abstract class ServerTest : UiTest
+    {
+        protected Server.GameServer m_kServer = new Server.GameServer();
+
+        protected ServerTest()
+        {
+            NetManager.Instance.m_sPlayerKey = "PLAYERKEY0123456";
+            NetManager.Instance.m_sPlayerLoginKey = "LOGINKEY01234567";
+            m_kServer.Start("127.0.0.1", 0, 0);
+            NetManager.Instance.InitHttp("http://127.0.0.1:" + m_kServer.m_nHttpPort + "/");
+        }
+
+        public override void Dispose()
+        {
+            m_kServer.Stop();
+            base.Dispose();
+        }
+
+        protected static void TickUntil(Func<bool> bDone)
+        {
+            DateTime kEnd = DateTime.Now.AddSeconds(10);
+            while (!bDone() && DateTime.Now < kEnd)
+            {
+                NetManager.Instance.NetTick(0.3f, 0);
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+    }
 }

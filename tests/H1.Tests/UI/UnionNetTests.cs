@@ -1,6 +1,3 @@
-using System;
-using System.Threading;
-using Server;
 using UI;
 using UnityEngine;
 using Xunit;
@@ -10,34 +7,8 @@ namespace H1.Tests.UI
     // Guild search (CheckSubInfo with UnionListItem) and creation (CreateSubInfo) talking to the
     // stand-in server on loopback.
     [Collection("UI")]
-    public class UnionNetTests : UiTest
+    public class UnionNetTests : ServerTest
     {
-        GameServer m_kServer = new GameServer();
-
-        public UnionNetTests()
-        {
-            NetManager.Instance.m_sPlayerKey = "PLAYERKEY0123456";
-            NetManager.Instance.m_sPlayerLoginKey = "LOGINKEY01234567";
-            m_kServer.Start("127.0.0.1", 0, 0);
-            NetManager.Instance.InitHttp("http://127.0.0.1:" + m_kServer.m_nHttpPort + "/");
-        }
-
-        public override void Dispose()
-        {
-            m_kServer.Stop();
-            base.Dispose();
-        }
-
-        static void TickUntil(Func<bool> bDone)
-        {
-            DateTime kEnd = DateTime.Now.AddSeconds(10);
-            while (!bDone() && DateTime.Now < kEnd)
-            {
-                NetManager.Instance.NetTick(0.3f, 0);
-                Thread.Sleep(20);
-            }
-        }
-
         [Fact]
         public void SearchByNameShowsTheFoundGuild()
         {
