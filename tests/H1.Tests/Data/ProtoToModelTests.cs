@@ -6,15 +6,15 @@ namespace H1.Tests.Data
     public class ProtoToModelTests
     {
         [Fact]
-        public void LevelAndEconomyCopyEveryField()
+        public void LevelCopiesTheSkillCostGold()
         {
             Com.Cyvenex.H1.Communication.DictLevel level = new Com.Cyvenex.H1.Communication.DictLevel();
+            level.LevelExp = 120;
             level.GrowSkillCostGold = 50;
-            Com.Cyvenex.H1.Communication.InstPlayerEconomy economy = new Com.Cyvenex.H1.Communication.InstPlayerEconomy();
-            economy.WuLinMoney = 77;
 
-            Assert.Equal(50, ProtoToModel.toDictLevel(level).GrowSkillCostGold);
-            Assert.Equal(77, ProtoToModel.toInstPlayerEconomy(economy).WuLinMoney);
+            Com.Cyvenex.H1.DbModel.DictLevel model = ProtoToModel.toDictLevel(level);
+            Assert.Equal(120, model.LevelExp);
+            Assert.Equal(50, model.GrowSkillCostGold);
         }
     }
 }

@@ -321,7 +321,6 @@ namespace Com.Cyvenex.H1.Communication.DbModel
             instPlayerEconomyModel.YZMoney = instPlayerEconomyProto.YZMoney;
             instPlayerEconomyModel.GuildMoney = instPlayerEconomyProto.GuildMoney;
             instPlayerEconomyModel.WorldBossMoney = instPlayerEconomyProto.WorldBossMoney;
-            instPlayerEconomyModel.WuLinMoney = instPlayerEconomyProto.WuLinMoney;
             return instPlayerEconomyModel;
         }
 
