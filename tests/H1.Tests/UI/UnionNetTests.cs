@@ -75,5 +75,35 @@ namespace H1.Tests.UI
             Assert.Equal(600, StaticData.userData.ruby);
             Assert.Equal("Tigers", StaticData.unionData.union.unName);
         }
+
+        [Fact]
+        public void AgreeingToARequestRemovesItsRow()
+        {
+            ApplyListItem kRow = Make<ApplyListItem>("row");
+            kRow.headIcon = Child<UISprite>(kRow, "head");
+            kRow.levelLabel = Child<UILabel>(kRow, "level");
+            kRow.nameLabe = Child<UILabel>(kRow, "name");
+            kRow.agreeBtnLabel = Child<UILabel>(kRow, "agree");
+            kRow.refuseBtnLabel = Child<UILabel>(kRow, "refuse");
+            Resources.Register("UI/Union/row", kRow.gameObject);
+            ApplyController kList = MakeOff<ApplyController>();
+            kList.title = Child<UILabel>(kList, "title");
+            kList.applyGrid = Child<SimpleGrid>(kList, "grid");
+            kList.listItemPrefab = kRow.gameObject;
+            kList.pageNumLabel = Child<UILabel>(kList, "page").gameObject;
+            StaticData.unionData.union.UId = 1;
+            Resources.Register("UI/Page/GroupPage", Make<GroupPage>("GroupPage").gameObject);
+            PageManager.GetInstance().OpenPage("GroupPage", string.Empty);
+
+            kList.Show();
+            Assert.True(kList.gameObject.activeSelf);
+            TickUntil(() => kList.applyGrid.childs.Count == 2);
+            Assert.Equal("1 / 1", kList.pageNumLabel.GetComponent<UILabel>().text);
+
+            kList.applyGrid.childs[0].GetComponent<ApplyListItem>().OnAgreeBtnClick();
+            TickUntil(() => kList.applyGrid.childs.Count == 1);
+            Assert.Single(StaticData.unionData.applyList);
+            Assert.Equal(2, StaticData.unionData.union.unMemberNum);
+        }
     }
 }
