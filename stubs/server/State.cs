@@ -76,6 +76,9 @@ namespace Server
         /// <summary>Discount id (CSGetDiscountState.mid) → rate; 19 is the union creation.</summary>
         public Dictionary<int, float> m_dDiscounts = new Dictionary<int, float>();
 
+        /// <summary>The guide steps the player has seen (LevelId).</summary>
+        public InstPlayerUserGuide m_kGuide = new InstPlayerUserGuide();
+
         public List<MineralInfo> m_lsMines = new List<MineralInfo>();
         public int m_nHasDefendPower = 1;
 
@@ -170,10 +173,12 @@ namespace Server
                     case 10070: return GetMail();
                     case 10086: return ResetCopyTimes((CSResetCopyTimes)kRequest);
                     case 10130: return AskPlayerMineralList();
+                    case 10160: return ChangeUserGuide((CSChangeUserGuide)kRequest);
                     case 10166: return CreateUnion((CSCreateUnion)kRequest);
                     case 10168: return SearchUnion((CSSearchUnion)kRequest);
                     case 10170: return AskUnionApply((CSAskUnionApply)kRequest);
                     case 10174: return ConfirmApply((CSConfirmApply)kRequest);
+                    case 10206: return EnterHeroCamp();
                     case 10212: return AskHeroCamp();
                     case 10214: return ConfirmEmploy((CSConfirmEmploy)kRequest);
                     case 10245: return RefreshWuLinInfo();
@@ -343,7 +348,30 @@ namespace Server
         }
         #endregion
 
+        #region guide
+        object ChangeUserGuide(CSChangeUserGuide kReq)
+        {
+            m_kGuide.PId = m_lPlayerId;
+            m_kGuide.LevelId = kReq.num;
+            m_kGuide.LevelFlag = true;
+            SCChangeUserGuide kRe = new SCChangeUserGuide();
+            kRe.guide = m_kGuide;
+            return kRe;
+        }
+        #endregion
+
         #region employ, mines
+        /// <summary>
+        /// My heroes lent out in the camp, and the others' heroes for hire.
+        /// </summary>
+        object EnterHeroCamp()
+        {
+            SCEnterHeroCamp kRe = new SCEnterHeroCamp();
+            kRe.myInfo.AddRange(m_lsCamp.Where(e => e.PId == m_lPlayerId));
+            kRe.otherInfo.AddRange(m_lsCamp.Where(e => e.PId != m_lPlayerId));
+            return kRe;
+        }
+
         object AskHeroCamp()
         {
             SCAskHeroCamp kRe = new SCAskHeroCamp();
