@@ -114,5 +114,30 @@ namespace H1.Tests.Net
             TickUntil(() => kGot != null);
             Assert.IsType<SCAskTaskList>(kGot);
         }
+
+        [Fact]
+        public void NetTickInsFrameDispatchesAndTicksChatClient()
+        {
+            m_kServer.Start("127.0.0.1", 0, 0);
+            UnityEngine.PlayerLoop.Reset();
+            new UnityEngine.GameObject("NetTick").AddComponent<NetTickIns>();
+            object kGot = null;
+            NetManager.Instance.RegisterMsgListener(10255, 0, false, b => kGot = b);
+            NetManager.Instance.EventAddPacket(new Packet(10255, "guess"));
+            Chat.StaticChatCtrl.m_kChatNet = new HTTPManager();
+            Chat.StaticChatCtrl.m_kChatNet.SetServerUrl("http://127.0.0.1:" + m_kServer.m_nHttpPort + "/");
+            Packet kMail = null;
+            Chat.StaticChatCtrl.m_kChatNet.Send(10070, new CSGetMail(), (p, b) => kMail = p);
+
+            for (int i = 0; i < 300 && kMail == null; ++i)
+            {
+                UnityEngine.PlayerLoop.RunFrame(0.02f);
+                Thread.Sleep(20);
+            }
+            Chat.StaticChatCtrl.m_kChatNet = null;
+            UnityEngine.PlayerLoop.Reset();
+            Assert.Equal("guess", kGot);
+            Assert.IsType<SCGetMail>(kMail.kBody);
+        }
     }
 }
