@@ -6,6 +6,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 
+// The serialization flags are read only to copy what the engine would copy.
+#pragma warning disable SYSLIB0050
+
 namespace UnityEngine
 {
     public class Object
