@@ -59,9 +59,12 @@ namespace H1.Tests.Net
 
             Packet kGot = null;
             bool bOk = false;
-            Assert.True(NetManager.Instance.SendHttp(10042, new CSAskShopItemList { shopClassId = 1 }, (p, b) => { kGot = p; bOk = b; }, false));
+            Assert.True(NetManager.Instance.SendHttp(10042, new CSAskShopItemList { shopClassId = 1 }, (p, b) => { kGot = p; bOk = b; }, true));
             Assert.False(NetManager.Instance.SendHttp(10050, new CSAskTaskList(), (p, b) => { }, false));
+            Assert.NotNull(UnityEngine.GameObject.Find("NetMask"));
             TickUntil(() => kGot != null);
+            UnityEngine.PlayerLoop.RunFrame(0);
+            Assert.Null(UnityEngine.GameObject.Find("NetMask"));
 
             Assert.True(bOk);
             Assert.Equal(10043, kGot.nOpCode);
