@@ -65,7 +65,7 @@ namespace H1.Tests.UI
         [Fact]
         public void BagCellMarksCombinableFragmentsAndSortsThemFirst()
         {
-            H1Database.Insert("Dict_Goods_Compound_Rule", 9911, 9812, 9811, 10);
+            H1Database.Insert("Dict_Goods_Compound_Rule", 9891, 9862, 9861, 10);
             BagItemCell kCell = Make<BagItemCell>();
             kCell.frame = Child<UISprite>(kCell, "frame");
             kCell.icon = Child<UISprite>(kCell, "icon");
@@ -73,24 +73,24 @@ namespace H1.Tests.UI
             kCell.number = Child<UILabel>(kCell, "number").gameObject;
             kCell.can = ChildObject(kCell, "can");
 
-            UIEquipment kClip = Goods(9811, EquipmentType.EQUIP_FRAGMEN, 2, 12);
+            UIEquipment kClip = Goods(9861, EquipmentType.EQUIP_FRAGMEN, 2, 12);
             kClip.lastGetTime = 9999999999999;
             kCell.Init(kClip, BagList.GoodsType.CLIP);
             Assert.Equal("UI_suipian_kuang_2", kCell.frame.spriteName);
             Assert.Equal("12", kCell.number.GetComponent<UILabel>().text);
             Assert.True(kCell.can.activeSelf);
-            Assert.Equal("01[res_9811]", kCell.name);
+            Assert.Equal("01[res_9861]", kCell.name);
 
             kClip.count = 9;
             kCell.ModifCell(kClip, BagList.GoodsType.CLIP);
             Assert.False(kCell.can.activeSelf);
-            Assert.Equal("11[res_9811]", kCell.name);
+            Assert.Equal("11[res_9861]", kCell.name);
 
-            kCell.Init(Goods(9813, EquipmentType.SOUL_STONE, 1, 1), BagList.GoodsType.GOODS);
+            kCell.Init(Goods(9863, EquipmentType.SOUL_STONE, 1, 1), BagList.GoodsType.GOODS);
             Assert.Equal("UI_hunpo_kuang", kCell.frame.spriteName);
             Assert.Equal(string.Empty, kCell.number.GetComponent<UILabel>().text);
             Assert.True(kCell.heroIcon.gameObject.activeSelf);
-            Assert.Equal("res_9813", kCell.heroIcon.spriteName);
+            Assert.Equal("res_9863", kCell.heroIcon.spriteName);
         }
     }
 }
