@@ -201,6 +201,7 @@ namespace UI
             ChosenFlagChangePos(lastObject.transform.localPosition.x);
 
             TabView.GetComponent<EquipCraftView>().Init(lastObject.GetComponent<EquipCraftIcon>().GetEquipId());
+            RefreshArrows();
         }
 
         public void ClearTabs()

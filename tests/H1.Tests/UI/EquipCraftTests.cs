@@ -78,7 +78,7 @@ namespace H1.Tests.UI
         }
 
         [Fact]
-        public void BackOnTheLastTabHidesTheSubWindow()
+        public void BackDropsTheLastTabThenHidesTheSubWindow()
         {
             Goods(1001, "Blade", 0);
             EquipDetailPage kPage = Make<EquipDetailPage>("EquipDetailPage");
@@ -92,8 +92,20 @@ namespace H1.Tests.UI
             kBar.chosenFlag = ChildObject(kBar, "flag");
             kBar.ArrowParent = Child<UIGrid>(kBar, "arrows").gameObject;
             kBar.ArrowTemplate = ChildObject(kBar, "arrow");
-            kBar.Init(new List<int> { 1001 });
+            EquipCraftView kView = Make<EquipCraftView>();
+            kView.Name = Child<UILabel>(kView, "name");
+            kView.Cost = Child<UILabel>(kView, "cost");
+            kView.iconController = Child<EquipCraftIconController>(kView, "parts");
+            kView.iconController.icons = new EquipCraftIcon[0];
+            kBar.TabView = kView.gameObject;
+            Goods(1002, "Shard", 1);
+            kBar.Init(new List<int> { 1001, 1002 });
 
+            kBar.RemoveCurrentPage();
+            Frames(1);
+            Assert.Equal(new List<int> { 1001 }, kBar.TabIds);
+            Assert.Empty(Children(kBar.ArrowParent));
+            Assert.Equal("Blade", kView.Name.text);
             kBar.RemoveCurrentPage();
             EquipDetailPage kOpen = PageManager.GetInstance().currentPage.GetComponent<EquipDetailPage>();
             Assert.False(kOpen.subWindow.activeSelf);
