@@ -48,5 +48,27 @@ namespace H1.Tests.UI
             Assert.True(kCell.heroIcon.gameObject.activeSelf);
             Assert.Equal("hero_7", kCell.heroIcon.spriteName);
         }
+
+        [Fact]
+        public void PortraitPicksAtlasByIdAndCentresStars()
+        {
+            PortraitIcon kPortrait = Make<PortraitIcon>();
+            kPortrait.icon = Child<UISprite>(kPortrait, "icon");
+            kPortrait.frame = Child<UISprite>(kPortrait, "frame");
+            kPortrait.star = Child<UISprite>(kPortrait, "star");
+            kPortrait.heroAtlas = Child<UIAtlas>(kPortrait, "heroes");
+            kPortrait.monsterAtlas = Child<UIAtlas>(kPortrait, "monsters");
+
+            kPortrait.Init(new Battle.CharactorData { id = 2005, assetUri = "boss", quality = 4, starLevel = 3 });
+            Assert.Same(kPortrait.heroAtlas, kPortrait.icon.atlas);
+            Assert.Equal("UI_hero_kuang_4", kPortrait.frame.spriteName);
+            Assert.Equal(-15f, kPortrait.star.transform.localPosition.x);
+            Assert.Equal(new[] { 0f, 15f }, kPortrait.cloneStars.ConvertAll(s => s.transform.localPosition.x).ToArray());
+
+            kPortrait.Init(new Battle.CharactorData { id = 5001, assetUri = "wolf", quality = 1, starLevel = 1 });
+            Assert.Same(kPortrait.monsterAtlas, kPortrait.icon.atlas);
+            Assert.Empty(kPortrait.cloneStars);
+            Assert.Equal(0f, kPortrait.star.transform.localPosition.x);
+        }
     }
 }
