@@ -1,5 +1,6 @@
 /*
- * Namespaces that files import (EventManger.cs, NetSocket.cs, Chat/Chat.cs, Arena/ArenaController.cs)
+ * Namespaces that files import (EventManger.cs, NetSocket.cs, Chat/Chat.cs, Arena/ArenaController.cs,
+ * UI/HeroHeadIcon.cs)
  * but whose classes none of them use.
  */
 namespace TProtocolUtil { }
@@ -7,3 +8,4 @@ namespace COM { }
 namespace CommunicationHandler { }
 namespace Module.Log { }
 namespace Config { }
+namespace Csv { }

@@ -151,4 +151,3 @@ namespace UI
         }
     }
 }
-namespace Csv { } // imported above; no class of it is used
