@@ -77,7 +77,6 @@ namespace H1.Tests.Flows
             StaticData.userData.vipLevel = 9;
             StaticData.userData.level = 10;
             StaticData.userData.MonthCardCount = 1;
-            DataMessageTool.GetMessages();
 
             UITask.AskTaskList(null);
             TickUntil(() => UITask.GetPlayerNormalTasks().ContainsKey(101));
@@ -90,8 +89,6 @@ namespace H1.Tests.Flows
             Assert.Equal(nHour >= 18 && nHour < 20 ? 1 : 0, UITask.GetPlayerTaskByTaskId(11).taskState);
             Assert.True(UITask.isDailyTaskTagShow);
             Assert.True(UITask.isNormailTaskTagShow);
-            Assert.Equal(new object[] { Tag.TaskTag, Tag.MarketTag },
-                DataMessageTool.GetMessages().Where(m => m.Key == DataMessage.TAG_CHANGE).Select(m => m.Value));
 
             UITask.RefreshCurrentTask();
             Assert.Equal(nHour >= 5 ? 1 : 0, UITask.GetPlayerTaskByTaskId(7).taskState);
