@@ -1,23 +1,25 @@
 /*
- * Data-change messages (DataMessage kind + a factor) posted by the models for whoever shows that
- * data. AddMessage queues them; GetMessages hands the queued ones over and empties the queue.
+ * Data-change messages (DataMessage kind + a factor) posted by the models: AddMessage hands each
+ * one to the handler of its kind (the side-bar menu's red-dot tags take TAG_CHANGE); a kind
+ * without a handler has nobody to tell.
  */
+using System;
 using System.Collections.Generic;
 
 public class DataMessageTool
 {
-    private static List<KeyValuePair<DataMessage, object>> s_kMessages = new List<KeyValuePair<DataMessage, object>>();
+    private static Dictionary<DataMessage, Action<object>> s_kHandlers = new Dictionary<DataMessage, Action<object>>
+    {
+        { DataMessage.TAG_CHANGE, UI.PopupMenu.OnTagChangeHandler },
+    };
 
     public static void AddMessage(DataMessage eMessage, object kFactor)
     {
-        s_kMessages.Add(new KeyValuePair<DataMessage, object>(eMessage, kFactor));
-    }
-
-    public static List<KeyValuePair<DataMessage, object>> GetMessages()
-    {
-        List<KeyValuePair<DataMessage, object>> kList = s_kMessages;
-        s_kMessages = new List<KeyValuePair<DataMessage, object>>();
-        return kList;
+        Action<object> kHandler;
+        if (s_kHandlers.TryGetValue(eMessage, out kHandler))
+        {
+            kHandler(kFactor);
+        }
     }
 }
 

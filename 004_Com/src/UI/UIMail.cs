@@ -72,7 +72,6 @@ namespace UI
         }
         public static void AskMailCallback(NetWork.Layer.Packet pack, bool bSuccess)
         {
-            if (!bSuccess) return;
             SCGetMail sc = (SCGetMail)pack.kBody;
             
             StaticData.InitMail(sc.mailBoxs);

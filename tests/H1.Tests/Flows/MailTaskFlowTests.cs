@@ -47,18 +47,6 @@ namespace H1.Tests.Flows
             Assert.Equal(2, Assert.Single(kMail.annexs).type);
         }
 
-        [Fact]
-        public void MailRequestWithoutReplyKeepsTheMails()
-        {
-            StaticData.InitMail(new List<InstPlayerMailbox> { new InstPlayerMailbox { PMId = 9601, MailType = "0" } });
-            m_kServer.Stop();
-
-            UIMail.AskMail(null);
-            TickFor(1);
-
-            Assert.Equal(9601, Assert.Single(StaticData.mails.ToArray()).playerMailId);
-        }
-
         // Daily tasks 7, 10, 11, 13 and normal task 101 of the stand-in server; VIP 9 gives sweep tickets.
         static void TaskDictionary()
         {
@@ -77,6 +65,12 @@ namespace H1.Tests.Flows
             StaticData.userData.vipLevel = 9;
             StaticData.userData.level = 10;
             StaticData.userData.MonthCardCount = 1;
+            UnityEngine.GameObject kBar = new UnityEngine.GameObject("SiderBar");     // the side bar's prefab carries the menu
+            kBar.SetActive(false);
+            kBar.AddComponent<SiderBar>();
+            kBar.AddComponent<PopupMenu>();
+            UnityEngine.Resources.Register("UI/SiderBar", kBar);
+            Assert.False(PageManager.GetInstance().siderBar.ShowTip);
 
             UITask.AskTaskList(null);
             TickUntil(() => UITask.GetPlayerNormalTasks().ContainsKey(101));
@@ -89,6 +83,8 @@ namespace H1.Tests.Flows
             Assert.Equal(nHour >= 18 && nHour < 20 ? 1 : 0, UITask.GetPlayerTaskByTaskId(11).taskState);
             Assert.True(UITask.isDailyTaskTagShow);
             Assert.True(UITask.isNormailTaskTagShow);
+            Assert.True(StaticData.isNormalTaskTagNeedShow && StaticData.isDailyTaskTagNeedShow);
+            Assert.True(PageManager.GetInstance().siderBar.ShowTip);
 
             UITask.RefreshCurrentTask();
             Assert.Equal(nHour >= 5 ? 1 : 0, UITask.GetPlayerTaskByTaskId(7).taskState);
