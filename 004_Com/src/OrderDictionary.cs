@@ -23,11 +23,6 @@ public class OrderDictionary<TKey, TValue> : IEnumerable<TValue>
         }
     }
 
-    public int Count
-    {
-        get { return m_lsKeys.Count; }
-    }
-
     public bool ContainsKey(TKey key)
     {
         return m_kValues.ContainsKey(key);
