@@ -1,21 +1,11 @@
-// Stand-in for the NGUI-style UI kit's UIGrid: lays its child transforms out in cells, row by row
-// (or column by column), at Start and in the Update after repositionNow is set.
+// Stand-in for the NGUI-style UI kit's UIGrid: lays its active child transforms out in a row of
+// cells, at Start and in the Update after repositionNow is set.
 using System.Collections.Generic;
 using UnityEngine;
 
 public class UIGrid : MonoBehaviour
 {
-    public enum Arrangement
-    {
-        Horizontal,
-        Vertical,
-    }
-
-    public Arrangement arrangement = Arrangement.Horizontal;
-    public int maxPerLine = 0;
     public float cellWidth = 200f;
-    public float cellHeight = 200f;
-    public bool hideInactive = true;
     public bool repositionNow = false;
 
     void Start()
@@ -38,7 +28,7 @@ public class UIGrid : MonoBehaviour
         List<Transform> kList = new List<Transform>();
         foreach (Transform t in transform)
         {
-            if (!hideInactive || t.gameObject.activeSelf) kList.Add(t);
+            if (t.gameObject.activeSelf) kList.Add(t);
         }
         return kList;
     }
@@ -55,11 +45,7 @@ public class UIGrid : MonoBehaviour
         List<Transform> kList = GetChildList();
         for (int i = 0; i < kList.Count; i++)
         {
-            int nLine = maxPerLine > 0 ? i / maxPerLine : 0;
-            int nInLine = maxPerLine > 0 ? i % maxPerLine : i;
-            int x = arrangement == Arrangement.Horizontal ? nInLine : nLine;
-            int y = arrangement == Arrangement.Horizontal ? nLine : nInLine;
-            kList[i].localPosition = new Vector3(cellWidth * x, -cellHeight * y, kList[i].localPosition.z);
+            kList[i].localPosition = new Vector3(cellWidth * i, 0f, kList[i].localPosition.z);
         }
     }
 }
