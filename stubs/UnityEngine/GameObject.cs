@@ -9,7 +9,6 @@ namespace UnityEngine
 {
     public enum SendMessageOptions
     {
-        RequireReceiver = 0,
         DontRequireReceiver = 1,
     }
 
@@ -19,10 +18,6 @@ namespace UnityEngine
         internal bool m_bActiveSelf = true;
         internal bool m_bAsset;
         private readonly Transform m_kTransform;
-
-        public GameObject() : this("New Game Object")
-        {
-        }
 
         public GameObject(string name) : this(name, true, null)
         {
@@ -152,16 +147,6 @@ namespace UnityEngine
             return default(T);
         }
 
-        internal void CollectComponents<T>(List<T> kOut, bool bIncludeInactive)
-        {
-            if (!bIncludeInactive && !activeInHierarchy) return;
-            foreach (Component c in m_kComponents)
-            {
-                if (!c.m_bDestroyed && c is T) kOut.Add((T)(object)c);
-            }
-            foreach (Transform t in m_kTransform.m_kChildren) t.gameObject.CollectComponents(kOut, bIncludeInactive);
-        }
-
         public void SendMessage(string methodName, SendMessageOptions options)
         {
             SendMessage(methodName, null, options);
@@ -169,7 +154,6 @@ namespace UnityEngine
 
         public void SendMessage(string methodName, object value, SendMessageOptions options)
         {
-            bool bReceived = false;
             if (activeInHierarchy)
             {
                 foreach (Component c in m_kComponents.ToArray())
@@ -177,15 +161,10 @@ namespace UnityEngine
                     if (!(c is MonoBehaviour) || c.m_bDestroyed) continue;
                     MethodInfo m = Messages.Find(c.GetType(), methodName, true);
                     if (m == null) continue;
-                    bReceived = true;
                     ParameterInfo[] kParams = m.GetParameters();
                     object kArg = value == null && kParams.Length == 1 && kParams[0].ParameterType.IsValueType ? Activator.CreateInstance(kParams[0].ParameterType) : value;
                     Messages.Call(m, c, kParams.Length == 0 ? null : new object[] { kArg });
                 }
-            }
-            if (!bReceived && options == SendMessageOptions.RequireReceiver)
-            {
-                Debug.LogError("SendMessage " + methodName + " has no receiver!");
             }
         }
 

@@ -37,11 +37,6 @@ namespace UnityEngine
             return !(a == b);
         }
 
-        public static implicit operator bool(Object o)
-        {
-            return o != null;
-        }
-
         public override bool Equals(object o)
         {
             return o is Object ? this == (Object)o : (o == null && m_bDestroyed);

@@ -20,11 +20,5 @@ namespace UnityEngine
         {
             return max <= min ? min : s_kRandom.Next(min, max);
         }
-
-        // A float from min to max, both included.
-        public static float Range(float min, float max)
-        {
-            return min + (float)s_kRandom.NextDouble() * (max - min);
-        }
     }
 }

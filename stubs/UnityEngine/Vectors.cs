@@ -9,12 +9,6 @@ namespace UnityEngine
         public float x;
         public float y;
 
-        public Vector2(float x, float y)
-        {
-            this.x = x;
-            this.y = y;
-        }
-
         public override string ToString()
         {
             return "(" + x.ToString("F1") + ", " + y.ToString("F1") + ")";
@@ -133,9 +127,5 @@ namespace UnityEngine
 
     public struct Rect
     {
-        public float x;
-        public float y;
-        public float width;
-        public float height;
     }
 }

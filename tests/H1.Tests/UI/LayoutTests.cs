@@ -30,7 +30,7 @@ namespace H1.Tests.UI
             Assert.Equal(new Vector3(200, 0, 0), kCells[2].transform.localPosition);
 
             kGrid.OnPressX(new Vector3(195, -190, 0), true);
-            kGrid.OnDragX(new Vector3(195, -190, 0), new Vector2(20, 0));
+            kGrid.OnDragX(new Vector3(195, -190, 0), new Vector2 { x = 20, y = 0 });
             kGrid.OnPressX(new Vector3(195, -190, 0), false);
             kGrid.OnClickX(new Vector3(195, -190, 0));
             Assert.Equal(0, kCells[3].nClicks);

@@ -81,13 +81,13 @@ namespace H1.Tests.UI
 
             GameObject go = kDrag.gameObject;
             go.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
-            go.SendMessage("OnDrag", new Vector2(30, 5), SendMessageOptions.DontRequireReceiver);
-            go.SendMessage("OnDrag", new Vector2(-10, 0), SendMessageOptions.DontRequireReceiver);
+            go.SendMessage("OnDrag", new Vector2 { x = 30, y = 5 }, SendMessageOptions.DontRequireReceiver);
+            go.SendMessage("OnDrag", new Vector2 { x = -10, y = 0 }, SendMessageOptions.DontRequireReceiver);
             go.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
             Assert.Equal(20f, kMap.map.localPosition.x);
 
             go.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
-            go.SendMessage("OnDrag", new Vector2(500, 0), SendMessageOptions.DontRequireReceiver);
+            go.SendMessage("OnDrag", new Vector2 { x = 500, y = 0 }, SendMessageOptions.DontRequireReceiver);
             go.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
             Assert.Equal(100f, kMap.map.localPosition.x);
         }
