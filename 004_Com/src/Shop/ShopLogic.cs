@@ -38,11 +38,6 @@ namespace Shop
             mMachine.UpdateMachine(fDelta);
         }
 
-        public StateID GetCurrentStateID()
-        {
-            return mMachine.GetCurrentStateID();
-        }
-
         public void InitGrid()
         {
             ShopUI.InitGrid();

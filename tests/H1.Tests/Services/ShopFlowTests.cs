@@ -12,6 +12,7 @@ namespace H1.Tests.Services
     public class ShopFlowTests : IDisposable
     {
         GameServer m_kServer = new GameServer();
+        GameObject m_kGoods;
 
         public ShopFlowTests()
         {
@@ -20,8 +21,10 @@ namespace H1.Tests.Services
             NetManager.Instance.m_sPlayerLoginKey = "LOGINKEY01234567";
             m_kServer.Start("127.0.0.1", 0, 0);
             NetManager.Instance.InitHttp("http://127.0.0.1:" + m_kServer.m_nHttpPort + "/");
+            m_kGoods = new GameObject("goods");
             GameObject kPrefab = new GameObject("Shop");
-            kPrefab.AddComponent<ShopUI>();
+            kPrefab.AddComponent<ShopUI>().m_kGoods = m_kGoods;
+            m_kGoods.SetActive(false);
             Resources.Register(PageManager.PAGE_PATH + "Shop", kPrefab);
         }
 
@@ -47,14 +50,15 @@ namespace H1.Tests.Services
             StaticData.userData.money = 100;
             PageManager.GetInstance().OpenPage("Shop", "shopid=1");
             ShopLogic kLogic = ((ShopUI)PageManager.GetInstance().currentPage).m_kLogic;
-            RunUntil(() => kLogic.GetCurrentStateID() == StateID.UI_SHOP_WAIT_USER);
+            RunUntil(() => m_kGoods.activeSelf);
+            PlayerLoop.RunFrame(0.1f); // from the shown goods to waiting for the user
             Assert.False(string.IsNullOrEmpty(StaticData.ShopDatas[1].m_sNetAuto));
 
             kLogic.RefreshCostType = 1;
             kLogic.RefreshCost = 20;
             int nCount = StaticData.ShopDatas[1].m_nRereshCount;
             kLogic.Refresh();
-            RunUntil(() => StaticData.ShopDatas[1].m_nRereshCount > nCount && kLogic.GetCurrentStateID() == StateID.UI_SHOP_WAIT_USER);
+            RunUntil(() => StaticData.ShopDatas[1].m_nRereshCount > nCount && kLogic.m_eUserNext == StateID.UI_SHOP_WAIT_USER);
             Assert.Equal(80, StaticData.userData.money);
 
             kLogic.Exit();
@@ -66,9 +70,8 @@ namespace H1.Tests.Services
         public void FailedAskLeavesTheShop()
         {
             PageManager.GetInstance().OpenPage("Shop", "shopid=999");
-            ShopLogic kLogic = ((ShopUI)PageManager.GetInstance().currentPage).m_kLogic;
-            RunUntil(() => kLogic.GetCurrentStateID() == StateID.UI_SHOP_EXIT);
-            Assert.Equal(StateID.UI_SHOP_EXIT, kLogic.GetCurrentStateID());
+            RunUntil(() => PageManager.GetInstance().currentPage == null);
+            Assert.False(m_kGoods.activeSelf);
             Assert.Null(PageManager.GetInstance().currentPage);
         }
     }
