@@ -1,6 +1,6 @@
 /*
  * The arena page's views, with the members ArenaController calls. Show and Hide come from
- * HideTookit; the rest keep what they were given to show.
+ * HideTookit; the opponent-hero and betting views keep the ids and lists they were given.
  */
 using System.Collections.Generic;
 using UnityEngine;
@@ -18,14 +18,11 @@ namespace Arena
     {
     }
 
-    /// <summary>My group during the audition: Init shows it with the current group data.</summary>
+    /// <summary>My group during the audition: Init shows it.</summary>
     public class ArenaMyGroupView : HideTookit
     {
-        public List<WuLinGroupInfo> m_kGroups;
-
         public void Init()
         {
-            m_kGroups = ArenaData.s_lsGroupInfos;
             Show();
         }
     }
@@ -33,11 +30,8 @@ namespace Arena
     /// <summary>The knockout bracket.</summary>
     public class ArenaBattleView : HideTookit
     {
-        public bool m_bRefresh;
-
         public void Show(bool bRefresh)
         {
-            m_bRefresh = bRefresh;
             Show();
         }
     }
@@ -45,11 +39,8 @@ namespace Arena
     /// <summary>My battle of the round and my opponent.</summary>
     public class ArenaMyBattleEnemy : HideTookit
     {
-        public WuLinBattleInfo m_kInfo;
-
         public void Show(WuLinBattleInfo kInfo)
         {
-            m_kInfo = kInfo;
             Show();
         }
     }
@@ -75,14 +66,13 @@ namespace Arena
         public GameObject[] m_kParts;
         public GameObject m_kMyTeam;
         public Part m_eShown;
-        public int m_nLoseRank;
 
         public void ApplyCouldApply(bool bShowMyTeam) { ShowPart(Part.CouldApply, bShowMyTeam); }
         public void MyGroupViewBG(bool bShowMyTeam) { ShowPart(Part.MyGroup, bShowMyTeam); }
         public void ApplyHad32(bool bShowMyTeam) { ShowPart(Part.Had32, bShowMyTeam); }
         public void ApplyNotApply() { ShowPart(Part.NotApply, false); }
         public void BattlePlayBG() { ShowPart(Part.BattlePlay, false); }
-        public void BattleLose(int nRank) { m_nLoseRank = nRank; ShowPart(Part.Lose, false); }
+        public void BattleLose(int nRank) { ShowPart(Part.Lose, false); }
         public void BattleMyBG(bool bShowMyTeam) { ShowPart(Part.BattleMy, bShowMyTeam); }
         public void BattleFinalWait() { ShowPart(Part.FinalWait, false); }
         public void BattleEnd() { ShowPart(Part.End, false); }
@@ -107,29 +97,21 @@ namespace Arena
     public class ArenaSetTeams : MonoBehaviour
     {
         public GameObject m_kTimeViewRoot;
-        public ArenaController m_kCtrl;
-        public bool m_bReset;
 
         public void Init(ArenaController kCtrl, bool bReset)
         {
-            m_kCtrl = kCtrl;
-            m_bReset = bReset;
         }
     }
 
     /// <summary>Forbidding one of the opponent's heroes (ArenaData.s_lsOtherHeros).</summary>
     public class ArenaKillHero : MonoBehaviour
     {
-        public ArenaController m_kCtrl;
         public long m_lPID;
-        public int m_nRound;
         public int m_nBattleID;
 
         public void Init(ArenaController kCtrl, long lPID, int nRound, int nBattleID)
         {
-            m_kCtrl = kCtrl;
             m_lPID = lPID;
-            m_nRound = nRound;
             m_nBattleID = nBattleID;
             gameObject.SetActive(true);
         }

@@ -9,7 +9,6 @@ using UnityEngine;
 public class FightingAnimation : MonoBehaviour, ILoader
 {
     public Color aniColor = Color.white;
-    public string assetPath;
     public string currentAction;
     public List<string> actionNames = new List<string>();
 
@@ -20,7 +19,6 @@ public class FightingAnimation : MonoBehaviour, ILoader
 
     public void LoadResource(string path, List<string> names)
     {
-        assetPath = path;
         actionNames = names;
         m_bLoaded = false;
         m_bLoading = true;
