@@ -53,7 +53,6 @@ public class BoxManager
     {
         MessageBox kBox = CreateBox("ConfirmBox", sText);
         kBox.okText = sOkText;
-        kBox.cancelText = sCancelText;
         kBox.callback = dCallback;
     }
 
@@ -102,7 +101,6 @@ public class MessageBox : MonoBehaviour
 {
     public string text;
     public string okText;
-    public string cancelText;
     public Action<bool> callback;
 
     public void OnConfirmClick()

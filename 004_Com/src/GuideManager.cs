@@ -1,6 +1,6 @@
 /*
  * The tutorial guide: ShowGuide puts the pointer (prefab "UI/Guard/Guide" or a blank placeholder)
- * at a place with its tip, HideGuide takes it away, UpdateLevelIdToServer reports the guide steps
+ * at a place, HideGuide takes it away, UpdateLevelIdToServer reports the guide steps
  * the player has seen (CSChangeUserGuide, 10160) and clears the player's isNeedUpdate on success.
  */
 using UnityEngine;
@@ -12,8 +12,6 @@ public class GuideManager
     private static GuideManager s_kInstance;
 
     public GameObject m_kGuide;
-    public Vector3 m_kTipPosition;
-    public string m_sTip;
 
     public static GuideManager Instance
     {
@@ -33,8 +31,6 @@ public class GuideManager
             m_kGuide = kPrefab != null ? Object.Instantiate(kPrefab) as GameObject : new GameObject("Guide");
         }
         m_kGuide.transform.localPosition = kPosition;
-        m_sTip = bShowTip ? sTip : string.Empty;
-        m_kTipPosition = kTipPosition;
         m_kGuide.SetActive(bShowHand || bShowTip);
     }
 

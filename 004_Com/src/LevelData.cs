@@ -1,6 +1,6 @@
 /*
  * The battle about to be shown (StaticData.currentLevelData): both players, both hero teams,
- * the winner and, for a replay, its view time.
+ * the winner and, for a replay, bDefPlayerBattle.
  */
 using System.Collections.Generic;
 using UI;
@@ -13,13 +13,11 @@ public class LevelData
     public List<UIHero> attackHeros = new List<UIHero>();
     public List<UIHero> defendHeros = new List<UIHero>();
     public bool bDefPlayerBattle;
-    public int viewTime;
 
     public void SetArenaReplayData(List<UIHero> lsAttackHeros, List<UIHero> lsDefendHeros, bool bDefPlayerBattle, int nViewTime)
     {
         attackHeros = lsAttackHeros;
         defendHeros = lsDefendHeros;
         this.bDefPlayerBattle = bDefPlayerBattle;
-        viewTime = nViewTime;
     }
 }

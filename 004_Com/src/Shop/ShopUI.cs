@@ -11,7 +11,6 @@ namespace Shop
     {
         public GameObject m_kGoods;
         public GameObject m_kSpecialTop;
-        public int m_nSpecialTopType;
         public ShopLogic m_kLogic;
 
         protected override void DoOpen()
@@ -44,7 +43,6 @@ namespace Shop
 
         public void ShowSpecialTop(int nCostType)
         {
-            m_nSpecialTopType = nCostType;
             if (m_kSpecialTop != null)
                 m_kSpecialTop.SetActive(true);
         }

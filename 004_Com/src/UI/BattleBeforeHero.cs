@@ -8,11 +8,9 @@ namespace UI
     public class BattleBeforeHero : MonoBehaviour
     {
         public UISprite icon;
-        public int heroId;
 
         public void InitHero(int nHeroId)
         {
-            heroId = nHeroId;
             UIHero kHero = UIHero.GetHeroById(nHeroId);
             icon.spriteName = kHero != null ? kHero.resourceName : string.Empty;
         }

@@ -9,11 +9,9 @@ namespace UI
     {
         public UISprite icon;
         public UISprite frame;
-        public int itemId;
 
         public void InitItem(int nItemId)
         {
-            itemId = nItemId;
             UIEquipment kEquip = UIEquipment.GetEquipById(nItemId);
             icon.spriteName = kEquip.resourceName;
             frame.spriteName = kEquip.FrameResourceName;

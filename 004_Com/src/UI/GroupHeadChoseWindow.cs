@@ -8,11 +8,8 @@ namespace UI
 {
     public class GroupHeadChoseWindow : MonoBehaviour
     {
-        private GameObject target;
-
         public void Show(GameObject icon)
         {
-            target = icon;
             gameObject.SetActive(true);
         }
     }
