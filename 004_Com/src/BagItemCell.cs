@@ -27,8 +27,8 @@ public class BagItemCell : CellBase
         m_nItemNum = data.count;
         this.type = type;
 
-        data.count = Mathf.Clamp(data.count,data.count, 999);
-        string label = data.count == 1 ? string.Empty : data.count.ToString();
+        int shownCount = Mathf.Clamp(data.count,data.count, 999);
+        string label = shownCount == 1 ? string.Empty : shownCount.ToString();
 
         string quality = goodsQuality;
         bool isClipCanUpgrade = false;

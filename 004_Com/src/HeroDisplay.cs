@@ -82,7 +82,9 @@ public class HeroDisplay : MonoBehaviour {
 
     public void Refresh()
     {
+        int keptId = heroId;
         UnLoadAnima();
+        heroId = keptId;
         Anima = Instantiate(AnimaTemplate) as GameObject;
         Anima.transform.parent = transform;
         Anima.transform.localScale = new Vector3(1.5f, 1.5f, 1);

@@ -66,12 +66,13 @@ public class SimpleGrid : MonoBehaviour
             index = row * maxPerLine2 + column;
         }
         
-        if (childs.Count < index - 1 || index < 0 || index >= childs.Count)
+        List<GameObject> shown = childs.FindAll(child => child.activeSelf);
+        if (shown.Count < index - 1 || index < 0 || index >= shown.Count)
         {
             return null;
         }
 
-        GameObject obj = childs[index].gameObject;
+        GameObject obj = shown[index].gameObject;
         float offsetX = Mathf.Abs(obj.transform.localPosition.x - x);
         if (offsetX > cellWidth * 0.5f - paddingX) return null;
         float offsetY = Mathf.Abs(obj.transform.localPosition.y - y);

@@ -95,6 +95,10 @@ public class PortraitIcon:UnityEngine.MonoBehaviour
         {
             star.gameObject.SetActive(false);
         }
+        else
+        {
+            star.gameObject.SetActive(true);
+        }
         UnityEngine.Vector3 position = new UnityEngine.Vector3(0, star.transform.localPosition.y, star.transform.localPosition.z);
         // Shifts the template left by half the row width so the row is centered on x = 0; with 3
         // stars and starSpace 15, the template sits at -15 and the clones at 0 and 15.

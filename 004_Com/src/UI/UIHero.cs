@@ -19,7 +19,7 @@ namespace UI
         public AttributeType HeroCareer;
         public int heroDefaultStarLevel;
         public int HeroLevel;
-        public int HeroQuality;
+        public int HeroQuality = -1;
         public int HeroStar;
         public int PosWeight;
         public int HeroSummonCost;

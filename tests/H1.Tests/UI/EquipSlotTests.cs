@@ -81,6 +81,11 @@ namespace H1.Tests.UI
             Assert.True(kCell.can.activeSelf);
             Assert.Equal("01[res_9861]", kCell.name);
 
+            kClip.count = 1500;
+            kCell.Init(kClip, BagList.GoodsType.CLIP);
+            Assert.Equal("999", kCell.number.GetComponent<UILabel>().text);
+            Assert.Equal(1500, kClip.count);
+
             kClip.count = 9;
             kCell.ModifCell(kClip, BagList.GoodsType.CLIP);
             Assert.False(kCell.can.activeSelf);

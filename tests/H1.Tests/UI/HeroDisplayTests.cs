@@ -26,12 +26,17 @@ namespace H1.Tests.UI
             kDisplay.AnimaTemplate = kTemplate;
             Frames(1);
 
-            kDisplay.Init(7, "Hero/7", new List<string> { "gongji", "tiao", "tiao" });
-            FightingAnimation kAnima = null;
-            foreach (Transform t in kDisplay.transform)
+            FightingAnimation Shown()
             {
-                if (t.GetComponent<FightingAnimation>() != null) kAnima = t.GetComponent<FightingAnimation>();
+                FightingAnimation kFound = null;
+                foreach (Transform t in kDisplay.transform)
+                {
+                    if (t.GetComponent<FightingAnimation>() != null) kFound = t.GetComponent<FightingAnimation>();
+                }
+                return kFound;
             }
+            kDisplay.Init(7, "Hero/7", new List<string> { "gongji", "tiao", "tiao" });
+            FightingAnimation kAnima = Shown();
             Assert.Equal(new List<string> { "gongji", "tiao", "daiji", "gongji", "xingzou", "qingzhu" }, kAnima.actionNames);
 
             Frames(1);
@@ -51,6 +56,15 @@ namespace H1.Tests.UI
             Assert.Equal(0f, kAnima.aniColor.a);
             Frames(12);
             Assert.Equal(1f, kAnima.aniColor.a);
+
+            Resources.Register("Hero/8", kTemplate);
+            kDisplay.Init(8, "Hero/8", new List<string>());
+            Assert.Equal(8, kDisplay.HeroId);
+            Frames(1);
+            FightingAnimation kLoaded = Shown();
+            kDisplay.Init(8, "Hero/8", new List<string>());
+            Frames(1);
+            Assert.Same(kLoaded, Shown());
 
             kDisplay.UnLoadAnima();
             Assert.Equal(-1, kDisplay.HeroId);

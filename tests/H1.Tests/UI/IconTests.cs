@@ -69,6 +69,11 @@ namespace H1.Tests.UI
             Assert.Same(kPortrait.monsterAtlas, kPortrait.icon.atlas);
             Assert.Empty(kPortrait.cloneStars);
             Assert.Equal(0f, kPortrait.star.transform.localPosition.x);
+
+            kPortrait.Init(new Battle.CharactorData { id = 5001, assetUri = "wolf", quality = 1, starLevel = 0 });
+            Assert.False(kPortrait.star.gameObject.activeSelf);
+            kPortrait.Init(new Battle.CharactorData { id = 5001, assetUri = "wolf", quality = 1, starLevel = 3 });
+            Assert.True(kPortrait.star.gameObject.activeSelf);
         }
     }
 }

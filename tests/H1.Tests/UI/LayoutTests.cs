@@ -43,6 +43,8 @@ namespace H1.Tests.UI
             kGrid.RepositionActive();
             Assert.Equal(new Vector3(0, -200, 0), kCells[2].transform.localPosition);
             Assert.Equal(new Vector3(200, 0, 0), kCells[3].transform.localPosition);
+            kGrid.OnClickX(new Vector3(0, -200, 0));
+            Assert.Equal(1, kCells[2].nClicks);
         }
 
         [Fact]
