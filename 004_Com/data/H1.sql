@@ -369,6 +369,18 @@ CREATE TABLE Dict_Module_Cooling (
   StaticName TEXT
 );
 
+CREATE TABLE Dict_Shop (
+  Sid INTEGER PRIMARY KEY,
+  ShopClassId INTEGER,
+  ReCostType INTEGER,
+  ItemNum INTEGER,
+  AliveType INTEGER,
+  AliveNum INTEGER,
+  SellerId INTEGER,
+  OpenRate INTEGER,
+  InitInfluenceRate INTEGER
+);
+
 CREATE TABLE Dict_Task (
   TaskId INTEGER PRIMARY KEY,
   TTId INTEGER,

@@ -47,6 +47,12 @@ public class SQLiteQuery
         _command.CommandText = sql;
     }
 
+    // Binds the statement's next numbered parameter (?1, ?2, ... in the order of the calls).
+    public void Bind(int value)
+    {
+        _command.Parameters.AddWithValue("?" + (_command.Parameters.Count + 1), value);
+    }
+
     // Moves to the next row; false when there is none left.
     public bool Step()
     {
