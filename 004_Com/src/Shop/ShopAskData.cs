@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System;
 using NetWork.Layer;
 using Com.Cyvenex.H1.Communication;
+using Com.Cyvenex.H1.Dao;
 using UI;
 namespace Shop
 {
@@ -82,6 +83,8 @@ namespace Shop
                     m_eState = Next.FADE_OUT;
                 // Both checks above run before the stored shop data is refreshed with this reply.
                 StaticData.ShopDatas[m_nShopClassId].Refresh(scMsg);
+                ((ShopLogic)mControl).RefreshCostType = DictShopDao.GetModelByShopClassId(m_nShopClassId).ReCostType;
+                ((ShopLogic)mControl).RefreshCost = scMsg.refreshCost;
             }
             else
             {

@@ -1,7 +1,8 @@
 /*
  * The store's state machine, driven by its ShopUI each frame: ask the item list, show the goods
- * (fade in/out), wait for the user, who may refresh the stock (paying RefreshCost of
- * RefreshCostType) or leave; leaving closes the ShopUI.
+ * (fade in/out), wait for the user, who may refresh the stock (paying RefreshCost, the fee the
+ * server's replies state, of RefreshCostType, the shop's Dict_Shop.ReCostType) or leave; leaving
+ * closes the ShopUI.
  */
 using UnityEngine;
 

@@ -69,6 +69,7 @@ namespace Shop
                 
                 // The fee is charged only after the server confirms, using the type and amount
                 // held by ShopLogic; a failed request charges nothing.
+                ((ShopLogic)mControl).RefreshCost = sMsg.costPrice;
                 StaticData.userData.CostAssets(((ShopLogic)mControl).RefreshCostType,
                     ((ShopLogic)mControl).RefreshCost);
 
