@@ -63,6 +63,8 @@ namespace Server
         /// <summary>The last arena state (ArenaState.Arena_State_Reward); the state after it is 1 (apply).</summary>
         public int m_nArenaLastStage = 32;
         public List<WuLinPlayerInfo> m_lsArenaPlayers = new List<WuLinPlayerInfo>();
+        /// <summary>The battles of the knockout rounds (WuLinBattleInfo.round 32 ... 2).</summary>
+        public List<WuLinBattleInfo> m_lsArenaBattles = new List<WuLinBattleInfo>();
         /// <summary>Version of the game that recorded the arena battles.</summary>
         public string m_sBattleVersion = "1.0.0.0.0";
         public string m_sGuessCost = "10000,50000,100000";
@@ -181,6 +183,7 @@ namespace Server
                     case 10206: return EnterHeroCamp();
                     case 10212: return AskHeroCamp();
                     case 10214: return ConfirmEmploy((CSConfirmEmploy)kRequest);
+                    case 10241: return GetWuLinInfo();
                     case 10245: return RefreshWuLinInfo();
                     case 10251: return AskWuLinBattleInfo((CSAskWuLinBattleInfo)kRequest);
                     case 10253: return AskGuessAllInfo();
@@ -410,6 +413,45 @@ namespace Server
         #endregion
 
         #region arena
+        /// <summary>
+        /// The arena as it stands: its state, my team (my heroes, once registered), its players
+        /// and the battles of each round.
+        /// </summary>
+        object GetWuLinInfo()
+        {
+            List<InstPlayerHero> lsMine;
+            if (!m_dHeros.TryGetValue(m_lPlayerId, out lsMine))
+                return Error("no such player", "7");
+            m_kArena.nowTime = JavaNow();
+            SCGetWuLinInfo kRe = new SCGetWuLinInfo();
+            kRe.baseInfo = m_kArena;
+            if (m_kArena.flag == 1)
+            {
+                WuLinHeroStr kTeam = new WuLinHeroStr();
+                kTeam.pos = 1;
+                kTeam.HeroStr = string.Join(",", lsMine.Select(h => h.HeroId));
+                kRe.heriList.Add(kTeam);
+            }
+            foreach (WuLinPlayerInfo kPlayer in m_lsArenaPlayers)
+            {
+                WuLinGroupInfo kInfo = new WuLinGroupInfo();
+                kInfo.PId = kPlayer.PId;
+                kInfo.playerName = kPlayer.playerName;
+                kInfo.PLId = kPlayer.PLId;
+                kInfo.HPId = kPlayer.HPId;
+                kInfo.group = m_kArena.group;
+                kRe.groupInfo.Add(kInfo);
+            }
+            kRe.myBattle.AddRange(m_lsArenaBattles.Where(b => b.attPId == m_lPlayerId || b.defPId == m_lPlayerId));
+            kRe.battle32.AddRange(m_lsArenaBattles.Where(b => b.round == 32));
+            kRe.battle16.AddRange(m_lsArenaBattles.Where(b => b.round == 16));
+            kRe.battle8.AddRange(m_lsArenaBattles.Where(b => b.round == 8));
+            kRe.battle4.AddRange(m_lsArenaBattles.Where(b => b.round == 4));
+            kRe.battle3.AddRange(m_lsArenaBattles.Where(b => b.round == 3));
+            kRe.battle2.AddRange(m_lsArenaBattles.Where(b => b.round == 2));
+            return kRe;
+        }
+
         /// <summary>
         /// Moves the arena to its next state when the current one has ended.
         /// </summary>

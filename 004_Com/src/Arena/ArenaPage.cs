@@ -1,8 +1,11 @@
 /*
- * The arena page: it runs an ArenaController each frame and holds the views the controller
- * switches between (wired in its prefab).
+ * The arena page: on opening it asks the server for the arena (10241) and hands the reply to its
+ * ArenaController, which it runs each frame; it holds the views the controller switches between
+ * (wired in its prefab).
  */
 using UnityEngine;
+using Com.Cyvenex.H1.Communication;
+using NetWork.Layer;
 
 namespace Arena
 {
@@ -24,6 +27,13 @@ namespace Arena
         {
             base.DoOpen();
             m_kController = new ArenaController(this);
+            NetManager.Instance.SendHttp(OpDefine.CSGetWuLinInfo, new CSGetWuLinInfo(), AskAllDataDone, true);
+        }
+
+        void AskAllDataDone(Packet kData, bool bSuccess)
+        {
+            if (bSuccess)
+                m_kController.SetAllData((SCGetWuLinInfo)kData.kBody);
         }
 
         void Update()
