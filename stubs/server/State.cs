@@ -103,8 +103,8 @@ namespace Server
             AddShop(3, 8, 3, 30, 30, 3);
 
             long lNow = JavaNow();
-            AddMail("System", "Welcome", "Welcome to the game", lNow, lNow + 7L * 24 * 3600 * 1000, 2, 0, 100);
-            AddMail("Rival", "Hello", "See you in the arena", lNow, lNow + 7L * 24 * 3600 * 1000, 0, 0, 0);
+            AddMail("System", "Welcome", "Welcome to the game", lNow, lNow + 7L * 24 * 3600 * 1000, 0, 0, kMoney, 100);
+            AddMail("Rival", "Hello", "See you in the arena", lNow, lNow + 7L * 24 * 3600 * 1000, 0, 0, 0, 0);
 
             AddTask(0, 7, 1, 0, "0");
             AddTask(0, 10, 1, 0, "0");
@@ -722,12 +722,16 @@ namespace Server
             m_dShops[nShopClassId] = kShop;
         }
 
-        void AddMail(string sFrom, string sTitle, string sText, long lSend, long lEnd, int nAnnexClass, int nAnnexObj, float fAnnexNum)
+        /// <summary>
+        /// An ordinary mail (type 0, plain text); an accessory when fAnnexNum > 0, of class
+        /// nAnnexClass: 0 the player's asset nAnnexProp (DictPropEnum), 1 hero nAnnexObj, 2 goods nAnnexObj.
+        /// </summary>
+        void AddMail(string sFrom, string sTitle, string sText, long lSend, long lEnd, int nAnnexClass, int nAnnexObj, int nAnnexProp, float fAnnexNum)
         {
             InstPlayerMailbox kMail = new InstPlayerMailbox();
             kMail.PMId = NextId();
             kMail.PId = m_lPlayerId;
-            kMail.MailType = "1";
+            kMail.MailType = "0";
             kMail.IsSystem = sFrom == "System";
             kMail.SendName = sFrom;
             kMail.MailTitle = sTitle;
@@ -745,6 +749,7 @@ namespace Server
                 kAnnex.PMId = kMail.PMId;
                 kAnnex.ClassId = nAnnexClass;
                 kAnnex.ObjId = nAnnexObj;
+                kAnnex.PropId = nAnnexProp;
                 kAnnex.ValNum = fAnnexNum;
                 kAnnex.ValType = "1";
                 kAnnex.IsShow = "1";

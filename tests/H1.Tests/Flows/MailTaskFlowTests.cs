@@ -9,7 +9,7 @@ using Xunit;
 
 namespace H1.Tests.Flows
 {
-    // The mail list (10070) and the task list (10050) asked from the stand-in server as the game asks them.
+    // The mail list (10070, drawn by the mail box) and the task list (10050) asked from the stand-in server as the game asks them.
     [Collection("UI")]
     public class MailTaskFlowTests : ServerTest
     {
@@ -32,10 +32,18 @@ namespace H1.Tests.Flows
         }
 
         [Fact]
-        public void AskMailFillsTheMailsWithTheirAnnexes()
+        public void AskMailFillsTheMailsWithTheirAnnexesAndTheMailBoxDrawsThem()
         {
             StaticData.mails.Clear();
             InstPlayerMailbox kWelcome = m_kServer.m_kState.m_lsMails[0];
+            MailItem kItem = Make<MailItem>("item");
+            kItem.mailIcon = Child<UISprite>(kItem, "icon");
+            kItem.readMask = Child<UISprite>(kItem, "mask");
+            kItem.mailTitle = Child<UILabel>(kItem, "title");
+            kItem.mailSender = Child<UILabel>(kItem, "sender");
+            MailBox kBox = Make<MailBox>("MailBox");
+            kBox.mailGrid = Child<UIGrid>(kBox, "grid");
+            kBox.mailItemPrefab = kItem.gameObject;
 
             UIMail.AskMail(null);
             TickUntil(() => StaticData.mails.ToArray().Length == 2);
@@ -44,7 +52,8 @@ namespace H1.Tests.Flows
             UIMail kMail = UIMail.GetMail((int)kWelcome.PMId);
             Assert.Equal("Welcome", kMail.mailTitle);
             Assert.True(kMail.isSystem);
-            Assert.Equal(2, Assert.Single(kMail.annexs).type);
+            Assert.Equal(0, Assert.Single(kMail.annexs).type);
+            Assert.Equal(new[] { "Welcome", "Hello" }, kBox.mailGrid.GetChildList().Select(t => t.GetComponent<MailItem>().mailTitle.text));
         }
 
         // Daily tasks 7, 10, 11, 13 and normal task 101 of the stand-in server; VIP 9 gives sweep tickets.
