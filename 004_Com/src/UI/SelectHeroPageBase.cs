@@ -1,13 +1,16 @@
 /*
- * Base of the select-hero pages (normal copy, expedition, mineral attack): BattleSetEmployBegin
- * is told the hired mercenary set for the coming battle.
+ * Base of the select-hero pages (normal copy, expedition, mineral attack): keeps the hired
+ * mercenary set for the coming battle.
  */
 namespace UI
 {
     public class SelectHeroPageBase : Page
     {
+        public UIEmploy employHero;
+
         public void BattleSetEmployBegin(UIEmploy kEmploy)
         {
+            employHero = kEmploy;
         }
     }
 }

@@ -1,6 +1,7 @@
 /*
  * A hero that one player lends out for hire (the employ camp): who owns it, its level, quality
- * and stars, the hire price and, once hired for a battle, the full hero the server sent.
+ * and stars, the hire price and, once hired for a battle, the full hero the server sent (with its
+ * owner).
  * myEmploys are the player's own heroes in the camp, otherEmploys those of other players; the
  * hire list of a battle comes from SCAskHeroCamp. The hero hired last for a battle is what
  * GetEmployHeroInst returns.
@@ -121,6 +122,8 @@ namespace UI
         void SetHeroInst(PlayerFightingObj kObj, BattleType eType)
         {
             bt = eType;
+            playerId = kObj.instPlayers.PId;
+            playerNickname = kObj.instPlayers.NickName;
             if (kObj.heroInfos.Count == 0)
                 return;
             HeroInfo kInfo = kObj.heroInfos[0];
