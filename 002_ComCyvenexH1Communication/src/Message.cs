@@ -1,12 +1,12 @@
 namespace Com.Cyvenex.H1.Communication
 {
     /// <summary>
-    /// A message of the queue layer: its name and its body.
+    /// A message of the queue layer: its name and its body (the decoded message, e.g. a BackgournicalCreateRoomResponse).
     /// </summary>
     public class Message
     {
         public MessageName name;
 
-        public BackgournicalMessage msg;
+        public object msg;
     }
 }

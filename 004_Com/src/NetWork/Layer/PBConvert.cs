@@ -3,12 +3,15 @@
  * CommunicationSerializer. Each OpDefine constant bears the name of its message class, so the
  * opcode → type table is read from OpDefine's fields. Both directions return null on failure.
  * A MessageRawData (a message that NetComPlatform sends) is already serialized: its bytes go as they are.
+ * The message layer's room messages go by their MessageName, which bears their class name; the precompiled
+ * serializer doesn't hold them, so protobuf-net's default model reads their attributes (as the layer itself does).
  */
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using UnityEngine;
+using ProtoBuf.Meta;
 using Com.Cyvenex.H1.Communication;
 
 namespace NetWork.Layer
@@ -30,7 +33,20 @@ namespace NetWork.Layer
                     dicTypes[(int)kField.GetValue(null)] = kType;
                 }
             }
+            foreach (MessageName eName in Enum.GetValues(typeof(MessageName)))
+            {
+                Type kType = kAssembly.GetType(typeof(MessageName).Namespace + "." + eName);
+                if (kType != null)
+                {
+                    dicTypes[(int)eName] = kType;
+                }
+            }
             return dicTypes;
+        }
+
+        static TypeModel Model(Type kType)
+        {
+            return s_kSerializer.IsDefined(kType) ? s_kSerializer : RuntimeTypeModel.Default;
         }
 
         public static byte[] toBytes(int nOpCode, object data)
@@ -49,7 +65,7 @@ namespace NetWork.Layer
             {
                 using (MemoryStream kStream = new MemoryStream())
                 {
-                    s_kSerializer.Serialize(kStream, data);
+                    Model(kType).Serialize(kStream, data);
                     return kStream.ToArray();
                 }
             }
@@ -72,7 +88,7 @@ namespace NetWork.Layer
             {
                 using (MemoryStream kStream = new MemoryStream(payload))
                 {
-                    return s_kSerializer.Deserialize(kStream, null, kType);
+                    return Model(kType).Deserialize(kStream, null, kType);
                 }
             }
             catch (Exception e)
