@@ -1,7 +1,7 @@
 /*
  * Stand-in for the game server's data and rules (the real server can't be had): one player with
  * money, heroes and a mailbox, the shops, tasks, copies (stages), the hero camp, the arena, the
- * unions and the mines. Answer(op, request) builds the reply to each request the game sends from
+ * unions, the mines and the rooms of the message layer. Answer(op, request) builds the reply to each request the game sends from
  * the request and this state, or an ErrorMessage when the request breaks a rule. Tests may change
  * the public state before they send.
  */
@@ -81,6 +81,10 @@ namespace Server
 
         public List<MineralInfo> m_lsMines = new List<MineralInfo>();
         public int m_nHasDefendPower = 1;
+
+        /// <summary>Room id → the room as its creation answered it (type, port, id); a new room takes the next port.</summary>
+        public Dictionary<int, BackgournicalCreateRoomResponse> m_dRooms = new Dictionary<int, BackgournicalCreateRoomResponse>();
+        public int m_nNextRoomPort = 7100;
 
         private long m_lNextId = 1000;
         private Random m_kRandom = new Random();
@@ -166,6 +170,9 @@ namespace Server
             {
                 switch (nOpCode)
                 {
+                    case 34: return CreateRoom((BackgournicalCreateRoomRequest)kRequest);
+                    case 36: return EnterRoom((BackgournicalEnterRoomRequest)kRequest);
+                    case 38: return QuitRoom((BackgournicalRoomQuitRequest)kRequest);
                     case 10026: return SummonHero((CSSummonHero)kRequest);
                     case 10042: return AskShopItemList((CSAskShopItemList)kRequest);
                     case 10044: return RefreshShop((CSRefreshShop)kRequest);
@@ -608,6 +615,37 @@ namespace Server
             SCGetDiscountState kRe = new SCGetDiscountState();
             kRe.discount = fDiscount;
             return kRe;
+        }
+        #endregion
+
+        #region rooms
+        object CreateRoom(BackgournicalCreateRoomRequest kReq)
+        {
+            BackgournicalCreateRoomResponse kRoom = new BackgournicalCreateRoomResponse();
+            kRoom.roomType = kReq.roomType;
+            kRoom.port = m_nNextRoomPort++;
+            kRoom.roomId = (int)NextId();
+            m_dRooms[kRoom.roomId] = kRoom;
+            return kRoom;
+        }
+
+        object EnterRoom(BackgournicalEnterRoomRequest kReq)
+        {
+            BackgournicalCreateRoomResponse kRoom;
+            if (!m_dRooms.TryGetValue(kReq.roomId, out kRoom))
+                return Error("no room " + kReq.roomId, "404");
+            BackgournicalEnterRoomResponse kRe = new BackgournicalEnterRoomResponse();
+            kRe.roomType = kRoom.roomType;
+            kRe.port = kRoom.port;
+            kRe.roomId = kRoom.roomId;
+            return kRe;
+        }
+
+        object QuitRoom(BackgournicalRoomQuitRequest kReq)
+        {
+            if (!m_dRooms.Remove(kReq.roomId))
+                return Error("no room " + kReq.roomId, "404");
+            return new BackgournicalRoomQuitResponse();
         }
         #endregion
 
