@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.IO;
 using Com.Cyvenex.H1.Communication;
 using Xunit;
 
@@ -8,18 +7,6 @@ namespace H1.Tests.Communication
     // The queue layer is static; its tests stay in this one class so that they never run side by side.
     public class MessageLayerTests
     {
-        private class RecordingPlatform : ICommunicationPlatform
-        {
-            public List<MessageName> names = new List<MessageName>();
-            public List<byte[]> sent = new List<byte[]>();
-
-            public void RealSend(MessageName name, MessageRawData msg)
-            {
-                names.Add(name);
-                sent.Add(msg.data);
-            }
-        }
-
         public MessageLayerTests()
         {
             MessageDispatcher.OnMessageSend = null;
@@ -37,28 +24,6 @@ namespace H1.Tests.Communication
             Message m = new Message();
             m.name = name;
             return m;
-        }
-
-        [Fact]
-        public void RoomRequestThroughProxyReachesRealSendWithItsBytes()
-        {
-            RecordingPlatform platform = new RecordingPlatform();
-            CoreFramework.complat = platform;
-            new MessageSendDriver();
-            BackgournicalEnterRoomRequest req = new BackgournicalEnterRoomRequest();
-            req.roomType = 2;
-            req.roomId = 77;
-            MessageRawData raw = new MessageRawData();
-            using (MemoryStream s = new MemoryStream())
-            {
-                ProtoBuf.Serializer.Serialize(s, req);
-                raw.data = s.ToArray();
-            }
-
-            MessageDispatcherProxy.OnMessageSend(MessageName.BackgournicalEnterRoomRequest, raw);
-
-            Assert.Equal(new[] { MessageName.BackgournicalEnterRoomRequest }, platform.names);
-            Assert.Equal(new byte[] { 0x08, 0x02, 0x10, 0x4D }, platform.sent[0]);
         }
 
         [Fact]

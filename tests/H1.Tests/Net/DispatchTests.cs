@@ -19,10 +19,8 @@ namespace H1.Tests.Net
             return BitConverter.GetBytes(kBody.Length).Reverse().Concat(BitConverter.GetBytes(nOp).Reverse()).Concat(kBody).ToArray();
         }
 
-        static int ReadInt(byte[] b, int n) => BitConverter.ToInt32(b.Skip(n).Take(4).Reverse().ToArray(), 0);
-
         [Fact]
-        public void SocketSplitsFramesAndSendsRawMessages()
+        public void SocketSplitsFrames()
         {
             NetManager.Instance.m_sPlayerKey = "PLAYERKEY0123456";
             NetManager.Instance.m_sPlayerLoginKey = "LOGINKEY01234567";
@@ -50,12 +48,6 @@ namespace H1.Tests.Net
             Assert.Equal("tcp", ((SCAskShopItemList)kShop).nextAutoStr);
             Assert.IsType<SCGetMail>(kMail);
 
-            CoreFramework.complat.RealSend(MessageName.PropertyAll, new MessageRawData { data = new byte[] { 1, 2, 3 } });
-            byte[] kFrame = new byte[61];
-            for (int n = 0; n < 61; ) n += kStream.Read(kFrame, n, 61 - n);
-            Assert.Equal(3, ReadInt(kFrame, 0));
-            Assert.Equal((int)MessageName.PropertyAll, ReadInt(kFrame, 4));
-            Assert.Equal(new byte[] { 1, 2, 3 }, kFrame.Skip(58));
             kListener.Stop();
         }
 

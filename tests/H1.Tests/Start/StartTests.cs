@@ -10,7 +10,7 @@ using Xunit;
 
 namespace H1.Tests.Start
 {
-    // The first scene's start component against the stand-in server, and the SDK bridge over the stand-in library.
+    // The first scene's start component (and the message layer it drives) against the stand-in server, and the SDK bridge over the stand-in library.
     [Collection("Net")]
     public class StartTests : IDisposable
     {
@@ -28,10 +28,11 @@ namespace H1.Tests.Start
         }
 
         [Fact]
-        public void StartConnectsToTheServerTicksAndOpensTheFirstPage()
+        public void StartConnectsOpensTheFirstPageAndRunsTheRoomMessages()
         {
             Environment.SetEnvironmentVariable("H1_TCP_PORT", m_kServer.m_nTcpPort.ToString());
             NetSocket.ResetSocket();
+            MessageDispatcher.OnMessageSend = null;     // send drivers of other tests
             GameObject kMain = new GameObject("Main");
             kMain.AddComponent<GameStart>();
             PlayerLoop.RunFrame(0.1f);
@@ -41,16 +42,47 @@ namespace H1.Tests.Start
 
             NetManager.Instance.m_sPlayerKey = "PLAYERKEY0123456";      // what a login hands out
             NetManager.Instance.m_sPlayerLoginKey = "LOGINKEY01234567";
-            object kGot = null;
-            NetManager.Instance.RegisterMsgListener(OpDefine.SCRefreshWuLinInfo, 0, false, b => kGot = b);
+            Message kCreated = null, kEntered = null;
+            object kError = null;
+            MessageRecvDispatcher.OnCreateRoomResponse = m => kCreated = m;
+            MessageRecvDispatcher.OnEnterRoomResponse = m => kEntered = m;
+            NetManager.Instance.RegisterMsgListener(OpDefine.ErrorMessage, 0, false, b => kError = b);
             Thread.Sleep(500);      // the connect runs on its own thread
-            NetManager.Instance.SendSocket(OpDefine.CSRefreshWuLinInfo, new CSRefreshWuLinInfo());
-            for (int i = 0; i < 200 && kGot == null; i++)
+
+            Send(MessageName.BackgournicalCreateRoomRequest, new BackgournicalCreateRoomRequest { roomType = 2 });
+            Tick(() => kCreated != null);
+            BackgournicalCreateRoomResponse kRoom = Assert.IsType<BackgournicalCreateRoomResponse>(kCreated.msg);
+            BackgournicalCreateRoomResponse kHeld = Assert.Single(m_kServer.m_kState.m_dRooms.Values);
+            Assert.Equal((2, kHeld.roomId, kHeld.port), (kRoom.roomType, kRoom.roomId, kRoom.port));
+
+            Send(MessageName.BackgournicalEnterRoomRequest, new BackgournicalEnterRoomRequest { roomId = kRoom.roomId });
+            Tick(() => kEntered != null);
+            BackgournicalEnterRoomResponse kIn = Assert.IsType<BackgournicalEnterRoomResponse>(kEntered.msg);
+            Assert.Equal((kRoom.roomId, kRoom.port), (kIn.roomId, kIn.port));
+
+            // A room the server doesn't hold: the ErrorMessage comes to the socket's listeners, and no room response is dispatched.
+            kEntered = null;
+            Send(MessageName.BackgournicalEnterRoomRequest, new BackgournicalEnterRoomRequest { roomId = kRoom.roomId + 1 });
+            Tick(() => kError != null);
+            PlayerLoop.RunFrame(0.3f);
+            Assert.IsType<ErrorMessage>(kError);
+            Assert.Null(kEntered);
+        }
+
+        static void Send(MessageName eName, object kRequest)
+        {
+            MemoryStream kStream = new MemoryStream();
+            ProtoBuf.Serializer.NonGeneric.Serialize(kStream, kRequest);
+            MessageDispatcherProxy.OnMessageSend(eName, new MessageRawData { data = kStream.ToArray() });
+        }
+
+        static void Tick(Func<bool> dDone)
+        {
+            for (int i = 0; i < 200 && !dDone(); i++)
             {
                 PlayerLoop.RunFrame(0.3f);
                 Thread.Sleep(20);
             }
-            Assert.IsType<SCRefreshWuLinInfo>(kGot);
         }
     }
 
