@@ -213,6 +213,7 @@ namespace Com.Cyvenex.H1.Blo
             if (GetGoodsPropById(id).Count == 0)
             {
                 Debug.LogError("数据字典里面没有");
+                return 0;
             }
 
             //0经验 1是生命 2物理攻击 3法术伤害 4物理防御 5法术防御 6穿刺欲值 7穿刺免疫
