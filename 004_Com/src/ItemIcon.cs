@@ -80,7 +80,11 @@ public class ItemIcon : MonoBehaviour
         this.icon.depth = 202;
         if (isGray)
         {
-            this.icon.color = new Color(0, 0, 0, 0);
+            this.icon.color = Color.gray;
+        }
+        else
+        {
+            this.icon.color = Color.white;
         }
         this.frame.depth = 203;
 		if(can){
