@@ -107,6 +107,14 @@ namespace H1.Tests.Net
         [Fact]
         public void SocketReplyReachesListenerAfterNetTick()
         {
+            // With no server the connect fails and a send reports the error instead of throwing.
+            int nErrors = 0;
+            NetSocket.Instance.NetErrorFunc = e => ++nErrors;
+            NetManager.Instance.InitSocket("127.0.0.1", FreePort());
+            TickUntil(() => nErrors == 1);
+            NetManager.Instance.SendSocket(10050, new CSAskTaskList());
+            Assert.Equal(2, nErrors);
+
             m_kServer.Start("127.0.0.1", 0, 0);
             object kGot = null;
             NetManager.Instance.RegisterMsgListener(10051, 0, false, b => kGot = b);

@@ -102,8 +102,8 @@ namespace NetWork.Layer
 
             IAsyncResult asyncConnect = clientSocket.BeginConnect(m_kIPEndPoint, ConnectCallback, clientSocket);
             // Blocks the connect thread for up to m_nMillisecondsTimeOut ms; true means the
-            // attempt finished within that time.
-            bool waitHandleRnt = asyncConnect.AsyncWaitHandle.WaitOne(m_nMillisecondsTimeOut, true);
+            // attempt finished and succeeded within that time.
+            bool waitHandleRnt = asyncConnect.AsyncWaitHandle.WaitOne(m_nMillisecondsTimeOut, true) && EndConnectOk(asyncConnect);
             if (!waitHandleRnt)
             {
                 Debug.Log("connect Time Out");
@@ -130,7 +130,7 @@ namespace NetWork.Layer
                 clientSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
                 IAsyncResult asyncConnect = clientSocket.BeginConnect(m_kIPEndPoint, ConnectCallback, clientSocket);
-                bool waitHandleRnt = asyncConnect.AsyncWaitHandle.WaitOne(m_nMillisecondsTimeOut, true);
+                bool waitHandleRnt = asyncConnect.AsyncWaitHandle.WaitOne(m_nMillisecondsTimeOut, true) && EndConnectOk(asyncConnect);
                 if (!waitHandleRnt)
                 {
                     Debug.Log("connect Time Out");
@@ -144,13 +144,27 @@ namespace NetWork.Layer
             }
             else
             {
-                m_bConected = true;
+                NetErrorFunc(null);
             }
         }
 
         private void ConnectCallback(IAsyncResult asyncConnect)
         {
             Debug.Log("AsyncConnect is over");
+        }
+
+        private bool EndConnectOk(IAsyncResult asyncConnect)
+        {
+            try
+            {
+                clientSocket.EndConnect(asyncConnect);
+                return true;
+            }
+            catch (System.Exception e)
+            {
+                Debug.Log("connect error: " + e);
+                return false;
+            }
         }
 
         private void ConnectSuccess()
@@ -309,12 +323,12 @@ namespace NetWork.Layer
 
         /// <summary>
         /// Blocks the calling thread for up to the timeout while the send completes. The early exit
-        /// fires only after m_bConected is set and the socket no longer reports connected. A
+        /// fires when there is no socket, or after m_bConected is set and the socket no longer reports connected. A
         /// timeout closes the socket without calling NetErrorFunc, and exceptions are only logged.
         /// </summary>
         public void SendMessage(int nOpCode, object obj)
         {
-            if (!clientSocket.Connected && m_bConected)
+            if (clientSocket == null || (!clientSocket.Connected && m_bConected))
             {
                 CloseSocket();
                 NetErrorFunc(null);
@@ -346,14 +360,17 @@ namespace NetWork.Layer
         #endregion
 
         /// <summary>
-        /// Shutdown and Close run only while the socket reports connected; in every case the field
+        /// Shutdown runs only while the socket reports connected, and Close runs for any socket; in every case the field
         /// ends up null.
         /// </summary>
         private void CloseSocket()
         {
-            if (clientSocket != null&&clientSocket.Connected)
+            if (clientSocket != null)
             {
-                clientSocket.Shutdown(SocketShutdown.Both);
+                if (clientSocket.Connected)
+                {
+                    clientSocket.Shutdown(SocketShutdown.Both);
+                }
                 clientSocket.Close();
             }
             clientSocket = null;
