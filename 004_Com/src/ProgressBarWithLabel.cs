@@ -39,7 +39,7 @@ public class ProgressBarWithLabel : MonoBehaviour,IRefreshable
         maxValue = max;
         maxPerValue.Clear();
 
-        for (int i = 0; i < (int)max ; i++)
+        for (int i = 0; i < Mathf.Max(1, (int)max) ; i++)
         {
             if (maxPer.Count > i)
             {
