@@ -43,6 +43,9 @@ namespace UI
 				
 				private void ApplyCallBack (Packet pack, bool bSuccess)
 				{
+						if (!bSuccess) {
+								return;
+						}
 						SCAskUnionApply msg = (SCAskUnionApply)pack.kBody;
 						StaticData.unionData.SetApplyList (msg.info);
 						
@@ -105,16 +108,23 @@ namespace UI
 				
 				public void OnItemDone (GameObject obj, bool isTrue)
 				{
-						optUAId = (int)obj.GetComponent<ApplyListItem> ().ApplyData.UAId;
+						int uaId = (int)obj.GetComponent<ApplyListItem> ().ApplyData.UAId;
+						optUAId = uaId;
 						if (isTrue) {
 								//同意申请 
 								UnionData.ReplyApplyInfo ((int)obj.GetComponent<ApplyListItem> ().ApplyData.UAId,
-														1, new HttpHandler (OnItemDoneCallBack));
+														1, new HttpHandler (delegate (Packet p, bool s) {
+								optUAId = uaId;
+								OnItemDoneCallBack (p, s);
+						}));
 								
 						} else {
 								//拒绝申请
 								UnionData.ReplyApplyInfo ((int)obj.GetComponent<ApplyListItem> ().ApplyData.UAId,
-														0, new HttpHandler (OnItemDoneCallBack));
+														0, new HttpHandler (delegate (Packet p, bool s) {
+								optUAId = uaId;
+								OnItemDoneCallBack (p, s);
+						}));
 						}
 				}
 				

@@ -100,9 +100,11 @@ namespace H1.Tests.UI
             TickUntil(() => kList.applyGrid.childs.Count == 2);
             Assert.Equal("1 / 1", kList.pageNumLabel.GetComponent<UILabel>().text);
 
+            long lSecond = StaticData.unionData.applyList[1].UAId;
             kList.applyGrid.childs[0].GetComponent<ApplyListItem>().OnAgreeBtnClick();
+            kList.applyGrid.childs[1].GetComponent<ApplyListItem>().OnRefuseBtnClick();  // tapped while the first is in flight
             TickUntil(() => kList.applyGrid.childs.Count == 1);
-            Assert.Single(StaticData.unionData.applyList);
+            Assert.Equal(lSecond, Assert.Single(StaticData.unionData.applyList).UAId);
             Assert.Equal(2, StaticData.unionData.union.unMemberNum);
         }
     }
