@@ -87,7 +87,8 @@ namespace UI
 					
 										UnionData.FindUnion (groupId, new HttpHandler (FindUnionCallback));
 								} catch (Exception) {
-						
+										//搜索不到群组 
+										BoxManager.CreatePopupTextBox (LanguageTools.GetText (4234));
 								}
 						} else {
 								//通过名称搜索 
