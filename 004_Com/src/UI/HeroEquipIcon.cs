@@ -103,6 +103,7 @@ public class HeroEquipIcon : TemplateIcon {
 				AddSprite.SetActive(false);
 				StatusLabel.SetActive(true);
 				StatusLabel.GetComponent<UILabel>().text = LanguageTools.GetText(4006);
+				icon.gameObject.SetActive(true);
 			}
 			else
 			{
@@ -125,6 +126,7 @@ public class HeroEquipIcon : TemplateIcon {
 				EnchantInfo.SetActive(false);
 				AddSprite.SetActive(true);
 				AddSprite.GetComponent<UISprite>().spriteName = ("UI_jiahao_skill");
+				icon.gameObject.SetActive(true);
 				StatusLabel.SetActive(true);
 				// The owned count is looked up again by id from UIEquipment; a count above zero
 				// picks text 4007, otherwise 4008.
@@ -154,6 +156,7 @@ public class HeroEquipIcon : TemplateIcon {
 				EnchantInfo.SetActive(false);
 				AddSprite.SetActive(true);
 				AddSprite.GetComponent<UISprite>().spriteName = ("UI_jiahao_wzb");
+				icon.gameObject.SetActive(true);
 				StatusLabel.SetActive(true);
 				if(UIEquipment.GetEquipById(equipdata.id).count >0)
 					StatusLabel.GetComponent<UILabel>().text = LanguageTools.GetText(4009);

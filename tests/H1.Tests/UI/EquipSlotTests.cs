@@ -54,7 +54,10 @@ namespace H1.Tests.UI
 
             UIHeroEquipment kFree = new UIHeroEquipment(Goods(1202, EquipmentType.EQUIPMENT, 2, 1), 1, 1);
             kFree.state = EquipmentState.HAVE_CAN_DRESS;
+            kSlot.Init(kFree, null, true);
+            Assert.False(kSlot.icon.gameObject.activeSelf);
             kSlot.Init(kFree, null);
+            Assert.True(kSlot.icon.gameObject.activeSelf);
             Assert.Equal("UI_weapon_kuang_1", kSlot.frame.spriteName);
             Assert.Same(kSlot.anAtlas, kSlot.icon.atlas);
             Assert.Equal("UI_jiahao_skill", kSlot.AddSprite.GetComponent<UISprite>().spriteName);
