@@ -127,7 +127,7 @@ namespace UI
                     mailSender.text = LanguageTools.GetText(1250) + "[b23230]" + LanguageTools.GetText(1041) + "[-]";
                 }
             }
-            if (mail.sendName != null && mail.sendName.Length != 0)
+            if (mailSender != null && mail.sendName != null && mail.sendName.Length != 0)
             {
                 mailSender.text = LanguageTools.GetText(1250) + "[b23230]" + mail.sendName + "[-]";
             }
@@ -144,11 +144,11 @@ namespace UI
                 mailTitle.text = mail.mailTitle;
             }
 
-            if (mail.mailType == 1)
+            if (mailTitle != null && mail.mailType == 1)
             {
                 mailTitle.text = LanguageTools.GetText(1044);
             }
-            else if (mail.mailType == 2)
+            else if (mailTitle != null && mail.mailType == 2)
             {
                 mailTitle.text = LanguageTools.GetText(1103);
             }
