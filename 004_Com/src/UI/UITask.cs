@@ -56,7 +56,7 @@ namespace UI
             if (taskID == 13)
             {
                 TaskRewards[0].ValNum = DictVIPDataBlo.GetWipeOutJuanByVIPLevel(StaticData.userData.vipLevel);
-                if (TaskRewards[0].ValNum != null && TaskRewards[0].ValNum > 0)
+                if (TaskRewards[0].ValNum != null && TaskRewards[0].ValNum > 0 && taskState != 2)
                 {
                     taskState = 1;
                 }
@@ -162,7 +162,7 @@ namespace UI
             if (taskID == 13)
             {
                 TaskRewards[0].ValNum = DictVIPDataBlo.GetWipeOutJuanByVIPLevel(StaticData.userData.vipLevel);
-                if (TaskRewards[0].ValNum != null && TaskRewards[0].ValNum > 0)
+                if (TaskRewards[0].ValNum != null && TaskRewards[0].ValNum > 0 && taskState != 2)
                 {
                     taskState = 1;
                 }
@@ -292,7 +292,7 @@ namespace UI
                 }
                 if (task.taskID == 7)
                 {
-                    if (ServerTimerTool.CurrentTime.Hour >= 5 && StaticData.userData.MonthCardCount > 0 && task.taskState != 3)
+                    if (ServerTimerTool.CurrentTime.Hour >= 5 && StaticData.userData.MonthCardCount > 0 && task.taskState != 2)
                     {
                         task.taskState = 1;
                         isChanged = true;

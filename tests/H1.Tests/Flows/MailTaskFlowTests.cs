@@ -97,6 +97,14 @@ namespace H1.Tests.Flows
 
             UITask.RefreshCurrentTask();
             Assert.Equal(nHour >= 5 ? 1 : 0, UITask.GetPlayerTaskByTaskId(7).taskState);
+
+            // Claimed (state 2) daily tasks stay claimed.
+            m_kServer.m_kState.m_lsTasks.ForEach(t => t.TaskState = "2");
+            UITask.AskTaskList(null);
+            TickUntil(() => UITask.GetPlayerTaskByTaskId(101).taskState == 2);
+            UITask.RefreshCurrentTask();
+            Assert.Equal(2, UITask.GetPlayerTaskByTaskId(13).taskState);
+            Assert.Equal(2, UITask.GetPlayerTaskByTaskId(7).taskState);
         }
 
         [Fact]
