@@ -47,6 +47,9 @@ namespace UI
 				}
 				private void createGroupHandle (Packet receiveData, bool bSuccess)
 				{
+						if (!bSuccess) {
+								return;
+						}
 						SCGetDiscountState msg=(SCGetDiscountState)receiveData.kBody;
 						string  dazhe=msg.discount.ToString();
 						if(dazhe.Length>3)
