@@ -1,5 +1,5 @@
 /*
- * Stand-in for the phone's native login/payment SDK that 003_part/src/SDK_Object.cs imports from "__Internal".
+ * Stand-in for the phone's native login/payment SDK that Com/src/SDK_Object.cs imports from "__Internal".
  * Not the SDK: a plain library that lets SDK_Object's calls run on this machine. Login answers "not logged in"
  * unless H1_SDK_LOGGED_IN=1; pay always answers unpaid; host and IP come from the settings (this machine).
  * Strings handed back are malloc'ed: the caller's marshaller frees them.

@@ -3,7 +3,7 @@
  * the id, a tab, the text (escapes such as \n stay as written; the callers unescape them).
  * Empty lines and lines whose first field is not a number (a header) are skipped. The table is
  * Application.persistentDataPath + "/Language.txt" unless Init names another file; the shipped
- * one (004_Com/data/Language.txt) holds the header only, runs and tests bring their own entries.
+ * one (Com/data/Language.txt) holds the header only, runs and tests bring their own entries.
  */
 using System.Collections.Generic;
 using System.IO;
