@@ -22,9 +22,9 @@ namespace Server
     public class GameServer
     {
         /// <summary>Opcodes framed without identity fields, and those with the server id alone (as in PacketBundle).</summary>
-        static readonly int[] ks_aSim = { 10002, 10008, 10004, 10006, 10162, 10012, 10192 };
-        static readonly int[] ks_aSpe = { 10010 };
-        const int kErrorOpCode = 10001;
+        static readonly int[] ks_aSim = { OpDefine.CSAskZoneList, OpDefine.CSLogin, OpDefine.CSQuickLogin, OpDefine.CSRegister, OpDefine.CSGameVersion,
+            OpDefine.CSCheckSDK, OpDefine.CSSqliteUnzipPwd };
+        static readonly int[] ks_aSpe = { OpDefine.CSBeginGame };
 
         public ServerState m_kState = new ServerState();
         public int m_nHttpPort;
@@ -125,7 +125,7 @@ namespace Server
                     if (ReadRequest(aBody, aBody.Length, out nOpCode, out kRequest) > 0)
                         aReply = Reply("http", nOpCode, kRequest);
                     else
-                        aReply = Frame(kErrorOpCode, ServerState.Error("incomplete request", "400"));
+                        aReply = Frame(OpDefine.ErrorMessage, ServerState.Error("incomplete request", "400"));
 
                     kContext.Response.ContentType = "application/octet-stream";
                     kContext.Response.ContentLength64 = aReply.Length;
@@ -245,7 +245,7 @@ namespace Server
             object kReply = kRequest == null
                 ? ServerState.Error("request " + nOpCode + " does not decode", "400")
                 : m_kState.Answer(nOpCode, kRequest);
-            int nReplyOpCode = kReply is ErrorMessage ? kErrorOpCode : nOpCode + 1;
+            int nReplyOpCode = kReply is ErrorMessage ? OpDefine.ErrorMessage : nOpCode + 1;
             Log(sVia + " request " + nOpCode + " -> " + nReplyOpCode);
             return Frame(nReplyOpCode, kReply);
         }
@@ -258,7 +258,7 @@ namespace Server
             byte[] aBody = PBConvert.toBytes(nOpCode, kReply);
             if (aBody == null)
             {
-                nOpCode = kErrorOpCode;
+                nOpCode = OpDefine.ErrorMessage;
                 aBody = PBConvert.toBytes(nOpCode, ServerState.Error("reply does not encode", "500"));
             }
             byte[] aFrame = new byte[8 + aBody.Length];

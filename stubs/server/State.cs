@@ -172,30 +172,30 @@ namespace Server
             {
                 switch (nOpCode)
                 {
-                    case 34: return CreateRoom((BackgournicalCreateRoomRequest)kRequest);
-                    case 36: return EnterRoom((BackgournicalEnterRoomRequest)kRequest);
-                    case 38: return QuitRoom((BackgournicalRoomQuitRequest)kRequest);
-                    case 10026: return SummonHero((CSSummonHero)kRequest);
-                    case 10042: return AskShopItemList((CSAskShopItemList)kRequest);
-                    case 10044: return RefreshShop((CSRefreshShop)kRequest);
-                    case 10050: return AskTaskList();
-                    case 10070: return GetMail();
-                    case 10086: return ResetCopyTimes((CSResetCopyTimes)kRequest);
-                    case 10130: return AskPlayerMineralList();
-                    case 10160: return ChangeUserGuide((CSChangeUserGuide)kRequest);
-                    case 10166: return CreateUnion((CSCreateUnion)kRequest);
-                    case 10168: return SearchUnion((CSSearchUnion)kRequest);
-                    case 10170: return AskUnionApply((CSAskUnionApply)kRequest);
-                    case 10174: return ConfirmApply((CSConfirmApply)kRequest);
-                    case 10206: return EnterHeroCamp();
-                    case 10212: return AskHeroCamp();
-                    case 10214: return ConfirmEmploy((CSConfirmEmploy)kRequest);
-                    case 10241: return GetWuLinInfo();
-                    case 10245: return RefreshWuLinInfo();
-                    case 10251: return AskWuLinBattleInfo((CSAskWuLinBattleInfo)kRequest);
-                    case 10253: return AskGuessAllInfo();
-                    case 10257: return AskForbidPlayerInfo((CSAskForbidPlayerInfo)kRequest);
-                    case 10269: return GetDiscountState((CSGetDiscountState)kRequest);
+                    case (int)MessageName.BackgournicalCreateRoomRequest: return CreateRoom((BackgournicalCreateRoomRequest)kRequest);
+                    case (int)MessageName.BackgournicalEnterRoomRequest: return EnterRoom((BackgournicalEnterRoomRequest)kRequest);
+                    case (int)MessageName.BackgournicalRoomQuitRequest: return QuitRoom((BackgournicalRoomQuitRequest)kRequest);
+                    case OpDefine.CSSummonHero: return SummonHero((CSSummonHero)kRequest);
+                    case OpDefine.CSAskShopItemList: return AskShopItemList((CSAskShopItemList)kRequest);
+                    case OpDefine.CSRefreshShop: return RefreshShop((CSRefreshShop)kRequest);
+                    case OpDefine.CSAskTaskList: return AskTaskList();
+                    case OpDefine.CSGetMail: return GetMail();
+                    case OpDefine.CSResetCopyTimes: return ResetCopyTimes((CSResetCopyTimes)kRequest);
+                    case OpDefine.CSAskPlayerMineralList: return AskPlayerMineralList();
+                    case OpDefine.CSChangeUserGuide: return ChangeUserGuide((CSChangeUserGuide)kRequest);
+                    case OpDefine.CSCreateUnion: return CreateUnion((CSCreateUnion)kRequest);
+                    case OpDefine.CSSearchUnion: return SearchUnion((CSSearchUnion)kRequest);
+                    case OpDefine.CSAskUnionApply: return AskUnionApply((CSAskUnionApply)kRequest);
+                    case OpDefine.CSConfirmApply: return ConfirmApply((CSConfirmApply)kRequest);
+                    case OpDefine.CSEnterHeroCamp: return EnterHeroCamp();
+                    case OpDefine.CSAskHeroCamp: return AskHeroCamp();
+                    case OpDefine.CSConfirmEmploy: return ConfirmEmploy((CSConfirmEmploy)kRequest);
+                    case OpDefine.CSGetWuLinInfo: return GetWuLinInfo();
+                    case OpDefine.CSRefreshWuLinInfo: return RefreshWuLinInfo();
+                    case OpDefine.CSAskWuLinBattleInfo: return AskWuLinBattleInfo((CSAskWuLinBattleInfo)kRequest);
+                    case OpDefine.CSAskGuessAllInfo: return AskGuessAllInfo();
+                    case OpDefine.CSAskForbidPlayerInfo: return AskForbidPlayerInfo((CSAskForbidPlayerInfo)kRequest);
+                    case OpDefine.CSGetDiscountState: return GetDiscountState((CSGetDiscountState)kRequest);
                 }
                 return Error("unknown request " + nOpCode, "404");
             }
