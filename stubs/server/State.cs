@@ -10,6 +10,7 @@ namespace Server
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using Arena;
     using Com.Cyvenex.H1.Communication;
 
     /// <summary>
@@ -60,8 +61,8 @@ namespace Server
 
         public WuLinCurInfo m_kArena = new WuLinCurInfo();
         public int m_nArenaStageSeconds = 600;
-        /// <summary>The last arena state (ArenaState.Arena_State_Reward); the state after it is 1 (apply).</summary>
-        public int m_nArenaLastStage = 32;
+        /// <summary>The last arena state; the state after it is the apply state.</summary>
+        public int m_nArenaLastStage = (int)ArenaState.Arena_State_Reward;
         public List<WuLinPlayerInfo> m_lsArenaPlayers = new List<WuLinPlayerInfo>();
         /// <summary>The battles of the knockout rounds (WuLinBattleInfo.round 32 ... 2).</summary>
         public List<WuLinBattleInfo> m_lsArenaBattles = new List<WuLinBattleInfo>();
@@ -120,7 +121,7 @@ namespace Server
             m_lsCamp.Add(Employ(10003, 7, 500));
             m_lsCamp.Add(Employ(m_lPlayerId, 2, 600));
 
-            m_kArena.type = 1;
+            m_kArena.type = (int)ArenaState.Arena_State_Apply_Begin;
             m_kArena.flag = 1;
             m_kArena.endTime = lNow + m_nArenaStageSeconds * 1000L;
             foreach (InstPlayer kPlayer in m_dPlayers.Values)
@@ -467,7 +468,7 @@ namespace Server
             long lNow = JavaNow();
             if (m_kArena.endTime <= lNow)
             {
-                m_kArena.type = m_kArena.type >= m_nArenaLastStage ? 1 : m_kArena.type + 1;
+                m_kArena.type = m_kArena.type >= m_nArenaLastStage ? (int)ArenaState.Arena_State_Apply_Begin : m_kArena.type + 1;
                 m_kArena.endTime = lNow + m_nArenaStageSeconds * 1000L;
             }
             m_kArena.nowTime = lNow;
