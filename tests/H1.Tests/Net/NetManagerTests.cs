@@ -59,15 +59,15 @@ namespace H1.Tests.Net
 
             Packet kGot = null;
             bool bOk = false;
-            Assert.True(NetManager.Instance.SendHttp(10042, new CSAskShopItemList { shopClassId = 1 }, (p, b) => { kGot = p; bOk = b; }, true));
-            Assert.False(NetManager.Instance.SendHttp(10050, new CSAskTaskList(), (p, b) => { }, false));
+            Assert.True(NetManager.Instance.SendHttp(OpDefine.CSAskShopItemList, new CSAskShopItemList { shopClassId = 1 }, (p, b) => { kGot = p; bOk = b; }, true));
+            Assert.False(NetManager.Instance.SendHttp(OpDefine.CSAskTaskList, new CSAskTaskList(), (p, b) => { }, false));
             Assert.NotNull(UnityEngine.GameObject.Find("NetMask"));
             TickUntil(() => kGot != null);
             UnityEngine.PlayerLoop.RunFrame(0);
             Assert.Null(UnityEngine.GameObject.Find("NetMask"));
 
             Assert.True(bOk);
-            Assert.Equal(10043, kGot.nOpCode);
+            Assert.Equal(OpDefine.SCAskShopItemList, kGot.nOpCode);
             Assert.Equal(m_kServer.m_kState.m_dShops[1].m_lsItems.Count, ((SCAskShopItemList)kGot.kBody).itmes.Count);
         }
 
@@ -79,11 +79,11 @@ namespace H1.Tests.Net
 
             Packet kGot = null;
             bool bOk = true;
-            NetManager.Instance.SendHttp(10042, new CSAskShopItemList { shopClassId = 999 }, (p, b) => { kGot = p; bOk = b; }, false);
+            NetManager.Instance.SendHttp(OpDefine.CSAskShopItemList, new CSAskShopItemList { shopClassId = 999 }, (p, b) => { kGot = p; bOk = b; }, false);
             TickUntil(() => kGot != null);
 
             Assert.False(bOk);
-            Assert.Equal(10001, kGot.nOpCode);
+            Assert.Equal(OpDefine.ErrorMessage, kGot.nOpCode);
             Assert.IsType<ErrorMessage>(kGot.kBody);
         }
 
@@ -94,7 +94,7 @@ namespace H1.Tests.Net
             NetManager.Instance.InitHttp("http://127.0.0.1:" + nPort + "/");
             int nCalls = 0;
             bool bOk = true;
-            NetManager.Instance.SendHttp(10070, new CSGetMail(), (p, b) => { nCalls++; bOk = b; }, false);
+            NetManager.Instance.SendHttp(OpDefine.CSGetMail, new CSGetMail(), (p, b) => { nCalls++; bOk = b; }, false);
             TickUntil(() => nCalls == 1);
             Assert.False(bOk);
 
@@ -112,16 +112,16 @@ namespace H1.Tests.Net
             NetSocket.Instance.NetErrorFunc = e => ++nErrors;
             NetManager.Instance.InitSocket("127.0.0.1", FreePort());
             TickUntil(() => nErrors == 1);
-            NetManager.Instance.SendSocket(10050, new CSAskTaskList());
+            NetManager.Instance.SendSocket(OpDefine.CSAskTaskList, new CSAskTaskList());
             Assert.Equal(2, nErrors);
 
             m_kServer.Start("127.0.0.1", 0, 0);
             object kGot = null;
-            NetManager.Instance.RegisterMsgListener(10051, 0, false, b => kGot = b);
+            NetManager.Instance.RegisterMsgListener(OpDefine.SCAskTaskList, 0, false, b => kGot = b);
             NetManager.Instance.InitSocket("127.0.0.1", m_kServer.m_nTcpPort);
             Thread.Sleep(500);      // the connect runs on its own thread
 
-            NetManager.Instance.SendSocket(10050, new CSAskTaskList());
+            NetManager.Instance.SendSocket(OpDefine.CSAskTaskList, new CSAskTaskList());
             TickUntil(() => kGot != null);
             Assert.IsType<SCAskTaskList>(kGot);
         }
@@ -138,7 +138,7 @@ namespace H1.Tests.Net
             Chat.StaticChatCtrl.m_kChatNet = new HTTPManager();
             Chat.StaticChatCtrl.m_kChatNet.SetServerUrl("http://127.0.0.1:" + m_kServer.m_nHttpPort + "/");
             Packet kMail = null;
-            Chat.StaticChatCtrl.m_kChatNet.Send(10070, new CSGetMail(), (p, b) => kMail = p);
+            Chat.StaticChatCtrl.m_kChatNet.Send(OpDefine.CSGetMail, new CSGetMail(), (p, b) => kMail = p);
 
             for (int i = 0; i < 300 && kMail == null; ++i)
             {
