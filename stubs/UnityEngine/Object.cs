@@ -73,7 +73,7 @@ namespace UnityEngine
             if (original == null) throw new ArgumentException("The Object you want to instantiate is null.");
             GameObject kSrcRoot = original as GameObject;
             if (kSrcRoot == null && original is Component) kSrcRoot = ((Component)original).gameObject;
-            if (kSrcRoot == null) return (Object)((Object)original).MemberwiseClone();
+            if (kSrcRoot == null) return (Object)original.MemberwiseClone();
 
             Dictionary<Object, Object> kMap = new Dictionary<Object, Object>(ReferenceEqualityComparer.Instance);
             GameObject kCopy = CloneTree(kSrcRoot, null, kMap);
