@@ -10,7 +10,7 @@ using Xunit;
 
 namespace H1.Tests.Services
 {
-    // The shop page (first commit's states over ShopLogic) in the started game, against the stand-in server.
+    // The shop page (its states over ShopLogic) in the started game, against the stand-in server.
     [Collection("UI")]
     public class ShopFlowTests : ServerTest
     {
