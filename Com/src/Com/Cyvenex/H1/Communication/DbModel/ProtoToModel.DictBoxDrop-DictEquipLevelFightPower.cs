@@ -34,9 +34,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictBoxDrop dictBoxDropProto in dictBoxDropProtos)
             {
-                DictBoxDrop proto = toDictBoxDrop(dictBoxDropProto);
+                DictBoxDrop model = toDictBoxDrop(dictBoxDropProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -62,9 +62,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictBoxDrop45 dictBoxDrop45Proto in dictBoxDrop45Protos)
             {
-                DictBoxDrop45 proto = toDictBoxDrop45(dictBoxDrop45Proto);
+                DictBoxDrop45 model = toDictBoxDrop45(dictBoxDrop45Proto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -89,9 +89,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictBoxDropGoodsType dictBoxDropGoodsTypeProto in dictBoxDropGoodsTypeProtos)
             {
-                DictBoxDropGoodsType proto = toDictBoxDropGoodsType(dictBoxDropGoodsTypeProto);
+                DictBoxDropGoodsType model = toDictBoxDropGoodsType(dictBoxDropGoodsTypeProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -114,9 +114,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictBoxDropType45 dictBoxDropType45Proto in dictBoxDropType45Protos)
             {
-                DictBoxDropType45 proto = toDictBoxDropType45(dictBoxDropType45Proto);
+                DictBoxDropType45 model = toDictBoxDropType45(dictBoxDropType45Proto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -148,9 +148,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictBoxOdds dictBoxOddsProto in dictBoxOddsProtos)
             {
-                DictBoxOdds proto = toDictBoxOdds(dictBoxOddsProto);
+                DictBoxOdds model = toDictBoxOdds(dictBoxOddsProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -181,9 +181,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictBoxType dictBoxTypeProto in dictBoxTypeProtos)
             {
-                DictBoxType proto = toDictBoxType(dictBoxTypeProto);
+                DictBoxType model = toDictBoxType(dictBoxTypeProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -204,9 +204,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictBuffAnimationLocation dictBuffAnimationLocationProto in dictBuffAnimationLocationProtos)
             {
-                DictBuffAnimationLocation proto = toDictBuffAnimationLocation(dictBuffAnimationLocationProto);
+                DictBuffAnimationLocation model = toDictBuffAnimationLocation(dictBuffAnimationLocationProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -227,9 +227,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictBuffClass dictBuffClassProto in dictBuffClassProtos)
             {
-                DictBuffClass proto = toDictBuffClass(dictBuffClassProto);
+                DictBuffClass model = toDictBuffClass(dictBuffClassProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -250,9 +250,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictBuffFactor dictBuffFactorProto in dictBuffFactorProtos)
             {
-                DictBuffFactor proto = toDictBuffFactor(dictBuffFactorProto);
+                DictBuffFactor model = toDictBuffFactor(dictBuffFactorProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -273,9 +273,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictCareer dictCareerProto in dictCareerProtos)
             {
-                DictCareer proto = toDictCareer(dictCareerProto);
+                DictCareer model = toDictCareer(dictCareerProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -296,9 +296,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictClass dictClassProto in dictClassProtos)
             {
-                DictClass proto = toDictClass(dictClassProto);
+                DictClass model = toDictClass(dictClassProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -331,9 +331,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictCopy dictCopyProto in dictCopyProtos)
             {
-                DictCopy proto = toDictCopy(dictCopyProto);
+                DictCopy model = toDictCopy(dictCopyProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -357,9 +357,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictCopyDrop dictCopyDropProto in dictCopyDropProtos)
             {
-                DictCopyDrop proto = toDictCopyDrop(dictCopyDropProto);
+                DictCopyDrop model = toDictCopyDrop(dictCopyDropProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -387,9 +387,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictCopyEnemy dictCopyEnemyProto in dictCopyEnemyProtos)
             {
-                DictCopyEnemy proto = toDictCopyEnemy(dictCopyEnemyProto);
+                DictCopyEnemy model = toDictCopyEnemy(dictCopyEnemyProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -411,9 +411,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictCopyEnemySkillLevel dictCopyEnemySkillLevelProto in dictCopyEnemySkillLevelProtos)
             {
-                DictCopyEnemySkillLevel proto = toDictCopyEnemySkillLevel(dictCopyEnemySkillLevelProto);
+                DictCopyEnemySkillLevel model = toDictCopyEnemySkillLevel(dictCopyEnemySkillLevelProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -435,9 +435,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictCopyFirstDrop dictCopyFirstDropProto in dictCopyFirstDropProtos)
             {
-                DictCopyFirstDrop proto = toDictCopyFirstDrop(dictCopyFirstDropProto);
+                DictCopyFirstDrop model = toDictCopyFirstDrop(dictCopyFirstDropProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -459,9 +459,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictCopyJump dictCopyJumpProto in dictCopyJumpProtos)
             {
-                DictCopyJump proto = toDictCopyJump(dictCopyJumpProto);
+                DictCopyJump model = toDictCopyJump(dictCopyJumpProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -484,9 +484,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictCopyLev dictCopyLevProto in dictCopyLevProtos)
             {
-                DictCopyLev proto = toDictCopyLev(dictCopyLevProto);
+                DictCopyLev model = toDictCopyLev(dictCopyLevProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -509,9 +509,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictCopyLevelStory dictCopyLevelStoryProto in dictCopyLevelStoryProtos)
             {
-                DictCopyLevelStory proto = toDictCopyLevelStory(dictCopyLevelStoryProto);
+                DictCopyLevelStory model = toDictCopyLevelStory(dictCopyLevelStoryProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -535,9 +535,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictCopyLimit dictCopyLimitProto in dictCopyLimitProtos)
             {
-                DictCopyLimit proto = toDictCopyLimit(dictCopyLimitProto);
+                DictCopyLimit model = toDictCopyLimit(dictCopyLimitProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -559,9 +559,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictCopyReCostRule dictCopyReCostRuleProto in dictCopyReCostRuleProtos)
             {
-                DictCopyReCostRule proto = toDictCopyReCostRule(dictCopyReCostRuleProto);
+                DictCopyReCostRule model = toDictCopyReCostRule(dictCopyReCostRuleProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -582,9 +582,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictCopyResource dictCopyResourceProto in dictCopyResourceProtos)
             {
-                DictCopyResource proto = toDictCopyResource(dictCopyResourceProto);
+                DictCopyResource model = toDictCopyResource(dictCopyResourceProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -606,9 +606,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictDenominator dictDenominatorProto in dictDenominatorProtos)
             {
-                DictDenominator proto = toDictDenominator(dictDenominatorProto);
+                DictDenominator model = toDictDenominator(dictDenominatorProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -630,9 +630,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictDoWay dictDoWayProto in dictDoWayProtos)
             {
-                DictDoWay proto = toDictDoWay(dictDoWayProto);
+                DictDoWay model = toDictDoWay(dictDoWayProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;
@@ -656,9 +656,9 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 
             foreach (Com.Cyvenex.H1.Communication.DictEnemyDrop dictEnemyDropProto in dictEnemyDropProtos)
             {
-                DictEnemyDrop proto = toDictEnemyDrop(dictEnemyDropProto);
+                DictEnemyDrop model = toDictEnemyDrop(dictEnemyDropProto);
 
-                result.Add(proto);
+                result.Add(model);
             }
 
             return result;

@@ -35,10 +35,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.DictWorldBossWeakDropRate> toDictWorldBossWeakDropRates(List<DictWorldBossWeakDropRate> dictWorldBossWeakDropRateProtos)
         {
             List<Com.Cyvenex.H1.DbModel.DictWorldBossWeakDropRate> list = new List<Com.Cyvenex.H1.DbModel.DictWorldBossWeakDropRate>();
-            foreach (DictWorldBossWeakDropRate model in dictWorldBossWeakDropRateProtos)
+            foreach (DictWorldBossWeakDropRate proto in dictWorldBossWeakDropRateProtos)
             {
-                Com.Cyvenex.H1.DbModel.DictWorldBossWeakDropRate proto = toDictWorldBossWeakDropRate(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.DictWorldBossWeakDropRate model = toDictWorldBossWeakDropRate(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -69,10 +69,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.DictWuLinRankInfo> toDictWuLinRankInfos(List<DictWuLinRankInfo> dictWuLinRankInfoProtos)
         {
             List<Com.Cyvenex.H1.DbModel.DictWuLinRankInfo> list = new List<Com.Cyvenex.H1.DbModel.DictWuLinRankInfo>();
-            foreach (DictWuLinRankInfo model in dictWuLinRankInfoProtos)
+            foreach (DictWuLinRankInfo proto in dictWuLinRankInfoProtos)
             {
-                Com.Cyvenex.H1.DbModel.DictWuLinRankInfo proto = toDictWuLinRankInfo(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.DictWuLinRankInfo model = toDictWuLinRankInfo(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -106,10 +106,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.DictWuLinReward> toDictWuLinRewards(List<DictWuLinReward> dictWuLinRewardProtos)
         {
             List<Com.Cyvenex.H1.DbModel.DictWuLinReward> list = new List<Com.Cyvenex.H1.DbModel.DictWuLinReward>();
-            foreach (DictWuLinReward model in dictWuLinRewardProtos)
+            foreach (DictWuLinReward proto in dictWuLinRewardProtos)
             {
-                Com.Cyvenex.H1.DbModel.DictWuLinReward proto = toDictWuLinReward(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.DictWuLinReward model = toDictWuLinReward(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -142,10 +142,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.DictWuLinTask> toDictWuLinTasks(List<DictWuLinTask> dictWuLinTaskProtos)
         {
             List<Com.Cyvenex.H1.DbModel.DictWuLinTask> list = new List<Com.Cyvenex.H1.DbModel.DictWuLinTask>();
-            foreach (DictWuLinTask model in dictWuLinTaskProtos)
+            foreach (DictWuLinTask proto in dictWuLinTaskProtos)
             {
-                Com.Cyvenex.H1.DbModel.DictWuLinTask proto = toDictWuLinTask(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.DictWuLinTask model = toDictWuLinTask(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -178,10 +178,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstActivateCode> toInstActivateCodes(List<InstActivateCode> instActivateCodeProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstActivateCode> list = new List<Com.Cyvenex.H1.DbModel.InstActivateCode>();
-            foreach (InstActivateCode model in instActivateCodeProtos)
+            foreach (InstActivateCode proto in instActivateCodeProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstActivateCode proto = toInstActivateCode(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstActivateCode model = toInstActivateCode(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -215,10 +215,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstActivateCodeReward> toInstActivateCodeRewards(List<InstActivateCodeReward> instActivateCodeRewardProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstActivateCodeReward> list = new List<Com.Cyvenex.H1.DbModel.InstActivateCodeReward>();
-            foreach (InstActivateCodeReward model in instActivateCodeRewardProtos)
+            foreach (InstActivateCodeReward proto in instActivateCodeRewardProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstActivateCodeReward proto = toInstActivateCodeReward(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstActivateCodeReward model = toInstActivateCodeReward(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -251,10 +251,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstActivateCodeType> toInstActivateCodeTypes(List<InstActivateCodeType> instActivateCodeTypeProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstActivateCodeType> list = new List<Com.Cyvenex.H1.DbModel.InstActivateCodeType>();
-            foreach (InstActivateCodeType model in instActivateCodeTypeProtos)
+            foreach (InstActivateCodeType proto in instActivateCodeTypeProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstActivateCodeType proto = toInstActivateCodeType(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstActivateCodeType model = toInstActivateCodeType(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -287,10 +287,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstAttackDeadHeroRecord> toInstAttackDeadHeroRecords(List<InstAttackDeadHeroRecord> instAttackDeadHeroRecordProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstAttackDeadHeroRecord> list = new List<Com.Cyvenex.H1.DbModel.InstAttackDeadHeroRecord>();
-            foreach (InstAttackDeadHeroRecord model in instAttackDeadHeroRecordProtos)
+            foreach (InstAttackDeadHeroRecord proto in instAttackDeadHeroRecordProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstAttackDeadHeroRecord proto = toInstAttackDeadHeroRecord(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstAttackDeadHeroRecord model = toInstAttackDeadHeroRecord(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -324,10 +324,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstDefendDetailHistory> toInstDefendDetailHistorys(List<InstDefendDetailHistory> instDefendDetailHistoryProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstDefendDetailHistory> list = new List<Com.Cyvenex.H1.DbModel.InstDefendDetailHistory>();
-            foreach (InstDefendDetailHistory model in instDefendDetailHistoryProtos)
+            foreach (InstDefendDetailHistory proto in instDefendDetailHistoryProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstDefendDetailHistory proto = toInstDefendDetailHistory(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstDefendDetailHistory model = toInstDefendDetailHistory(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -362,10 +362,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstDefendHistory> toInstDefendHistorys(List<InstDefendHistory> instDefendHistoryProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstDefendHistory> list = new List<Com.Cyvenex.H1.DbModel.InstDefendHistory>();
-            foreach (InstDefendHistory model in instDefendHistoryProtos)
+            foreach (InstDefendHistory proto in instDefendHistoryProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstDefendHistory proto = toInstDefendHistory(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstDefendHistory model = toInstDefendHistory(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -396,10 +396,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstDefendReward> toInstDefendRewards(List<InstDefendReward> instDefendRewardProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstDefendReward> list = new List<Com.Cyvenex.H1.DbModel.InstDefendReward>();
-            foreach (InstDefendReward model in instDefendRewardProtos)
+            foreach (InstDefendReward proto in instDefendRewardProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstDefendReward proto = toInstDefendReward(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstDefendReward model = toInstDefendReward(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -438,10 +438,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstExpeditionCopyPlayer> toInstExpeditionCopyPlayers(List<InstExpeditionCopyPlayer> instExpeditionCopyPlayerProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstExpeditionCopyPlayer> list = new List<Com.Cyvenex.H1.DbModel.InstExpeditionCopyPlayer>();
-            foreach (InstExpeditionCopyPlayer model in instExpeditionCopyPlayerProtos)
+            foreach (InstExpeditionCopyPlayer proto in instExpeditionCopyPlayerProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstExpeditionCopyPlayer proto = toInstExpeditionCopyPlayer(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstExpeditionCopyPlayer model = toInstExpeditionCopyPlayer(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -475,10 +475,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstExpeditionMyHero> toInstExpeditionMyHeros(List<InstExpeditionMyHero> instExpeditionMyHeroProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstExpeditionMyHero> list = new List<Com.Cyvenex.H1.DbModel.InstExpeditionMyHero>();
-            foreach (InstExpeditionMyHero model in instExpeditionMyHeroProtos)
+            foreach (InstExpeditionMyHero proto in instExpeditionMyHeroProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstExpeditionMyHero proto = toInstExpeditionMyHero(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstExpeditionMyHero model = toInstExpeditionMyHero(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -508,10 +508,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstExpeditionPlayer> toInstExpeditionPlayers(List<InstExpeditionPlayer> instExpeditionPlayerProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstExpeditionPlayer> list = new List<Com.Cyvenex.H1.DbModel.InstExpeditionPlayer>();
-            foreach (InstExpeditionPlayer model in instExpeditionPlayerProtos)
+            foreach (InstExpeditionPlayer proto in instExpeditionPlayerProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstExpeditionPlayer proto = toInstExpeditionPlayer(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstExpeditionPlayer model = toInstExpeditionPlayer(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -542,10 +542,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstFightReport> toInstFightReports(List<InstFightReport> instFightReportProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstFightReport> list = new List<Com.Cyvenex.H1.DbModel.InstFightReport>();
-            foreach (InstFightReport model in instFightReportProtos)
+            foreach (InstFightReport proto in instFightReportProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstFightReport proto = toInstFightReport(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstFightReport model = toInstFightReport(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -576,10 +576,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstGameConfig> toInstGameConfigs(List<InstGameConfig> instGameConfigProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstGameConfig> list = new List<Com.Cyvenex.H1.DbModel.InstGameConfig>();
-            foreach (InstGameConfig model in instGameConfigProtos)
+            foreach (InstGameConfig proto in instGameConfigProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstGameConfig proto = toInstGameConfig(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstGameConfig model = toInstGameConfig(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -613,10 +613,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstHeroEquip> toInstHeroEquips(List<InstHeroEquip> instHeroEquipProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstHeroEquip> list = new List<Com.Cyvenex.H1.DbModel.InstHeroEquip>();
-            foreach (InstHeroEquip model in instHeroEquipProtos)
+            foreach (InstHeroEquip proto in instHeroEquipProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstHeroEquip proto = toInstHeroEquip(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstHeroEquip model = toInstHeroEquip(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -648,10 +648,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstHeroSkill> toInstHeroSkills(List<InstHeroSkill> instHeroSkillProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstHeroSkill> list = new List<Com.Cyvenex.H1.DbModel.InstHeroSkill>();
-            foreach (InstHeroSkill model in instHeroSkillProtos)
+            foreach (InstHeroSkill proto in instHeroSkillProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstHeroSkill proto = toInstHeroSkill(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstHeroSkill model = toInstHeroSkill(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -681,10 +681,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstMineralDefenderHero> toInstMineralDefenderHeros(List<InstMineralDefenderHero> instMineralDefenderHeroProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstMineralDefenderHero> list = new List<Com.Cyvenex.H1.DbModel.InstMineralDefenderHero>();
-            foreach (InstMineralDefenderHero model in instMineralDefenderHeroProtos)
+            foreach (InstMineralDefenderHero proto in instMineralDefenderHeroProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstMineralDefenderHero proto = toInstMineralDefenderHero(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstMineralDefenderHero model = toInstMineralDefenderHero(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -717,10 +717,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstMineralDefenderPlayer> toInstMineralDefenderPlayers(List<InstMineralDefenderPlayer> instMineralDefenderPlayerProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstMineralDefenderPlayer> list = new List<Com.Cyvenex.H1.DbModel.InstMineralDefenderPlayer>();
-            foreach (InstMineralDefenderPlayer model in instMineralDefenderPlayerProtos)
+            foreach (InstMineralDefenderPlayer proto in instMineralDefenderPlayerProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstMineralDefenderPlayer proto = toInstMineralDefenderPlayer(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstMineralDefenderPlayer model = toInstMineralDefenderPlayer(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -769,10 +769,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstPlayer> toInstPlayers(List<InstPlayer> instPlayerProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayer> list = new List<Com.Cyvenex.H1.DbModel.InstPlayer>();
-            foreach (InstPlayer model in instPlayerProtos)
+            foreach (InstPlayer proto in instPlayerProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstPlayer proto = toInstPlayer(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstPlayer model = toInstPlayer(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -804,10 +804,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstPlayerArenaRank> toInstPlayerArenaRanks(List<InstPlayerArenaRank> instPlayerArenaRankProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerArenaRank> list = new List<Com.Cyvenex.H1.DbModel.InstPlayerArenaRank>();
-            foreach (InstPlayerArenaRank model in instPlayerArenaRankProtos)
+            foreach (InstPlayerArenaRank proto in instPlayerArenaRankProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstPlayerArenaRank proto = toInstPlayerArenaRank(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstPlayerArenaRank model = toInstPlayerArenaRank(proto);
+                list.Add(model);
             }
             return list;
         }
@@ -837,10 +837,10 @@ namespace Com.Cyvenex.H1.Communication.DbModel
         public static List<Com.Cyvenex.H1.DbModel.InstPlayerHerosWorldBoss> toInstPlayerHerosWorldBosss(List<InstPlayerHerosWorldBoss> instPlayerHerosWorldBossProtos)
         {
             List<Com.Cyvenex.H1.DbModel.InstPlayerHerosWorldBoss> list = new List<Com.Cyvenex.H1.DbModel.InstPlayerHerosWorldBoss>();
-            foreach (InstPlayerHerosWorldBoss model in instPlayerHerosWorldBossProtos)
+            foreach (InstPlayerHerosWorldBoss proto in instPlayerHerosWorldBossProtos)
             {
-                Com.Cyvenex.H1.DbModel.InstPlayerHerosWorldBoss proto = toInstPlayerHerosWorldBoss(model);
-                list.Add(proto);
+                Com.Cyvenex.H1.DbModel.InstPlayerHerosWorldBoss model = toInstPlayerHerosWorldBoss(proto);
+                list.Add(model);
             }
             return list;
         }
