@@ -36,12 +36,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictHeroSkill> toDictHeroSkills(List<DictHeroSkill> dictHeroSkillProtos){
-			List<Com.Cyvenex.H1.DbModel.DictHeroSkill> toResutles = new List<Com.Cyvenex.H1.DbModel.DictHeroSkill>();
+			List<Com.Cyvenex.H1.DbModel.DictHeroSkill> results = new List<Com.Cyvenex.H1.DbModel.DictHeroSkill>();
 			foreach(DictHeroSkill dictHeroSkillProto in dictHeroSkillProtos){
-				Com.Cyvenex.H1.DbModel.DictHeroSkill toDictHeroSkill = ProtoToModel.toDictHeroSkill(dictHeroSkillProto);
-				toResutles.Add(toDictHeroSkill);
+				Com.Cyvenex.H1.DbModel.DictHeroSkill dictHeroSkill = ProtoToModel.toDictHeroSkill(dictHeroSkillProto);
+				results.Add(dictHeroSkill);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -62,12 +62,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuff> toDictHeroSkillBuffs(List<DictHeroSkillBuff> dictHeroSkillBuffProtos){
-			List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuff> toResutles = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuff>();
+			List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuff> results = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuff>();
 			foreach(DictHeroSkillBuff dictHeroSkillBuffProto in dictHeroSkillBuffProtos){
-				Com.Cyvenex.H1.DbModel.DictHeroSkillBuff toDictHeroSkillBuff = ProtoToModel.toDictHeroSkillBuff(dictHeroSkillBuffProto);
-				toResutles.Add(toDictHeroSkillBuff);
+				Com.Cyvenex.H1.DbModel.DictHeroSkillBuff dictHeroSkillBuff = ProtoToModel.toDictHeroSkillBuff(dictHeroSkillBuffProto);
+				results.Add(dictHeroSkillBuff);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -83,12 +83,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffExport> toDictHeroSkillBuffExports(List<DictHeroSkillBuffExport> dictHeroSkillBuffExportProtos){
-			List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffExport> toResutles = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffExport>();
+			List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffExport> results = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffExport>();
 			foreach(DictHeroSkillBuffExport dictHeroSkillBuffExportProto in dictHeroSkillBuffExportProtos){
-				Com.Cyvenex.H1.DbModel.DictHeroSkillBuffExport toDictHeroSkillBuffExport = ProtoToModel.toDictHeroSkillBuffExport(dictHeroSkillBuffExportProto);
-				toResutles.Add(toDictHeroSkillBuffExport);
+				Com.Cyvenex.H1.DbModel.DictHeroSkillBuffExport dictHeroSkillBuffExport = ProtoToModel.toDictHeroSkillBuffExport(dictHeroSkillBuffExportProto);
+				results.Add(dictHeroSkillBuffExport);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -102,12 +102,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffExprotTransform> toDictHeroSkillBuffExprotTransforms(List<DictHeroSkillBuffExprotTransform> dictHeroSkillBuffExprotTransformProtos){
-			List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffExprotTransform> toResutles = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffExprotTransform>();
+			List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffExprotTransform> results = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffExprotTransform>();
 			foreach(DictHeroSkillBuffExprotTransform dictHeroSkillBuffExprotTransformProto in dictHeroSkillBuffExprotTransformProtos){
-				Com.Cyvenex.H1.DbModel.DictHeroSkillBuffExprotTransform toDictHeroSkillBuffExprotTransform = ProtoToModel.toDictHeroSkillBuffExprotTransform(dictHeroSkillBuffExprotTransformProto);
-				toResutles.Add(toDictHeroSkillBuffExprotTransform);
+				Com.Cyvenex.H1.DbModel.DictHeroSkillBuffExprotTransform dictHeroSkillBuffExprotTransform = ProtoToModel.toDictHeroSkillBuffExprotTransform(dictHeroSkillBuffExprotTransformProto);
+				results.Add(dictHeroSkillBuffExprotTransform);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -123,12 +123,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactor> toDictHeroSkillBuffFactors(List<DictHeroSkillBuffFactor> dictHeroSkillBuffFactorProtos){
-			List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactor> toResutles = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactor>();
+			List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactor> results = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactor>();
 			foreach(DictHeroSkillBuffFactor dictHeroSkillBuffFactorProto in dictHeroSkillBuffFactorProtos){
-				Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactor toDictHeroSkillBuffFactor = ProtoToModel.toDictHeroSkillBuffFactor(dictHeroSkillBuffFactorProto);
-				toResutles.Add(toDictHeroSkillBuffFactor);
+				Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactor dictHeroSkillBuffFactor = ProtoToModel.toDictHeroSkillBuffFactor(dictHeroSkillBuffFactorProto);
+				results.Add(dictHeroSkillBuffFactor);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -142,12 +142,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactorTransform> toDictHeroSkillBuffFactorTransforms(List<DictHeroSkillBuffFactorTransform> dictHeroSkillBuffFactorTransformProtos){
-			List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactorTransform> toResutles = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactorTransform>();
+			List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactorTransform> results = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactorTransform>();
 			foreach(DictHeroSkillBuffFactorTransform dictHeroSkillBuffFactorTransformProto in dictHeroSkillBuffFactorTransformProtos){
-				Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactorTransform toDictHeroSkillBuffFactorTransform = ProtoToModel.toDictHeroSkillBuffFactorTransform(dictHeroSkillBuffFactorTransformProto);
-				toResutles.Add(toDictHeroSkillBuffFactorTransform);
+				Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactorTransform dictHeroSkillBuffFactorTransform = ProtoToModel.toDictHeroSkillBuffFactorTransform(dictHeroSkillBuffFactorTransformProto);
+				results.Add(dictHeroSkillBuffFactorTransform);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -166,12 +166,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictHeroSkillExport> toDictHeroSkillExports(List<DictHeroSkillExport> dictHeroSkillExportProtos){
-			List<Com.Cyvenex.H1.DbModel.DictHeroSkillExport> toResutles = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillExport>();
+			List<Com.Cyvenex.H1.DbModel.DictHeroSkillExport> results = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillExport>();
 			foreach(DictHeroSkillExport dictHeroSkillExportProto in dictHeroSkillExportProtos){
-				Com.Cyvenex.H1.DbModel.DictHeroSkillExport toDictHeroSkillExport = ProtoToModel.toDictHeroSkillExport(dictHeroSkillExportProto);
-				toResutles.Add(toDictHeroSkillExport);
+				Com.Cyvenex.H1.DbModel.DictHeroSkillExport dictHeroSkillExport = ProtoToModel.toDictHeroSkillExport(dictHeroSkillExportProto);
+				results.Add(dictHeroSkillExport);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -186,12 +186,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictHeroSkillExprotTransform> toDictHeroSkillExprotTransforms(List<DictHeroSkillExprotTransform> dictHeroSkillExprotTransformProtos){
-			List<Com.Cyvenex.H1.DbModel.DictHeroSkillExprotTransform> toResutles = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillExprotTransform>();
+			List<Com.Cyvenex.H1.DbModel.DictHeroSkillExprotTransform> results = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillExprotTransform>();
 			foreach(DictHeroSkillExprotTransform dictHeroSkillExprotTransformProto in dictHeroSkillExprotTransformProtos){
-				Com.Cyvenex.H1.DbModel.DictHeroSkillExprotTransform toDictHeroSkillExprotTransform = ProtoToModel.toDictHeroSkillExprotTransform(dictHeroSkillExprotTransformProto);
-				toResutles.Add(toDictHeroSkillExprotTransform);
+				Com.Cyvenex.H1.DbModel.DictHeroSkillExprotTransform dictHeroSkillExprotTransform = ProtoToModel.toDictHeroSkillExprotTransform(dictHeroSkillExprotTransformProto);
+				results.Add(dictHeroSkillExprotTransform);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -213,12 +213,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictHeroSkillProjectile> toDictHeroSkillProjectiles(List<DictHeroSkillProjectile> dictHeroSkillProjectileProtos){
-			List<Com.Cyvenex.H1.DbModel.DictHeroSkillProjectile> toResutles = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillProjectile>();
+			List<Com.Cyvenex.H1.DbModel.DictHeroSkillProjectile> results = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillProjectile>();
 			foreach(DictHeroSkillProjectile dictHeroSkillProjectileProto in dictHeroSkillProjectileProtos){
-				Com.Cyvenex.H1.DbModel.DictHeroSkillProjectile toDictHeroSkillProjectile = ProtoToModel.toDictHeroSkillProjectile(dictHeroSkillProjectileProto);
-				toResutles.Add(toDictHeroSkillProjectile);
+				Com.Cyvenex.H1.DbModel.DictHeroSkillProjectile dictHeroSkillProjectile = ProtoToModel.toDictHeroSkillProjectile(dictHeroSkillProjectileProto);
+				results.Add(dictHeroSkillProjectile);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -246,12 +246,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictHeroSkillRelease> toDictHeroSkillReleases(List<DictHeroSkillRelease> dictHeroSkillReleaseProtos){
-			List<Com.Cyvenex.H1.DbModel.DictHeroSkillRelease> toResutles = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillRelease>();
+			List<Com.Cyvenex.H1.DbModel.DictHeroSkillRelease> results = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillRelease>();
 			foreach(DictHeroSkillRelease dictHeroSkillReleaseProto in dictHeroSkillReleaseProtos){
-				Com.Cyvenex.H1.DbModel.DictHeroSkillRelease toDictHeroSkillRelease = ProtoToModel.toDictHeroSkillRelease(dictHeroSkillReleaseProto);
-				toResutles.Add(toDictHeroSkillRelease);
+				Com.Cyvenex.H1.DbModel.DictHeroSkillRelease dictHeroSkillRelease = ProtoToModel.toDictHeroSkillRelease(dictHeroSkillReleaseProto);
+				results.Add(dictHeroSkillRelease);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -269,12 +269,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictHeroSkillSelectTarget> toDictHeroSkillSelectTargets(List<DictHeroSkillSelectTarget> dictHeroSkillSelectTargetProtos){
-			List<Com.Cyvenex.H1.DbModel.DictHeroSkillSelectTarget> toResutles = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillSelectTarget>();
+			List<Com.Cyvenex.H1.DbModel.DictHeroSkillSelectTarget> results = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillSelectTarget>();
 			foreach(DictHeroSkillSelectTarget dictHeroSkillSelectTargetProto in dictHeroSkillSelectTargetProtos){
-				Com.Cyvenex.H1.DbModel.DictHeroSkillSelectTarget toDictHeroSkillSelectTarget = ProtoToModel.toDictHeroSkillSelectTarget(dictHeroSkillSelectTargetProto);
-				toResutles.Add(toDictHeroSkillSelectTarget);
+				Com.Cyvenex.H1.DbModel.DictHeroSkillSelectTarget dictHeroSkillSelectTarget = ProtoToModel.toDictHeroSkillSelectTarget(dictHeroSkillSelectTargetProto);
+				results.Add(dictHeroSkillSelectTarget);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -289,12 +289,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictHeroSkillTriger> toDictHeroSkillTrigers(List<DictHeroSkillTriger> dictHeroSkillTrigerProtos){
-			List<Com.Cyvenex.H1.DbModel.DictHeroSkillTriger> toResutles = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillTriger>();
+			List<Com.Cyvenex.H1.DbModel.DictHeroSkillTriger> results = new List<Com.Cyvenex.H1.DbModel.DictHeroSkillTriger>();
 			foreach(DictHeroSkillTriger dictHeroSkillTrigerProto in dictHeroSkillTrigerProtos){
-				Com.Cyvenex.H1.DbModel.DictHeroSkillTriger toDictHeroSkillTriger = ProtoToModel.toDictHeroSkillTriger(dictHeroSkillTrigerProto);
-				toResutles.Add(toDictHeroSkillTriger);
+				Com.Cyvenex.H1.DbModel.DictHeroSkillTriger dictHeroSkillTriger = ProtoToModel.toDictHeroSkillTriger(dictHeroSkillTrigerProto);
+				results.Add(dictHeroSkillTriger);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -310,12 +310,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictHeroStar> toDictHeroStars(List<DictHeroStar> dictHeroStarProtos){
-			List<Com.Cyvenex.H1.DbModel.DictHeroStar> toResutles = new List<Com.Cyvenex.H1.DbModel.DictHeroStar>();
+			List<Com.Cyvenex.H1.DbModel.DictHeroStar> results = new List<Com.Cyvenex.H1.DbModel.DictHeroStar>();
 			foreach(DictHeroStar dictHeroStarProto in dictHeroStarProtos){
-				Com.Cyvenex.H1.DbModel.DictHeroStar toDictHeroStar = ProtoToModel.toDictHeroStar(dictHeroStarProto);
-				toResutles.Add(toDictHeroStar);
+				Com.Cyvenex.H1.DbModel.DictHeroStar dictHeroStar = ProtoToModel.toDictHeroStar(dictHeroStarProto);
+				results.Add(dictHeroStar);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -329,12 +329,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictHeroStarLevelFightPower> toDictHeroStarLevelFightPowers(List<DictHeroStarLevelFightPower> dictHeroStarLevelFightPowerProtos){
-			List<Com.Cyvenex.H1.DbModel.DictHeroStarLevelFightPower> toResutles = new List<Com.Cyvenex.H1.DbModel.DictHeroStarLevelFightPower>();
+			List<Com.Cyvenex.H1.DbModel.DictHeroStarLevelFightPower> results = new List<Com.Cyvenex.H1.DbModel.DictHeroStarLevelFightPower>();
 			foreach(DictHeroStarLevelFightPower dictHeroStarLevelFightPowerProto in dictHeroStarLevelFightPowerProtos){
-				Com.Cyvenex.H1.DbModel.DictHeroStarLevelFightPower toDictHeroStarLevelFightPower = ProtoToModel.toDictHeroStarLevelFightPower(dictHeroStarLevelFightPowerProto);
-				toResutles.Add(toDictHeroStarLevelFightPower);
+				Com.Cyvenex.H1.DbModel.DictHeroStarLevelFightPower dictHeroStarLevelFightPower = ProtoToModel.toDictHeroStarLevelFightPower(dictHeroStarLevelFightPowerProto);
+				results.Add(dictHeroStarLevelFightPower);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -347,12 +347,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictHeroType> toDictHeroTypes(List<DictHeroType> dictHeroTypeProtos){
-			List<Com.Cyvenex.H1.DbModel.DictHeroType> toResutles = new List<Com.Cyvenex.H1.DbModel.DictHeroType>();
+			List<Com.Cyvenex.H1.DbModel.DictHeroType> results = new List<Com.Cyvenex.H1.DbModel.DictHeroType>();
 			foreach(DictHeroType dictHeroTypeProto in dictHeroTypeProtos){
-				Com.Cyvenex.H1.DbModel.DictHeroType toDictHeroType = ProtoToModel.toDictHeroType(dictHeroTypeProto);
-				toResutles.Add(toDictHeroType);
+				Com.Cyvenex.H1.DbModel.DictHeroType dictHeroType = ProtoToModel.toDictHeroType(dictHeroTypeProto);
+				results.Add(dictHeroType);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -368,12 +368,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictInvitationReward> toDictInvitationRewards(List<DictInvitationReward> dictInvitationRewardProtos){
-			List<Com.Cyvenex.H1.DbModel.DictInvitationReward> toResutles = new List<Com.Cyvenex.H1.DbModel.DictInvitationReward>();
+			List<Com.Cyvenex.H1.DbModel.DictInvitationReward> results = new List<Com.Cyvenex.H1.DbModel.DictInvitationReward>();
 			foreach(DictInvitationReward dictInvitationRewardProto in dictInvitationRewardProtos){
-				Com.Cyvenex.H1.DbModel.DictInvitationReward toDictInvitationReward = ProtoToModel.toDictInvitationReward(dictInvitationRewardProto);
-				toResutles.Add(toDictInvitationReward);
+				Com.Cyvenex.H1.DbModel.DictInvitationReward dictInvitationReward = ProtoToModel.toDictInvitationReward(dictInvitationRewardProto);
+				results.Add(dictInvitationReward);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -388,12 +388,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictLevel> toDictLevels(List<DictLevel> dictLevelProtos){
-			List<Com.Cyvenex.H1.DbModel.DictLevel> toResutles = new List<Com.Cyvenex.H1.DbModel.DictLevel>();
+			List<Com.Cyvenex.H1.DbModel.DictLevel> results = new List<Com.Cyvenex.H1.DbModel.DictLevel>();
 			foreach(DictLevel dictLevelProto in dictLevelProtos){
-				Com.Cyvenex.H1.DbModel.DictLevel toDictLevel = ProtoToModel.toDictLevel(dictLevelProto);
-				toResutles.Add(toDictLevel);
+				Com.Cyvenex.H1.DbModel.DictLevel dictLevel = ProtoToModel.toDictLevel(dictLevelProto);
+				results.Add(dictLevel);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -409,12 +409,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictLevelGift> toDictLevelGifts(List<DictLevelGift> dictLevelGiftProtos){
-			List<Com.Cyvenex.H1.DbModel.DictLevelGift> toResutles = new List<Com.Cyvenex.H1.DbModel.DictLevelGift>();
+			List<Com.Cyvenex.H1.DbModel.DictLevelGift> results = new List<Com.Cyvenex.H1.DbModel.DictLevelGift>();
 			foreach(DictLevelGift dictLevelGiftProto in dictLevelGiftProtos){
-				Com.Cyvenex.H1.DbModel.DictLevelGift toDictLevelGift = ProtoToModel.toDictLevelGift(dictLevelGiftProto);
-				toResutles.Add(toDictLevelGift);
+				Com.Cyvenex.H1.DbModel.DictLevelGift dictLevelGift = ProtoToModel.toDictLevelGift(dictLevelGiftProto);
+				results.Add(dictLevelGift);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -427,12 +427,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictMailBoTemplate> toDictMailBoTemplates(List<DictMailBoTemplate> dictMailBoTemplateProtos){
-			List<Com.Cyvenex.H1.DbModel.DictMailBoTemplate> toResutles = new List<Com.Cyvenex.H1.DbModel.DictMailBoTemplate>();
+			List<Com.Cyvenex.H1.DbModel.DictMailBoTemplate> results = new List<Com.Cyvenex.H1.DbModel.DictMailBoTemplate>();
 			foreach(DictMailBoTemplate dictMailBoTemplateProto in dictMailBoTemplateProtos){
-				Com.Cyvenex.H1.DbModel.DictMailBoTemplate toDictMailBoTemplate = ProtoToModel.toDictMailBoTemplate(dictMailBoTemplateProto);
-				toResutles.Add(toDictMailBoTemplate);
+				Com.Cyvenex.H1.DbModel.DictMailBoTemplate dictMailBoTemplate = ProtoToModel.toDictMailBoTemplate(dictMailBoTemplateProto);
+				results.Add(dictMailBoTemplate);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -457,12 +457,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictMineral> toDictMinerals(List<DictMineral> dictMineralProtos){
-			List<Com.Cyvenex.H1.DbModel.DictMineral> toResutles = new List<Com.Cyvenex.H1.DbModel.DictMineral>();
+			List<Com.Cyvenex.H1.DbModel.DictMineral> results = new List<Com.Cyvenex.H1.DbModel.DictMineral>();
 			foreach(DictMineral dictMineralProto in dictMineralProtos){
-				Com.Cyvenex.H1.DbModel.DictMineral toDictMineral = ProtoToModel.toDictMineral(dictMineralProto);
-				toResutles.Add(toDictMineral);
+				Com.Cyvenex.H1.DbModel.DictMineral dictMineral = ProtoToModel.toDictMineral(dictMineralProto);
+				results.Add(dictMineral);
 			}
-			return toResutles;
+			return results;
 		}
 
 
@@ -478,12 +478,12 @@ namespace Com.Cyvenex.H1.Communication.DbModel
 		}
 
 		public static List<Com.Cyvenex.H1.DbModel.DictMineralEnemy> toDictMineralEnemys(List<DictMineralEnemy> dictMineralEnemyProtos){
-			List<Com.Cyvenex.H1.DbModel.DictMineralEnemy> toResutles = new List<Com.Cyvenex.H1.DbModel.DictMineralEnemy>();
+			List<Com.Cyvenex.H1.DbModel.DictMineralEnemy> results = new List<Com.Cyvenex.H1.DbModel.DictMineralEnemy>();
 			foreach(DictMineralEnemy dictMineralEnemyProto in dictMineralEnemyProtos){
-				Com.Cyvenex.H1.DbModel.DictMineralEnemy toDictMineralEnemy = ProtoToModel.toDictMineralEnemy(dictMineralEnemyProto);
-				toResutles.Add(toDictMineralEnemy);
+				Com.Cyvenex.H1.DbModel.DictMineralEnemy dictMineralEnemy = ProtoToModel.toDictMineralEnemy(dictMineralEnemyProto);
+				results.Add(dictMineralEnemy);
 			}
-			return toResutles;
+			return results;
 		}
 
 
