@@ -576,7 +576,7 @@ namespace Com.Cyvenex.H1.Communication.DbModel
                 ObjId	= dictBoxCostProto.ObjId,
                 PropId	= dictBoxCostProto.PropId,
                 ValNum	= dictBoxCostProto.ValNum,
-                ValMaxNum	= (double)dictBoxCostProto.ValMaxNum,
+                ValMaxNum	= dictBoxCostProto.ValMaxNum,
                 ValType	= dictBoxCostProto.ValType,
  
             };
