@@ -90,11 +90,11 @@ namespace UI
 
 				// A career other than these three leaves the previous attribute sprite in place.
 				if( heroData.HeroCareer == AttributeType.STRENGTH)
-					heroTypeSprite.GetComponent<UISprite>().spriteName = str_attrname.ToString();
+					heroTypeSprite.GetComponent<UISprite>().spriteName = str_attrname;
 				else if( heroData.HeroCareer == AttributeType.AGILITY)
-					heroTypeSprite.GetComponent<UISprite>().spriteName = agi_attrname.ToString();
+					heroTypeSprite.GetComponent<UISprite>().spriteName = agi_attrname;
 				else if( heroData.HeroCareer == AttributeType.INTELLIGENCE)
-					heroTypeSprite.GetComponent<UISprite>().spriteName = int_attrname.ToString();
+					heroTypeSprite.GetComponent<UISprite>().spriteName = int_attrname;
 
 				heroListCell.Init(heroData.HeroLevel);
 
