@@ -51,7 +51,7 @@ public class GuideManager
         }
         CSChangeUserGuide kMsg = new CSChangeUserGuide();
         kMsg.num = nShowed;
-        NetManager.Instance.SendHttp(10160, kMsg, UpdateLevelIdDone, false);
+        NetManager.Instance.SendHttp(OpDefine.CSChangeUserGuide, kMsg, UpdateLevelIdDone, false);
     }
 
     private void UpdateLevelIdDone(Packet kData, bool bSuccess)

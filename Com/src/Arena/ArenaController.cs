@@ -170,7 +170,7 @@ namespace Arena
             if (!_bTickSend)
             {
                 CSRefreshWuLinInfo kMsg = new CSRefreshWuLinInfo();
-                bool bTickS = _http.Send(10245, kMsg, NextStateDone);
+                bool bTickS = _http.Send(OpDefine.CSRefreshWuLinInfo, kMsg, NextStateDone);
                 _bTickSend = bTickS;
             }
         }
@@ -478,7 +478,7 @@ namespace Arena
             kMsg.round = nRound;
             this.__nBattleID = nBID;
             kMsg.battleId = nBID;
-            NetManager.Instance.SendHttp(10257, kMsg,
+            NetManager.Instance.SendHttp(OpDefine.CSAskForbidPlayerInfo, kMsg,
                 AskDone, true);
         }
 
@@ -527,7 +527,7 @@ namespace Arena
         public void OpenGuessView()
         {
             CSAskGuessAllInfo kMsg = new CSAskGuessAllInfo();
-            NetManager.Instance.SendHttp(10253, kMsg, OpenGuessViewDone, true);
+            NetManager.Instance.SendHttp(OpDefine.CSAskGuessAllInfo, kMsg, OpenGuessViewDone, true);
         }
 
         /// <summary>
@@ -745,7 +745,7 @@ namespace Arena
             kMsg.attPid = lAttPID;
             kMsg.defPid = lDefPID;
             kMsg.round = nRound;
-            NetManager.Instance.SendHttp(10251,
+            NetManager.Instance.SendHttp(OpDefine.CSAskWuLinBattleInfo,
                 kMsg, AskBattleDone, true);
         }
 

@@ -66,7 +66,7 @@ namespace Shop
         {
             CSAskShopItemList msg = new CSAskShopItemList();
             msg.shopClassId = m_nShopClassId;
-            NetManager.Instance.SendHttp(10042, msg, new HttpHandler(this.AskDataDone),true);
+            NetManager.Instance.SendHttp(OpDefine.CSAskShopItemList, msg, new HttpHandler(this.AskDataDone),true);
         }
         void AskDataDone(Packet kMsg, bool bSuccess)
         {

@@ -54,7 +54,7 @@ namespace Shop
         {
             CSRefreshShop kMsg = new CSRefreshShop();
             kMsg.shopClassId = m_nShopClassId;
-            NetManager.Instance.SendHttp(10044, kMsg,
+            NetManager.Instance.SendHttp(OpDefine.CSRefreshShop, kMsg,
                 new HttpHandler(this.NetRefreshDone), true);
         }
 

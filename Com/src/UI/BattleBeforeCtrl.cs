@@ -302,7 +302,7 @@ namespace UI
             {
                 Com.Cyvenex.H1.Communication.CSResetCopyTimes cSResetCopyTimes = new CSResetCopyTimes();
                 cSResetCopyTimes.CId = m_kCopyData.id;
-                NetManager.Instance.SendHttp(10086, cSResetCopyTimes, ResetCopyTimesDone, true);
+                NetManager.Instance.SendHttp(OpDefine.CSResetCopyTimes, cSResetCopyTimes, ResetCopyTimesDone, true);
             }
             else
             {

@@ -44,7 +44,7 @@ namespace UI
             {
 				
                 CSAskHeroCamp t_msg = new CSAskHeroCamp();
-                NetManager.Instance.SendHttp(10212, t_msg, AskCampHerosCallback,true);
+                NetManager.Instance.SendHttp(OpDefine.CSAskHeroCamp, t_msg, AskCampHerosCallback,true);
             }
             catch (System.Exception)
             {
@@ -61,7 +61,7 @@ namespace UI
 			{
 				
 				CSAskHeroCamp t_msg = new CSAskHeroCamp();
-				NetManager.Instance.SendHttp(10212, t_msg, AskCampHerosCallback,true);
+				NetManager.Instance.SendHttp(OpDefine.CSAskHeroCamp, t_msg, AskCampHerosCallback,true);
 			}
 			catch (System.Exception)
 			{
@@ -99,7 +99,7 @@ namespace UI
                 t_msg.heroId = heroId;
                 t_msg.PId = playerId;
                 t_msg.type = type;
-                NetManager.Instance.SendHttp(10214, t_msg, ConfirmEmployCallback,true);
+                NetManager.Instance.SendHttp(OpDefine.CSConfirmEmploy, t_msg, ConfirmEmployCallback,true);
             }
             catch (System.Exception)
             {
@@ -140,7 +140,7 @@ namespace UI
                 t_msg.heroId = heroId;
                 t_msg.PId = playerId;
                 t_msg.type = type;
-                NetManager.Instance.SendHttp(10214, t_msg, ConfirmYuanzhengEmployCallback,true);
+                NetManager.Instance.SendHttp(OpDefine.CSConfirmEmploy, t_msg, ConfirmYuanzhengEmployCallback,true);
             }
             catch (System.Exception)
             {
@@ -179,7 +179,7 @@ namespace UI
                 t_msg.heroId = heroId;
                 t_msg.PId = playerId;
                 t_msg.type = type;
-                NetManager.Instance.SendHttp(10214, t_msg, ConfirmMineralEmployCallback,true);
+                NetManager.Instance.SendHttp(OpDefine.CSConfirmEmploy, t_msg, ConfirmMineralEmployCallback,true);
             }
             catch (System.Exception)
             {

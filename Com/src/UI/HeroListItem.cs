@@ -216,7 +216,7 @@ namespace UI
 			CSSummonHero pak = new CSSummonHero();
 			pak.heroId = heroId;
 			// SummonNewHeroDone receives the reply to this request.
-			NetManager.Instance.SendHttp(10026, pak, SummonNewHeroDone, true);
+			NetManager.Instance.SendHttp(OpDefine.CSSummonHero, pak, SummonNewHeroDone, true);
 		}
 
 		/// <summary>

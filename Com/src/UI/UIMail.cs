@@ -68,7 +68,7 @@ namespace UI
         public static void AskMail(object factor)
         {
             CSGetMail cs = new CSGetMail();
-            NetManager.Instance.SendHttp(10070, cs, AskMailCallback, true);
+            NetManager.Instance.SendHttp(OpDefine.CSGetMail, cs, AskMailCallback, true);
         }
         public static void AskMailCallback(NetWork.Layer.Packet pack, bool bSuccess)
         {

@@ -232,7 +232,7 @@ namespace UI
         {
             askTastFactor = factor;
             CSAskTaskList cs = new CSAskTaskList();
-            NetManager.Instance.SendHttp(10050, cs, AddTaskListCallBack, false);
+            NetManager.Instance.SendHttp(OpDefine.CSAskTaskList, cs, AddTaskListCallBack, false);
         }
 
         public static void AddTaskListCallBack(Packet pack, bool bSuccess)
