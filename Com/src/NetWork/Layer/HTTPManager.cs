@@ -9,12 +9,12 @@ using System;
 using System.Net.Http;
 using System.Threading.Tasks;
 using UnityEngine;
+using Com.Cyvenex.H1.Communication;
 
 namespace NetWork.Layer
 {
     public class HTTPManager
     {
-        private const int kErrorMessageOpcode = 10001;          // OpDefine.ErrorMessage
         private static HttpClient s_kClient = new HttpClient { Timeout = TimeSpan.FromMilliseconds(10000) };
         private static HTTPManager instance = null;
 
@@ -112,7 +112,7 @@ namespace NetWork.Layer
             object kBody;
             bool bRst = PacketBundle.ToObject(kRequest.Result, out nOpCode, out kBody);
             Packet kPacket = new Packet(nOpCode, kBody);
-            if (!bRst || kBody == null || nOpCode == kErrorMessageOpcode)
+            if (!bRst || kBody == null || nOpCode == OpDefine.ErrorMessage)
             {
                 NetManager.Instance.CheckErrorPacket(kPacket);
                 m_dHandler(kPacket, false);
