@@ -1,5 +1,6 @@
 using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.Communication;
+using Com.Cyvenex.H1.DictEnum;
 using UnityEngine;
 
 namespace UI
@@ -280,7 +281,7 @@ namespace UI
                 BoxManager.CreateMsgBox(LanguageTools.GetText(2028));
                 return;
             }
-            int count = DictVIPDataBlo.GetVipCount(StaticData.userData.vipLevel, 0, 59);
+            int count = DictVIPDataBlo.GetVipCount(StaticData.userData.vipLevel, (int)DictClassEnum.Player, (int)DictPropEnum.ResetCopyTimes);
             if (count <= 0)
             {
                 BoxManager.CreateMsgBox(LanguageTools.GetText(2029));
