@@ -36,7 +36,7 @@ namespace UI
 						allEmploy.Sort (CompareUIEmploy);
 						
 						for (int i = 0; i < allEmploy.Count; i++) {
-								UIEmploy e = (UIEmploy)allEmploy [i];
+								UIEmploy e = allEmploy [i];
 				
 								long playerId = e.playerId;
 								int heroId = e.heroId;

@@ -242,8 +242,8 @@ namespace UI
                 SCAskTaskList sc = (SCAskTaskList)pack.kBody;
                 List<InstPlayerTask> tasks = ProtoToModel.toInstPlayerTasks(sc.playerTask);
                 SetTaskData(tasks);
-                DataMessageTool.AddMessage(DataMessage.TAG_CHANGE, (object)Tag.TaskTag);
-                DataMessageTool.AddMessage(DataMessage.TAG_CHANGE, (object)Tag.MarketTag);
+                DataMessageTool.AddMessage(DataMessage.TAG_CHANGE, Tag.TaskTag);
+                DataMessageTool.AddMessage(DataMessage.TAG_CHANGE, Tag.MarketTag);
             }
             else
             {
@@ -301,7 +301,7 @@ namespace UI
             }
             if (isChanged)
             {
-                DataMessageTool.AddMessage(DataMessage.TAG_CHANGE, (object)Tag.MarketTag);
+                DataMessageTool.AddMessage(DataMessage.TAG_CHANGE, Tag.MarketTag);
             }
         }
 
