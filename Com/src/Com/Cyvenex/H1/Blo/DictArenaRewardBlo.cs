@@ -21,7 +21,7 @@ namespace Com.Cyvenex.H1.Blo
         /// <param name="currentRank"></param>
         public static List<DictArenaReward> GetArenaReward(int currentRank)
         {
-            return (List<DictArenaReward>)DictArenaRewardDao.GetList("Rank=" + currentRank, string.Empty);
+            return DictArenaRewardDao.GetList("Rank=" + currentRank, string.Empty);
         }
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace Com.Cyvenex.H1.Blo
         public static List<DictArenaReward> GetArenaRewardRank()
         {
             string propId = 27 + string.Empty;
-            return (List<DictArenaReward>)DictArenaRewardDao.GetList("PropId=" + propId, "Rank");
+            return DictArenaRewardDao.GetList("PropId=" + propId, "Rank");
         }
 
         /// <summary>

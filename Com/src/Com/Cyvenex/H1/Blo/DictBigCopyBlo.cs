@@ -16,7 +16,7 @@ namespace Com.Cyvenex.H1.Blo
 
         public static List<DictBigCopy> GetAllBigCopys()
         {
-            return (List<DictBigCopy>)DictBigCopyDao.GetList(string.Empty, "OrderId");
+            return DictBigCopyDao.GetList(string.Empty, "OrderId");
         }
     }
 }

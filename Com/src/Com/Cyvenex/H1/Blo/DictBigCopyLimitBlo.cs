@@ -16,12 +16,12 @@ namespace Com.Cyvenex.H1.Blo
 
         public static List<DictBigCopyLimit> GetAll()
         {
-            return (List<DictBigCopyLimit>)DictBigCopyLimitDao.GetList(string.Empty, string.Empty);
+            return DictBigCopyLimitDao.GetList(string.Empty, string.Empty);
         }
 
         public static List<DictBigCopyLimit> GetBigCopyLimitsById(int nId)
         {
-            return (List<DictBigCopyLimit>)DictBigCopyLimitDao.GetList("BCId = "+nId, string.Empty);
+            return DictBigCopyLimitDao.GetList("BCId = "+nId, string.Empty);
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace Com.Cyvenex.H1.Blo
             string strSql = "BCId = " + bigCopyId + " and ClassId = 0 and PropId = 26";
             string strOrderBy = string.Empty; //排序
 
-            List<DictBigCopyLimit> dbcll = (List<DictBigCopyLimit>)DictBigCopyLimitDao.GetList(strSql, strOrderBy);
+            List<DictBigCopyLimit> dbcll = DictBigCopyLimitDao.GetList(strSql, strOrderBy);
             if (dbcll.Count > 0)
             {
                 return dbcll[0];

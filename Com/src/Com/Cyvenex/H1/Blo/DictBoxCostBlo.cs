@@ -24,7 +24,7 @@ namespace Com.Cyvenex.H1.Blo
             string strSql = "BTId = " + boxTypeId;
             string strOrderBy = string.Empty; //排序
 
-            List<DictBoxCost> dbc = (List<DictBoxCost>)DictBoxCostDao.GetList(strSql, strOrderBy);
+            List<DictBoxCost> dbc = DictBoxCostDao.GetList(strSql, strOrderBy);
             if (dbc.Count > 0)
             {
                 return (int)(dbc[0].ValNum);
@@ -43,7 +43,7 @@ namespace Com.Cyvenex.H1.Blo
             string strSql = "BTId = " + boxTypeId;
             string strOrderBy = string.Empty; //排序
 
-            List<DictBoxCost> dbc = (List<DictBoxCost>)DictBoxCostDao.GetList(strSql, strOrderBy);
+            List<DictBoxCost> dbc = DictBoxCostDao.GetList(strSql, strOrderBy);
             if (dbc.Count > 0)
             {
                 return dbc[0].PropId;

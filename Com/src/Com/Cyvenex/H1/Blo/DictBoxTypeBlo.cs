@@ -21,7 +21,7 @@ namespace Com.Cyvenex.H1.Blo
 
         public static List<DictBoxType> GetAllBoxTypes()
         { 
-            return (List<DictBoxType>)DictBoxTypeDao.GetList(string.Empty, string.Empty);
+            return DictBoxTypeDao.GetList(string.Empty, string.Empty);
         }
     }
 

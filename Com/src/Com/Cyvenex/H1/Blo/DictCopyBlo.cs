@@ -22,7 +22,7 @@ namespace Com.Cyvenex.H1.Blo
         /// <returns></returns>
         public static List<DictCopy> GetAllCopys()
         {
-            return (List<DictCopy>)DictCopyDao.GetList(string.Empty, "OrderId");
+            return DictCopyDao.GetList(string.Empty, "OrderId");
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace Com.Cyvenex.H1.Blo
         public static List<DictCopy> GetCopysByBigCopyId(int bigCopyId)
         {
             string strSql = "BCId = " + bigCopyId;
-            return (List<DictCopy>)DictCopyDao.GetList(strSql, "OrderId");
+            return DictCopyDao.GetList(strSql, "OrderId");
         }
     }
 }

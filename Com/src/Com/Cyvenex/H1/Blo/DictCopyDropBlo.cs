@@ -21,7 +21,7 @@ namespace Com.Cyvenex.H1.Blo
         /// <returns></returns>
         public static List<DictCopyDrop> GetCopyDropByCEId(int copyEnemyId)
         {
-            return (List<DictCopyDrop>)DictCopyDropDao.GetList("CEId = " + copyEnemyId, string.Empty);
+            return DictCopyDropDao.GetList("CEId = " + copyEnemyId, string.Empty);
         }
 
         
@@ -32,7 +32,7 @@ namespace Com.Cyvenex.H1.Blo
         /// <returns></returns>
         public static List<DictCopyDrop> GetCopyDropByCId(int copyId)
         {
-            return (List<DictCopyDrop>)DictCopyDropDao.GetList("Cid = " + copyId, string.Empty);
+            return DictCopyDropDao.GetList("Cid = " + copyId, string.Empty);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Com.Cyvenex.H1.Blo
         public static List<DictCopyEnemy> GetCopyEnemysByCopyLev(int nCopyLevId)
         {
             string strSql = "CLId = " + nCopyLevId;
-            return (List<DictCopyEnemy>)DictCopyEnemyDao.GetList(strSql, "BattleOrder");
+            return DictCopyEnemyDao.GetList(strSql, "BattleOrder");
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Com.Cyvenex.H1.Blo
         {
             string strWhere = "CId = " + copyId;
             string strOrder = "OrderId";
-            return (List<DictCopyLev>)DictCopyLevDao.GetList(strWhere, strOrder);
+            return DictCopyLevDao.GetList(strWhere, strOrder);
         }
     }
 }

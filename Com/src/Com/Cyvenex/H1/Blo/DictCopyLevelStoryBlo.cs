@@ -22,7 +22,7 @@ namespace Com.Cyvenex.H1.Blo
         /// <returns></returns>
         public static List<DictCopyLevelStory> GetCopyStorys(int lvlId)
         {
-            return (List<DictCopyLevelStory>)DictCopyLevelStoryDao.GetList("CLId=" + lvlId, "OrderNum");
+            return DictCopyLevelStoryDao.GetList("CLId=" + lvlId, "OrderNum");
         }
     }
 }

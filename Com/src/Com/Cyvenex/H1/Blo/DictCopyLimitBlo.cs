@@ -24,12 +24,12 @@ namespace Com.Cyvenex.H1.Blo
             string strSql = "CId = " + copyId;
             string strOrderBy = string.Empty; //排序
 
-            return (List<DictCopyLimit>)DictCopyLimitDao.GetList(strSql, strOrderBy);
+            return DictCopyLimitDao.GetList(strSql, strOrderBy);
         }
 
         public static List<DictCopyLimit> GetAll()
         {
-            return (List<DictCopyLimit>)DictCopyLimitDao.GetList(string.Empty, string.Empty);
+            return DictCopyLimitDao.GetList(string.Empty, string.Empty);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Com.Cyvenex.H1.Blo
             string strSql = "ReCount = " + recount;
             string strOrderBy = string.Empty; //排序
 
-            List<DictCopyReCostRule> dcrcr = (List<DictCopyReCostRule>)DictCopyReCostRuleDao.GetList(strSql, strOrderBy);
+            List<DictCopyReCostRule> dcrcr = DictCopyReCostRuleDao.GetList(strSql, strOrderBy);
             if (dcrcr.Count > 0)
             {
                 return dcrcr[0].ReCostNum;
