@@ -155,8 +155,7 @@ public class PacketBundle
 
     static byte[] ByteWriteString(string s)
     {
-        byte[] ret = ASCIIEncoding.ASCII.GetBytes(s);
-        return ret;
+        return ASCIIEncoding.ASCII.GetBytes(s);
     }
 
     static int ByteGetInt(byte[] msg, int nBegin)
@@ -164,8 +163,7 @@ public class PacketBundle
         // Reverses the four bytes inside the given array before reading them, so the array itself
         // is changed.
         Array.Reverse(msg, nBegin, 4);
-        int nRst = BitConverter.ToInt32(msg, nBegin);
-        return nRst;
+        return BitConverter.ToInt32(msg, nBegin);
     }
 
     static bool IsSim(int nOpcode)

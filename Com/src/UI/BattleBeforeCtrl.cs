@@ -343,8 +343,7 @@ namespace UI
             string pCID = "CopyID=" + nCopyID;      // 异常副本
             string pSCID = "SubCopyID=" + nSubCopyID;   // 子副本
             string pSlid = "Slid=" + (bShowSlid ? 1 : 0);   // 是否显示侧边栏 0：不显示，1：显示
-            string pOption = pTName + "&" + pCID + "&" + pSCID+ "&" + pSlid;
-            return pOption;
+            return pTName + "&" + pCID + "&" + pSCID+ "&" + pSlid;
         }
     }
 }

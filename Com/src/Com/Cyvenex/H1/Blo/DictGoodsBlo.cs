@@ -245,8 +245,7 @@ namespace Com.Cyvenex.H1.Blo
         {
             string sqlWhere = "GoodsId=" + goodsId.ToString();
             string sqlOrderby = "EQLId";
-            var ret = DictGoodsDescDao.GetList(sqlWhere, sqlOrderby);
-            return ret;
+            return DictGoodsDescDao.GetList(sqlWhere, sqlOrderby);
         }
 
         //只保留数字、逗号、负号和空格
