@@ -1,5 +1,6 @@
 using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.Communication;
+using Com.Cyvenex.H1.DictEnum;
 using UnityEngine;
 
 namespace UI
@@ -280,7 +281,7 @@ namespace UI
                 BoxManager.CreateMsgBox(LanguageTools.GetText(2028));
                 return;
             }
-            int count = DictVIPDataBlo.GetVipCount(StaticData.userData.vipLevel, 0, 59);
+            int count = DictVIPDataBlo.GetVipCount(StaticData.userData.vipLevel, (int)DictClassEnum.Player, (int)DictPropEnum.ResetCopyTimes);
             if (count <= 0)
             {
                 BoxManager.CreateMsgBox(LanguageTools.GetText(2029));
@@ -302,7 +303,7 @@ namespace UI
             {
                 Com.Cyvenex.H1.Communication.CSResetCopyTimes cSResetCopyTimes = new CSResetCopyTimes();
                 cSResetCopyTimes.CId = m_kCopyData.id;
-                NetManager.Instance.SendHttp(10086, cSResetCopyTimes, ResetCopyTimesDone, true);
+                NetManager.Instance.SendHttp(OpDefine.CSResetCopyTimes, cSResetCopyTimes, ResetCopyTimesDone, true);
             }
             else
             {
@@ -342,8 +343,7 @@ namespace UI
             string pCID = "CopyID=" + nCopyID;      // 异常副本
             string pSCID = "SubCopyID=" + nSubCopyID;   // 子副本
             string pSlid = "Slid=" + (bShowSlid ? 1 : 0);   // 是否显示侧边栏 0：不显示，1：显示
-            string pOption = pTName + "&" + pCID + "&" + pSCID+ "&" + pSlid;
-            return pOption;
+            return pTName + "&" + pCID + "&" + pSCID+ "&" + pSlid;
         }
     }
 }
