@@ -109,22 +109,20 @@ namespace UI
 				public void OnItemDone (GameObject obj, bool isTrue)
 				{
 						int uaId = (int)obj.GetComponent<ApplyListItem> ().ApplyData.UAId;
-						optUAId = uaId;
+						// Each reply removes the application whose button sent its request.
+						HttpHandler dDone = delegate (Packet p, bool s) {
+								optUAId = uaId;
+								OnItemDoneCallBack (p, s);
+						};
 						if (isTrue) {
 								//同意申请 
 								UnionData.ReplyApplyInfo ((int)obj.GetComponent<ApplyListItem> ().ApplyData.UAId,
-														1, new HttpHandler (delegate (Packet p, bool s) {
-								optUAId = uaId;
-								OnItemDoneCallBack (p, s);
-						}));
+														1, dDone);
 								
 						} else {
 								//拒绝申请
 								UnionData.ReplyApplyInfo ((int)obj.GetComponent<ApplyListItem> ().ApplyData.UAId,
-														0, new HttpHandler (delegate (Packet p, bool s) {
-								optUAId = uaId;
-								OnItemDoneCallBack (p, s);
-						}));
+														0, dDone);
 						}
 				}
 				
