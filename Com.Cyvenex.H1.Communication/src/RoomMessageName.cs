@@ -2,7 +2,7 @@ using ProtoBuf;
 
 namespace Com.Cyvenex.H1.Communication
 {
-    public enum MessageName
+    public enum RoomMessageName
     {
         MoveToPoint = 0,
         LoadScene = 1,
